@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Builds the program and starts it with MariaDB and the SQL Server stand-in (under Xvfb when
+# there is no display).
+set -euo pipefail
+root=$(cd "$(dirname "$0")/.." && pwd)
+cd "$root"
+bash scripts/install.sh mupdf
+dotnet build 002_DigitalMalkhanaWFA/DigitalMalkhana.WFA.csproj -nologo -v q
+bash scripts/services.sh start
+export MONO_IOMAP=all
+exe=002_DigitalMalkhanaWFA/bin/Debug/net48/DigitalMalkhana.WFA.exe
+if [ -n "${DISPLAY:-}" ]; then
+    mono "$exe"
+else
+    xvfb-run -a -s "-screen 0 1600x1000x24" mono "$exe"
+fi

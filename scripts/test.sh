@@ -1,0 +1,12 @@
+#!/usr/bin/env bash
+# Builds the solution and runs the tests under Xvfb, with MariaDB and the SQL Server stand-in
+# started on a fresh database and stopped again at the end.
+set -euo pipefail
+root=$(cd "$(dirname "$0")/.." && pwd)
+cd "$root"
+bash scripts/install.sh
+dotnet build DigitalMalkhana.sln -nologo -v q
+bash scripts/services.sh start
+trap 'bash scripts/services.sh stop' EXIT
+export MONO_IOMAP=all
+xvfb-run -a -s "-screen 0 1600x1000x24" dotnet test tests/DigitalMalkhana.Tests --no-build -nologo "$@"
