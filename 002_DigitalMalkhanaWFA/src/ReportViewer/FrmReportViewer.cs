@@ -254,7 +254,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
         {
             try
             {
-                string projectDirectory = Application.StartupPath + "UserData\\Temporary";
+                string projectDirectory = Application.StartupPath + "\\UserData\\Temporary";
                 byte[] bytes = reportViewer.LocalReport.Render("PDF");
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.Filter = "*PDF files (*.pdf)|*.pdf";

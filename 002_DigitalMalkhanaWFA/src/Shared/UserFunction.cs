@@ -14,15 +14,17 @@ namespace DigitalMalkhana.WFA.Shared
         string ConnectionString = ConfigurationManager.AppSettings["LocalDbConnection"];
 
         /// <summary>
-        /// Opens a file or address with the desktop's default program.
+        /// Opens a file or address with the desktop's default program. Paths built with
+        /// backslashes get this system's separator.
         /// </summary>
         public void OpenLink(string path)
         {
-            try
+            path = path.Replace('\\', Path.DirectorySeparatorChar);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
                 Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
             }
-            catch
+            else
             {
                 Process.Start("xdg-open", "\"" + path + "\"");
             }

@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace DigitalMalkhana.Tests
+{
+    /// <summary>
+    /// Drives forms as a user does: private controls and handlers through reflection.
+    /// </summary>
+    public static class Ui
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object target, string name)
+        {
+            for (var type = target.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, All);
+                if (field != null) return (T)field.GetValue(target);
+                var property = type.GetProperty(name, All);
+                if (property != null) return (T)property.GetValue(target);
+            }
+            throw new MissingMemberException(target.GetType().Name, name);
+        }
+
+        public static void Set(object target, string name, object value)
+        {
+            for (var type = target.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, All);
+                if (field != null) { field.SetValue(target, value); return; }
+                var property = type.GetProperty(name, All);
+                if (property != null) { property.SetValue(target, value); return; }
+            }
+            throw new MissingMemberException(target.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// Calls a method by name; an event handler gets (null, EventArgs.Empty) when no arguments are given.
+        /// </summary>
+        public static object Call(object target, string name, params object[] args)
+        {
+            var method = target.GetType().GetMethods(All).Where(m => m.Name == name)
+                .OrderBy(m => m.GetParameters().Length == args.Length ? 0 : 1).First();
+            if (args.Length == 0 && method.GetParameters().Length == 2)
+            {
+                var argsType = method.GetParameters()[1].ParameterType;
+                args = new object[] { null, argsType == typeof(KeyEventArgs) ? new KeyEventArgs(Keys.Enter) : argsType == typeof(EventArgs) ? EventArgs.Empty : Activator.CreateInstance(argsType, NonDefault(argsType)) };
+            }
+            try { return method.Invoke(target, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        static object[] NonDefault(Type argsType)
+        {
+            var ctor = argsType.GetConstructors().OrderBy(c => c.GetParameters().Length).First();
+            return ctor.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+        }
+
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Pump();
+            return form;
+        }
+
+        public static void Pump(int milliseconds = 0)
+        {
+            var until = DateTime.Now.AddMilliseconds(milliseconds);
+            do { Application.DoEvents(); System.Threading.Thread.Sleep(10); } while (DateTime.Now < until);
+            Application.DoEvents();
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal message boxes and file dialogs a form opens while this is alive: each
+    /// message box's text is kept and it is answered with Answer; a save or open dialog gets
+    /// FileName and is confirmed.
+    /// </summary>
+    public sealed class Dialogs : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 100 };
+        public readonly List<string> Messages = new List<string>();
+        public DialogResult Answer = DialogResult.Yes;
+        public string FileName;
+
+        public Dialogs()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form));
+                        var buttons = (MessageBoxButtons)form.GetType().GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                        form.DialogResult = buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer;
+                        form.Close();
+                    }
+                    else if (FileName != null && form.Controls.OfType<Control>().SelectMany(Descendants).OfType<ComboBox>().Any(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown))
+                    {
+                        var all = form.Controls.OfType<Control>().SelectMany(Descendants).ToList();
+                        all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
+                        all.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Open")).PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        static IEnumerable<Control> Descendants(Control control) =>
+            new[] { control }.Concat(control.Controls.OfType<Control>().SelectMany(Descendants));
+
+        public void Dispose() => timer.Dispose();
+    }
+
+    /// <summary>
+    /// Puts a recording xdg-open first on PATH: what the program asks to open is kept.
+    /// </summary>
+    public static class Opened
+    {
+        static readonly string folder = Path.Combine(Path.GetTempPath(), "malkhana-xdg-open");
+        static readonly string record = Path.Combine(folder, "opened.txt");
+
+        static Opened()
+        {
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + record + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(folder, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", folder + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        public static void Clear() => File.WriteAllText(record, "");
+
+        /// <summary>
+        /// The last path handed to xdg-open (waits for it briefly).
+        /// </summary>
+        public static string Last()
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                var lines = File.Exists(record) ? File.ReadAllLines(record) : new string[0];
+                if (lines.Length > 0) return lines.Last();
+                System.Threading.Thread.Sleep(100);
+            }
+            return null;
+        }
+    }
+}
