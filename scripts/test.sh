@@ -7,6 +7,9 @@ cd "$root"
 bash scripts/install.sh
 dotnet build DigitalMalkhana.sln -nologo -v q
 bash scripts/services.sh start
+if [ -n "${MALKHANA_TDS_PORT:-}" ]; then   # another copy of the services on other ports
+    sed -i "s/127.0.0.1,1433;/127.0.0.1,$MALKHANA_TDS_PORT;/g" tests/DigitalMalkhana.Tests/bin/Debug/net48/DigitalMalkhana.Tests.dll.config
+fi
 trap 'bash scripts/services.sh stop' EXIT
 export MONO_IOMAP=all
 xvfb-run -a -s "-screen 0 1600x1000x24" dotnet test tests/DigitalMalkhana.Tests --no-build -nologo "$@"
