@@ -3,7 +3,9 @@
 #   MariaDB (own data folder in .run/, loopback only) holding the three catalogs of App.config,
 #   loaded from 002_DigitalMalkhanaWFA/Database/*.sql, and stubs/SqlServerStandIn, the stand-in
 #   for SQL Server that the program's System.Data.SqlClient talks to.
-# Usage: scripts/services.sh start|stop
+# Usage: scripts/services.sh start [--fresh]|stop
+#   start loads the files into the catalogs (tables are created when missing, so data stays);
+#   --fresh drops the catalogs first.
 # MALKHANA_DB_PORT (default 3307) and MALKHANA_TDS_PORT (default 1433) override the two ports.
 set -euo pipefail
 
@@ -17,6 +19,7 @@ SOCK="$RUN/mysqld.sock"
 STANDIN="$ROOT/stubs/SqlServerStandIn"
 STANDIN_DLL="$STANDIN/bin/Release/net10.0/SqlServerStandIn.dll"
 CATALOGS=(DigitalMalkhana DigitalMalkhanaOnline DigitalMalkhanaOnline2)
+FRESH=0; [ "${2:-}" = "--fresh" ] && FRESH=1
 
 sql() { mariadb --no-defaults --socket="$SOCK" --user=root --default-character-set=utf8mb4 "$@"; }
 
@@ -68,7 +71,8 @@ load_db() {
     files=("$ROOT"/002_DigitalMalkhanaWFA/Database/*.sql)
     shopt -u nullglob
     for c in "${CATALOGS[@]}"; do
-        sql -e "DROP DATABASE IF EXISTS \`$c\`; CREATE DATABASE \`$c\` CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;"
+        [ "$FRESH" = 1 ] && sql -e "DROP DATABASE IF EXISTS \`$c\`;"
+        sql -e "CREATE DATABASE IF NOT EXISTS \`$c\` CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;"
         for f in "${files[@]}"; do   # the glob sorts by name
             sql "$c" <"$f" || { echo "loading $f into $c failed" >&2; exit 1; }
         done

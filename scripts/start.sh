@@ -7,6 +7,7 @@ cd "$root"
 bash scripts/install.sh mupdf
 dotnet build 002_DigitalMalkhanaWFA/DigitalMalkhana.WFA.csproj -nologo -v q
 bash scripts/services.sh start
+trap 'bash scripts/services.sh stop' EXIT
 export MONO_IOMAP=all
 exe=002_DigitalMalkhanaWFA/bin/Debug/net48/DigitalMalkhana.WFA.exe
 if [ -n "${DISPLAY:-}" ]; then

@@ -6,7 +6,7 @@ root=$(cd "$(dirname "$0")/.." && pwd)
 cd "$root"
 bash scripts/install.sh
 dotnet build DigitalMalkhana.sln -nologo -v q
-bash scripts/services.sh start
+bash scripts/services.sh start --fresh
 if [ -n "${MALKHANA_TDS_PORT:-}" ]; then   # another copy of the services on other ports
     sed -i "s/127.0.0.1,1433;/127.0.0.1,$MALKHANA_TDS_PORT;/g" tests/DigitalMalkhana.Tests/bin/Debug/net48/DigitalMalkhana.Tests.dll.config
 fi
