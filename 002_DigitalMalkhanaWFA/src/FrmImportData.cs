@@ -1079,7 +1079,7 @@ namespace DigitalMalkhana.WFA
                             sqlCommand.Parameters.AddWithValue("@FIRNo", importedMalkhana.FIRNo ?? (object)DBNull.Value);
                             sqlCommand.Parameters.AddWithValue("@MudNo", importedMalkhana.MudNo ?? (object)DBNull.Value);
                             sqlCommand.Parameters.AddWithValue("@IoName", importedMalkhana.IoName ?? (object)DBNull.Value);
-                            sqlCommand.Parameters.AddWithValue("@MudDate", importedMalkhana.MudDate);
+                            sqlCommand.Parameters.AddWithValue("@MudDate", importedMalkhana.SeizureDate);
                             sqlCommand.Parameters.AddWithValue("@Court", importedMalkhana.Court ?? (object)DBNull.Value);
                             sqlCommand.Parameters.AddWithValue("@EntryTypeId", EntryTypeId);
                             cn.Open();
@@ -1261,7 +1261,7 @@ namespace DigitalMalkhana.WFA
                                                             // FIRNo>\<safe MudNo> for Malkhana, FSL, Kurki and
                                                             // Others. Unclaimed has no FIR level. Any other
                                                             // EntryTypeId adds no type folder at all.
-                                                            String path = System.Windows.Forms.Application.StartupPath + "UserData";
+                                                            String path = System.Windows.Forms.Application.StartupPath + "\\UserData";
 
                                                             //malkhana entry types which are fixed always
                                                             if (this.EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Malkhana)
@@ -1497,7 +1497,7 @@ namespace DigitalMalkhana.WFA
                                                 // MVAct, ARTO and UnclaimedVehicle folders have no
                                                 // FIR level; the other vehicle types nest under the
                                                 // safe FIRNo. The MudNo folder always ends the path.
-                                                String path = System.Windows.Forms.Application.StartupPath + "UserData";
+                                                String path = System.Windows.Forms.Application.StartupPath + "\\UserData";
 
                                                 //vehicle entry types which are fixed always
                                                 if (this.EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)

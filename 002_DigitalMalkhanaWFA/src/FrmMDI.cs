@@ -61,6 +61,11 @@ namespace DigitalMalkhana.WFA
             form.Show();
         }
 
+        private void importDataToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmImportData());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
