@@ -34,7 +34,8 @@ namespace DigitalMalkhana.WFA
         int IssyncDb { get; set; }
         /// <summary>
         /// Holds the WHERE clause that SeizedVehicle builds for its online delete. Because it is a
-        /// field, its value carries over from one item to the next.
+        /// field, its value carries over from one item to the next; a record without MudNo builds
+        /// no clause, so it runs no delete.
         /// </summary>
         string sqlquery = "";
         #region User Type
@@ -646,7 +647,7 @@ namespace DigitalMalkhana.WFA
                         // The delete and the insert run on separate connections with no
                         // transaction, so a failed insert leaves the online copy removed. The
                         // local row stays IsSync=0 and is retried on the next run.
-                        DeleteExistingData1("delete from SeizedVehicle " + sqlquery + " ");
+                        if (item.MudNo != "") DeleteExistingData1("delete from SeizedVehicle " + sqlquery + " ");
                     }
                     catch (Exception)
                     {
@@ -742,7 +743,7 @@ namespace DigitalMalkhana.WFA
                         {
                             sqlquery = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
                         }
-                        DeleteExistingData2("delete from SeizedVehicle " + sqlquery + " ");
+                        if (item.MudNo != "") DeleteExistingData2("delete from SeizedVehicle " + sqlquery + " ");
                     }
                     catch (Exception)
                     {
@@ -1540,8 +1541,8 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Only one update runs: IssyncDb 1 sets IsSync2 and IssyncDb 2 sets IsSync3. The IsSync=1
-        /// text is used only when IssyncDb is neither.
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateGoodsReleaseIntoOfflineServer(GoodsReleaseVM item)
         {
@@ -1550,7 +1551,9 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
+                conn.Open();
                 cmd.CommandText = "Update GoodsRelease set IsSync=1 where Id =" + item.Id;
+                int x1 = cmd.ExecuteNonQuery();
                 if (IssyncDb == 1)
                 {
                     cmd.CommandText = "Update GoodsRelease set IsSync2=1 where Id =" + item.Id;
@@ -1559,7 +1562,6 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "Update GoodsRelease set IsSync3=1 where Id =" + item.Id;
                 }
-                conn.Open();
 
                 int x = cmd.ExecuteNonQuery();
                 conn.Close();
