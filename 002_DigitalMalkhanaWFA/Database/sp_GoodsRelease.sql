@@ -8,9 +8,49 @@ CREATE PROCEDURE sp_GoodsRelease(
     IN p_Id INT,
     IN p_EntryTypeId INT,
     IN p_MudNo VARCHAR(500),
-    IN p_FIRNo VARCHAR(500)
+    IN p_FIRNo VARCHAR(500),
+    IN p_IsSeizedGoods INT,
+    IN p_EntryId INT,
+    IN p_ReleaseDate DATETIME,
+    IN p_ReleaseTime DATETIME,
+    IN p_ReceiverName VARCHAR(500),
+    IN p_ReceiverFatherName VARCHAR(500),
+    IN p_ReceiverAddress TEXT,
+    IN p_ReceiverMobile VARCHAR(500),
+    IN p_ReleaseItems TEXT,
+    IN p_CreateUser INT
 )
 BEGIN
+    -- 1 = release an item (FrmMalkhanaRelease); returns the new Id. The station is the item's.
+    IF p_OperationType = 1 THEN
+        BEGIN
+            DECLARE v_Id INT;
+            INSERT INTO GoodsRelease (IsSeizedGoods, EntryId, ReleaseDate, ReleaseTime, ReceiverName, ReceiverFatherName,
+                                      ReceiverAddress, ReceiverMobile, ReleaseItems, IsSync, IsSync2, IsSync3, IsDelete,
+                                      CreateDate, CreateUser, ModifyDate, ModifyUser, PoliceStation)
+            VALUES (p_IsSeizedGoods, p_EntryId, p_ReleaseDate, TIME(p_ReleaseTime), p_ReceiverName, p_ReceiverFatherName,
+                    p_ReceiverAddress, p_ReceiverMobile, p_ReleaseItems, 0, 0, 0, 0,
+                    NOW(), IFNULL(p_CreateUser, 0), NOW(), IFNULL(p_CreateUser, 0),
+                    IF(p_IsSeizedGoods = 1, (SELECT g.PoliceStation FROM SeizedGoods g WHERE g.Id = p_EntryId),
+                                            (SELECT v.PoliceStation FROM SeizedVehicle v WHERE v.Id = p_EntryId)));
+            SET v_Id = LAST_INSERT_ID();
+            SELECT v_Id AS Id;
+        END;
+    END IF;
+    -- 4 = one release by Id with its item's entry type, mud no., FIR no. and G.D. no. (find and slip).
+    IF p_OperationType = 4 THEN
+        SELECT r.Id, r.IsSeizedGoods, r.EntryId, r.ReleaseDate, r.ReleaseTime, r.ReceiverName, r.ReceiverFatherName,
+               r.ReceiverAddress, r.ReceiverMobile, r.ReleaseItems, r.PoliceStation,
+               IF(r.IsSeizedGoods = 1, g.EntryTypeId, v.EntryTypeId) AS EntryTypeId, e.Name AS EntryType,
+               IF(r.IsSeizedGoods = 1, g.MudNo, v.MudNo) AS MudNo,
+               IF(r.IsSeizedGoods = 1, g.FIRNo, v.FIRNo) AS FIRNo,
+               IF(r.IsSeizedGoods = 1, g.CctnsSlNoOrGDNo, v.CctnsSlNoOrGDNo) AS CCTNSSlNoOrGDNo
+        FROM GoodsRelease r
+        LEFT JOIN SeizedGoods g ON r.IsSeizedGoods = 1 AND g.Id = r.EntryId
+        LEFT JOIN SeizedVehicle v ON r.IsSeizedGoods = 0 AND v.Id = r.EntryId
+        LEFT JOIN EntryType e ON e.Id = IF(r.IsSeizedGoods = 1, g.EntryTypeId, v.EntryTypeId)
+        WHERE r.Id = p_Id AND r.IsDelete = 0;
+    END IF;
     IF p_OperationType = 6 THEN
         SELECT r.Id AS ReleaseId
         FROM GoodsRelease r

@@ -61,6 +61,11 @@ namespace DigitalMalkhana.WFA
             form.Show();
         }
 
+        private void releaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmMalkhanaRelease());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
