@@ -66,6 +66,11 @@ namespace DigitalMalkhana.WFA
             ShowChild(new FrmImportData());
         }
 
+        private void releaseToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmMalkhanaRelease());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
