@@ -61,6 +61,11 @@ namespace DigitalMalkhana.WFA
             form.Show();
         }
 
+        private void cashGoldAntiquesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmSeizedCashGold());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

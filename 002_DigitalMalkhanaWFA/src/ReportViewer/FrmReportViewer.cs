@@ -705,9 +705,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
         }
 
         /// <summary>
-        /// Builds the cash entry slip and adds entry type 12 with its own SeizedCash folder. The
-        /// English layout is the cash slip and the Hindi one is the general entry slip, and both
-        /// must declare a dataset named DataSet1.
+        /// Builds the cash entry slip and adds entry type 12 with its own SeizedCash folder. Both
+        /// languages use the cash slip layout, whose dataset is named DataSet1.
         /// </summary>
         private void LoadSeizedCashEntrySlip()
         {
@@ -786,7 +785,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             if (FrmMDI.GlobalLanguageId == 1)
             {
-                reportViewer.LocalReport.ReportEmbeddedResource = "DigitalMalkhana.WFA.Reports.MalkhanaEntrySlipHindi.rdlc";
+                reportViewer.LocalReport.ReportEmbeddedResource = "DigitalMalkhana.WFA.Reports.SeizedCashEntrySlip.rdlc";
             }
             else
             {

@@ -1,0 +1,46 @@
+-- sp_seizedAntiqueItem: the seized antique items of a goods record (table seizedAntiqueItem), each
+-- with quantity and expected amount; TotalQy and TotalAmount hold the record's totals.
+-- p_OperationType: 1 = insert an item (new Id), 2 = update an item by Id (its Id), 3 = the items of
+-- a goods record by EntryId (entry form and slip).
+DROP PROCEDURE IF EXISTS sp_seizedAntiqueItem;
+DELIMITER //
+CREATE PROCEDURE sp_seizedAntiqueItem(
+    IN p_OperationType INT,
+    IN p_Id INT,
+    IN p_EntryId INT,
+    IN p_FIRNo VARCHAR(500),
+    IN p_MudNo VARCHAR(500),
+    IN p_ItemName VARCHAR(500),
+    IN p_Qty VARCHAR(500),
+    IN p_ExpectedAmt VARCHAR(500),
+    IN p_Description TEXT,
+    IN p_TotalQy BIGINT,
+    IN p_TotalAmount BIGINT,
+    IN p_Remarks TEXT,
+    IN p_CreateUser INT,
+    IN p_ModifyUser INT
+)
+BEGIN
+    IF p_OperationType = 1 THEN
+        BEGIN
+            DECLARE v_Id INT;
+            INSERT INTO seizedAntiqueItem (EntryId, FIRNo, MudNo, ItemName, Qty, ExpectedAmt, Description, TotalQy, TotalAmount,
+                Remarks, IsSync, IsDelete, Createddate, CreateUser, ModifyDate, ModifyUser, PoliceStation)
+            VALUES (p_EntryId, p_FIRNo, p_MudNo, p_ItemName, p_Qty, p_ExpectedAmt, p_Description, p_TotalQy, p_TotalAmount,
+                p_Remarks, 0, 0, NOW(), p_CreateUser, NOW(), p_CreateUser,
+                (SELECT g.PoliceStation FROM SeizedGoods g WHERE g.Id = p_EntryId));
+            SET v_Id = LAST_INSERT_ID();
+            SELECT v_Id AS Id;
+        END;
+    END IF;
+    IF p_OperationType = 2 THEN
+        UPDATE seizedAntiqueItem SET ItemName = p_ItemName, Qty = p_Qty, ExpectedAmt = p_ExpectedAmt, Description = p_Description,
+            TotalQy = p_TotalQy, TotalAmount = p_TotalAmount, Remarks = p_Remarks, IsSync = 0, ModifyDate = NOW(), ModifyUser = p_ModifyUser
+        WHERE Id = p_Id AND IsDelete = 0;
+        SELECT Id FROM seizedAntiqueItem WHERE Id = p_Id AND IsDelete = 0;
+    END IF;
+    IF p_OperationType = 3 THEN
+        SELECT * FROM seizedAntiqueItem WHERE EntryId = p_EntryId AND IsDelete = 0 ORDER BY Id;
+    END IF;
+END //
+DELIMITER ;
