@@ -27,6 +27,7 @@ namespace DigitalMalkhana.WFA
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.importDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.releaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cashGoldAntiquesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -36,6 +37,7 @@ namespace DigitalMalkhana.WFA
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.importDataToolStripMenuItem,
             this.releaseToolStripMenuItem,
+            this.cashGoldAntiquesToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -53,6 +55,12 @@ namespace DigitalMalkhana.WFA
             this.releaseToolStripMenuItem.Name = "releaseToolStripMenuItem";
             this.releaseToolStripMenuItem.Text = "Release";
             this.releaseToolStripMenuItem.Click += new System.EventHandler(this.releaseToolStripMenuItem_Click);
+            // 
+            // cashGoldAntiquesToolStripMenuItem
+            // 
+            this.cashGoldAntiquesToolStripMenuItem.Name = "cashGoldAntiquesToolStripMenuItem";
+            this.cashGoldAntiquesToolStripMenuItem.Text = "Cash / Gold / Antiques";
+            this.cashGoldAntiquesToolStripMenuItem.Click += new System.EventHandler(this.cashGoldAntiquesToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -83,6 +91,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem importDataToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem releaseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cashGoldAntiquesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }

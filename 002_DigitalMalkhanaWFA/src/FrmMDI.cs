@@ -71,6 +71,11 @@ namespace DigitalMalkhana.WFA
             ShowChild(new FrmMalkhanaRelease());
         }
 
+        private void cashGoldAntiquesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmSeizedCashGold());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
