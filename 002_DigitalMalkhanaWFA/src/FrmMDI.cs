@@ -61,6 +61,11 @@ namespace DigitalMalkhana.WFA
             form.Show();
         }
 
+        private void summonsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmSummonEntry());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

@@ -221,6 +221,7 @@ namespace DigitalMalkhana.WFA
             this.txtUptoReleaseDays.Name = "txtUptoReleaseDays";
             this.txtUptoReleaseDays.KeyDown += new System.Windows.Forms.KeyEventHandler(this.controlEnterTask_KeyDown);
             this.txtUptoReleaseDays.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtUptoReleaseDays_KeyPress);
+            this.txtUptoReleaseDays.TextChanged += new System.EventHandler(this.txtUptoReleaseDays_TextChanged);
             // 
             // lblAddress
             // 
@@ -255,6 +256,7 @@ namespace DigitalMalkhana.WFA
             this.txtPastDays.Name = "txtPastDays";
             this.txtPastDays.KeyDown += new System.Windows.Forms.KeyEventHandler(this.controlEnterTask_KeyDown);
             this.txtPastDays.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPastDays_KeyPress);
+            this.txtPastDays.TextChanged += new System.EventHandler(this.txtPastDays_TextChanged);
             // 
             // lblTime
             // 

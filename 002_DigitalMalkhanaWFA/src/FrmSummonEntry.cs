@@ -100,7 +100,7 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@UnderSection", txtUnderSection.Text);
                 cmd.Parameters.AddWithValue("@PastDay", txtPastDays.Text);
                 cmd.Parameters.AddWithValue("@UptoReleaseDay", txtUptoReleaseDays.Text);
-                cmd.Parameters.AddWithValue("@IsSeizedGoods", 0);
+                cmd.Parameters.AddWithValue("@IsSeizedGoods", EntryTypeId == (int)FormNo.SeizedVehicleDetailsForm ? 0 : 1);
                 cmd.Parameters.AddWithValue("@CreateUser", FrmMDI.GlobalUserId);
                 cmd.Parameters.AddWithValue("@OperationType", (int)OperationType.Insert);
 
@@ -141,7 +141,7 @@ namespace DigitalMalkhana.WFA
             txtAddress.Text = "";
             txtVehicleRegNo.Text = "";
             // The picker parses this string with the current culture when Text is set.
-            dtDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
+            dtDate.Text = DateTime.Now.ToString("d");
             dtTime.Text = "";
             txtPlace.Text = "";           
             txtUnderSection.Text = "";          
@@ -437,7 +437,7 @@ namespace DigitalMalkhana.WFA
                     txtPlace.Text = dt.Rows[0]["Place"].ToString();
                     txtPastDays.Text = dt.Rows[0]["PastDay"].ToString();
                     txtUptoReleaseDays.Text = dt.Rows[0]["UptoReleaseDay"].ToString();
-                    dtDate.Text = dt.Rows[0]["SummonDate"].ToString();
+                    dtDate.Text = string.Format("{0:d}", dt.Rows[0]["SummonDate"]);
                     dtTime.Text = dt.Rows[0]["SummonTime"].ToString();
                     txtGDNo.Text = dt.Rows[0]["CCTNSSlNoOrGDNo"].ToString();
                     txtUnderSection.Text = dt.Rows[0]["UnderSectionOne"].ToString();
@@ -450,6 +450,7 @@ namespace DigitalMalkhana.WFA
                         btnSave.Visible = false;
                     else
                         btnSave.Visible = true;
+                    btnModify.Visible = SummonEntryId > 0;
 
                   // This check runs last so that it overrides the button visibility set above. If
                   // the item is released or in movement, Save, Modify and Delete are all hidden.
@@ -495,7 +496,7 @@ namespace DigitalMalkhana.WFA
                 txtPlace.Text = row.Cells["Place"].Value.ToString();               
                 txtPastDays.Text = row.Cells["PastDay"].Value.ToString();
                 txtUptoReleaseDays.Text = row.Cells["UptoReleaseDay"].Value.ToString();
-                dtDate.Text = row.Cells["SummonDate"].Value.ToString();
+                dtDate.Text = string.Format("{0:d}", row.Cells["SummonDate"].Value);
                 dtTime.Text = row.Cells["SummonTime"].Value.ToString();
                 txtGDNo.Text = row.Cells["CCTNSSlNoOrGDNo"].Value.ToString();
                 txtUnderSection.Text = row.Cells["UnderSectionOne"].Value.ToString();
