@@ -28,6 +28,7 @@ namespace DigitalMalkhana.WFA
             this.importDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.releaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cashGoldAntiquesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.summonsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -38,6 +39,7 @@ namespace DigitalMalkhana.WFA
             this.importDataToolStripMenuItem,
             this.releaseToolStripMenuItem,
             this.cashGoldAntiquesToolStripMenuItem,
+            this.summonsToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -61,6 +63,12 @@ namespace DigitalMalkhana.WFA
             this.cashGoldAntiquesToolStripMenuItem.Name = "cashGoldAntiquesToolStripMenuItem";
             this.cashGoldAntiquesToolStripMenuItem.Text = "Cash / Gold / Antiques";
             this.cashGoldAntiquesToolStripMenuItem.Click += new System.EventHandler(this.cashGoldAntiquesToolStripMenuItem_Click);
+            // 
+            // summonsToolStripMenuItem
+            // 
+            this.summonsToolStripMenuItem.Name = "summonsToolStripMenuItem";
+            this.summonsToolStripMenuItem.Text = "Summons";
+            this.summonsToolStripMenuItem.Click += new System.EventHandler(this.summonsToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -92,6 +100,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.ToolStripMenuItem importDataToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem releaseToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cashGoldAntiquesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem summonsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }

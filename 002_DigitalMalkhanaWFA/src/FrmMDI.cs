@@ -76,6 +76,11 @@ namespace DigitalMalkhana.WFA
             ShowChild(new FrmSeizedCashGold());
         }
 
+        private void summonsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmSummonEntry());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
