@@ -1,6 +1,9 @@
 -- sp_SeizedGoods: seized goods of the registers Malkhana 1, FSL 2, Kurki 3, Others 4 and
 -- Unclaimed 11 (table SeizedGoods).
--- p_OperationType: 4 = the goods of a register by FIR no. (and mud no.).
+-- p_OperationType: 1 = insert (returns the new Id), 2 = update by Id (returns the Id), 3 = delete
+-- by Id, 4 = the goods of a register by FIR no. (and mud no.), 7 = a record by Id, or by
+-- registers (p_StrEntryTypeId, a comma list of EntryType ids) with mud no. and/or FIR no.,
+-- 8 = the police stations of the goods.
 DROP PROCEDURE IF EXISTS sp_SeizedGoods;
 DELIMITER //
 CREATE PROCEDURE sp_SeizedGoods(
@@ -8,9 +11,70 @@ CREATE PROCEDURE sp_SeizedGoods(
     IN p_Id INT,
     IN p_EntryTypeId INT,
     IN p_MudNo VARCHAR(500),
-    IN p_FIRNo VARCHAR(500)
+    IN p_FIRNo VARCHAR(500),
+    IN p_StrEntryTypeId VARCHAR(500),
+    IN p_Year VARCHAR(50),
+    IN p_SeizedDate DATETIME,
+    IN p_CctnsSlNoOrGDNo VARCHAR(500),
+    IN p_PoliceStation VARCHAR(500),
+    IN p_IOName VARCHAR(500),
+    IN p_EntryPerson VARCHAR(500),
+    IN p_CaseProperty VARCHAR(500),
+    IN p_UnderSectionOne VARCHAR(500),
+    IN p_CaseTypeOne VARCHAR(500),
+    IN p_UnderSectionTwo VARCHAR(500),
+    IN p_CaseTypeTwo VARCHAR(500),
+    IN p_UnderSectionThree VARCHAR(500),
+    IN p_CaseTypeThree VARCHAR(500),
+    IN p_Banam VARCHAR(500),
+    IN p_Head VARCHAR(500),
+    IN p_Location VARCHAR(500),
+    IN p_DestOrderDate DATETIME,
+    IN p_DestDate DATETIME,
+    IN p_Status VARCHAR(500),
+    IN p_Court VARCHAR(500),
+    IN p_IsCaseDecided TINYINT(1),
+    IN p_CaseDecidedDate DATETIME,
+    IN p_Owner VARCHAR(500),
+    IN p_Description TEXT,
+    IN p_CreateUser INT,
+    IN p_ModifyUser INT
 )
 BEGIN
+    IF p_OperationType = 1 THEN
+      BEGIN
+        DECLARE v_Id INT;
+        INSERT INTO SeizedGoods (EntryTypeId, FIRNo, Year, MudNo, SeizedDate, CctnsSlNoOrGDNo, PoliceStation, IOName,
+            EntryPerson, CaseProperty, UnderSectionOne, CaseTypeOne, UnderSectionTwo, CaseTypeTwo, UnderSectionThree,
+            CaseTypeThree, Banam, Head, Location, DestOrderDate, DestDate, Status, Court, IsCaseDecided, CaseDecidedDate,
+            Owner, Description, IsSync, IsSync2, IsSync3, IsDelete, CreateDate, CreateUser, ModifyDate, ModifyUser)
+        VALUES (p_EntryTypeId, p_FIRNo, p_Year, p_MudNo, p_SeizedDate, p_CctnsSlNoOrGDNo, p_PoliceStation, p_IOName,
+            p_EntryPerson, p_CaseProperty, p_UnderSectionOne, p_CaseTypeOne, p_UnderSectionTwo, p_CaseTypeTwo, p_UnderSectionThree,
+            p_CaseTypeThree, p_Banam, p_Head, p_Location, p_DestOrderDate, p_DestDate, p_Status, p_Court, IFNULL(p_IsCaseDecided, 0),
+            p_CaseDecidedDate, p_Owner, p_Description, 0, 0, 0, 0, NOW(), IFNULL(p_CreateUser, 0), NOW(), IFNULL(p_CreateUser, 0));
+        SET v_Id = LAST_INSERT_ID();
+        SELECT v_Id AS Id;
+      END;
+    END IF;
+    IF p_OperationType = 2 THEN
+        UPDATE SeizedGoods
+        SET EntryTypeId = p_EntryTypeId, FIRNo = p_FIRNo, Year = p_Year, MudNo = p_MudNo, SeizedDate = p_SeizedDate,
+            CctnsSlNoOrGDNo = p_CctnsSlNoOrGDNo, PoliceStation = p_PoliceStation, IOName = p_IOName, EntryPerson = p_EntryPerson,
+            CaseProperty = p_CaseProperty, UnderSectionOne = p_UnderSectionOne, CaseTypeOne = p_CaseTypeOne,
+            UnderSectionTwo = p_UnderSectionTwo, CaseTypeTwo = p_CaseTypeTwo, UnderSectionThree = p_UnderSectionThree,
+            CaseTypeThree = p_CaseTypeThree, Banam = p_Banam, Head = p_Head, Location = p_Location,
+            DestOrderDate = p_DestOrderDate, DestDate = p_DestDate, Status = p_Status, Court = p_Court,
+            IsCaseDecided = IFNULL(p_IsCaseDecided, 0), CaseDecidedDate = p_CaseDecidedDate, Owner = p_Owner,
+            Description = p_Description, IsSync = 0, IsSync2 = 0, IsSync3 = 0, ModifyDate = NOW(),
+            ModifyUser = IFNULL(p_ModifyUser, 0)
+        WHERE Id = p_Id AND IsDelete = 0;
+        SELECT Id FROM SeizedGoods WHERE Id = p_Id AND IsDelete = 0;
+    END IF;
+    IF p_OperationType = 3 THEN
+        UPDATE SeizedGoods
+        SET IsDelete = 1, IsSync = 0, IsSync2 = 0, IsSync3 = 0, ModifyDate = NOW(), ModifyUser = IFNULL(p_ModifyUser, 0)
+        WHERE Id = p_Id;
+    END IF;
     IF p_OperationType = 4 THEN
         SELECT g.*, e.Name AS EntryType
         FROM SeizedGoods g
@@ -18,6 +82,21 @@ BEGIN
         WHERE g.IsDelete = 0 AND g.EntryTypeId = p_EntryTypeId AND g.FIRNo = p_FIRNo
           AND (IFNULL(p_MudNo, '') = '' OR g.MudNo = p_MudNo)
         ORDER BY g.Id;
+    END IF;
+    IF p_OperationType = 7 THEN
+        SELECT g.*, e.Name AS EntryType
+        FROM SeizedGoods g
+        LEFT JOIN EntryType e ON e.Id = g.EntryTypeId
+        WHERE g.IsDelete = 0
+          AND ((IFNULL(p_Id, 0) > 0 AND g.Id = p_Id)
+            OR (IFNULL(p_Id, 0) = 0 AND FIND_IN_SET(g.EntryTypeId, REPLACE(p_StrEntryTypeId, ' ', '')) > 0
+                AND (p_MudNo IS NULL OR g.MudNo = p_MudNo) AND (p_FIRNo IS NULL OR g.FIRNo = p_FIRNo)))
+        ORDER BY g.Id;
+    END IF;
+    IF p_OperationType = 8 THEN
+        SELECT DISTINCT PoliceStation FROM SeizedGoods
+        WHERE IsDelete = 0 AND IFNULL(PoliceStation, '') <> ''
+        ORDER BY PoliceStation;
     END IF;
 END //
 DELIMITER ;

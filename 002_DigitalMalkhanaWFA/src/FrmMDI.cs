@@ -61,6 +61,11 @@ namespace DigitalMalkhana.WFA
             form.Show();
         }
 
+        private void goodsEntryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmMalkhanaEntry());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
