@@ -29,6 +29,7 @@ namespace DigitalMalkhana.WFA
             this.releaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cashGoldAntiquesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.summonsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.goodsEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -40,6 +41,7 @@ namespace DigitalMalkhana.WFA
             this.releaseToolStripMenuItem,
             this.cashGoldAntiquesToolStripMenuItem,
             this.summonsToolStripMenuItem,
+            this.goodsEntryToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -69,6 +71,12 @@ namespace DigitalMalkhana.WFA
             this.summonsToolStripMenuItem.Name = "summonsToolStripMenuItem";
             this.summonsToolStripMenuItem.Text = "Summons";
             this.summonsToolStripMenuItem.Click += new System.EventHandler(this.summonsToolStripMenuItem_Click);
+            // 
+            // goodsEntryToolStripMenuItem
+            // 
+            this.goodsEntryToolStripMenuItem.Name = "goodsEntryToolStripMenuItem";
+            this.goodsEntryToolStripMenuItem.Text = "Goods Entry";
+            this.goodsEntryToolStripMenuItem.Click += new System.EventHandler(this.goodsEntryToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -101,6 +109,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.ToolStripMenuItem releaseToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cashGoldAntiquesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem summonsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem goodsEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }

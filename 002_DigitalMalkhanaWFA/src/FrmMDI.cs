@@ -81,6 +81,11 @@ namespace DigitalMalkhana.WFA
             ShowChild(new FrmSummonEntry());
         }
 
+        private void goodsEntryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmMalkhanaEntry());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
