@@ -61,6 +61,11 @@ namespace DigitalMalkhana.WFA
             form.Show();
         }
 
+        private void vehicleEntryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmSeizedVehicleEntry());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

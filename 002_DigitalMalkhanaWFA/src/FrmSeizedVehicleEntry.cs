@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Drawing;
 using System.IO;
-using GPF.Forms;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
@@ -772,7 +771,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Record files are grouped by entry type, then a FIR folder for types 7, 8 and
                     // 10, then the mud number.
-                    string photoPath = Application.StartupPath + "UserData";
+                    string photoPath = Application.StartupPath + "\\UserData";
                     if (EntryTypeId == 5)
                     {
                         photoPath += "\\MVActSeizure\\";
@@ -871,7 +870,7 @@ namespace DigitalMalkhana.WFA
                                 DataGridViewImageCell GetImage = gvFileDetails[1, cnt - 1] as DataGridViewImageCell;
                                 if (GetImage != null)
                                     pic.Image = GetImage.Value as Bitmap;
-                                pic.Image.Save(Path.Combine(tempFilePath, fileName), System.Drawing.Imaging.ImageFormat.Jpeg);
+                                pic.Image.Save(Path.Combine(tempFilePath, fileName).Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Jpeg);
                             }
                         }
                     }
@@ -938,7 +937,7 @@ namespace DigitalMalkhana.WFA
             string photoPath = Application.StartupPath + "\\UserData";
             if (EntryTypeId == 5)
             {
-                photoPath += "\\MVActSeizure\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
+                photoPath += "\\MVActSeizure\\";
             }
             else if (EntryTypeId == 6)
             {
@@ -982,7 +981,7 @@ namespace DigitalMalkhana.WFA
                             // Image.FromFile keeps this file open until the image is disposed.
                             // This is why SavePhoto forces a collection before deleting these
                             // files.
-                            pic.Image = Image.FromFile(Path.Combine(photoPath, name));
+                            pic.Image = Image.FromFile(Path.Combine(photoPath, name).Replace('\\', Path.DirectorySeparatorChar));
                         }
                     }
                     AddInFileGrid(Path.Combine(photoPath, name).ToString());
@@ -1120,7 +1119,7 @@ namespace DigitalMalkhana.WFA
                     txtMudNo.Text = dt.Rows[0]["MudNo"].ToString();
                     txtFIRNo.Text = dt.Rows[0]["FIRNo"].ToString();
                     txtGDNo.Text = dt.Rows[0]["CctnsSlNoOrGDNo"].ToString();
-                    dtGdDate.Text = dt.Rows[0]["SeizedDate"].ToString();
+                    dtGdDate.Value = Convert.ToDateTime(dt.Rows[0]["SeizedDate"]);
                     cbUnderSection.Text = dt.Rows[0]["UnderSectionOne"].ToString();
                     cbActType.Text = dt.Rows[0]["CaseTypeOne"].ToString();
                     txtColour.Text = dt.Rows[0]["VehicleColor"].ToString();
@@ -1242,7 +1241,7 @@ namespace DigitalMalkhana.WFA
                 if (GetFilePath.Value.ToString() != "")
                 {
                     FileInfo fi = new FileInfo(GetFilePath.Value.ToString());
-                    OpenLink(GetFilePath.Value.ToString());
+                    OpenLink(GetFilePath.Value.ToString().Replace('\\', Path.DirectorySeparatorChar));
                 }
                 if (GetImage != null)
                     pic.Image = GetImage.Value as Bitmap;

@@ -560,15 +560,15 @@ namespace DigitalMalkhana.WFA.ReportViewer
             {
                 string registrationNo = _datatable.Rows[0]["MudNo"].ToString();
                 string firNo = _datatable.Rows[0]["FIRNo"].ToString();
-                string directoryPath = Application.StartupPath + "UserData\\";
+                string directoryPath = Application.StartupPath + "\\UserData\\";
 
-                // Types 5 and 6 have no FIR segment. Types 7 to 10 put the normalized FIR number
+                // Types 5, 6 and 9 have no FIR segment. Types 7, 8 and 10 put the normalized FIR number
                 // between the category folder and the registration folder.
                 if (_entryType == 5) directoryPath += "MVActSeizure\\";
                 else if (_entryType == 6) directoryPath += "ARTOSeizure\\";
                 else if (_entryType == 7) directoryPath += "IPCVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
                 else if (_entryType == 8) directoryPath += "AbkaariVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
-                else if (_entryType == 9) directoryPath += "UnclaimedVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
+                else if (_entryType == 9) directoryPath += "UnClaimedVehicle\\";
                 else if (_entryType == 10) directoryPath += "SeizureVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
 
                 // This path has no trailing separator, unlike the other slips. Directory.Exists
