@@ -30,6 +30,7 @@ namespace DigitalMalkhana.WFA
             this.cashGoldAntiquesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.summonsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.goodsEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.vehicleEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -42,6 +43,7 @@ namespace DigitalMalkhana.WFA
             this.cashGoldAntiquesToolStripMenuItem,
             this.summonsToolStripMenuItem,
             this.goodsEntryToolStripMenuItem,
+            this.vehicleEntryToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -78,6 +80,12 @@ namespace DigitalMalkhana.WFA
             this.goodsEntryToolStripMenuItem.Text = "Goods Entry";
             this.goodsEntryToolStripMenuItem.Click += new System.EventHandler(this.goodsEntryToolStripMenuItem_Click);
             // 
+            // vehicleEntryToolStripMenuItem
+            // 
+            this.vehicleEntryToolStripMenuItem.Name = "vehicleEntryToolStripMenuItem";
+            this.vehicleEntryToolStripMenuItem.Text = "Vehicle Entry";
+            this.vehicleEntryToolStripMenuItem.Click += new System.EventHandler(this.vehicleEntryToolStripMenuItem_Click);
+            // 
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
@@ -110,6 +118,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.ToolStripMenuItem cashGoldAntiquesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem summonsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem goodsEntryToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem vehicleEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }

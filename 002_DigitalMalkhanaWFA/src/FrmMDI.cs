@@ -86,6 +86,11 @@ namespace DigitalMalkhana.WFA
             ShowChild(new FrmMalkhanaEntry());
         }
 
+        private void vehicleEntryToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmSeizedVehicleEntry());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
