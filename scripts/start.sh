@@ -9,6 +9,8 @@ dotnet build 002_DigitalMalkhanaWFA/DigitalMalkhana.WFA.csproj -nologo -v q
 bash scripts/services.sh start
 trap 'bash scripts/services.sh stop' EXIT
 export MONO_IOMAP=all
+# The screens read and write dates day first, as in India.
+export LANG=en_IN.UTF-8
 exe=002_DigitalMalkhanaWFA/bin/Debug/net48/DigitalMalkhana.WFA.exe
 if [ -n "${DISPLAY:-}" ]; then
     mono "$exe"

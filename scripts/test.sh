@@ -12,4 +12,6 @@ if [ -n "${MALKHANA_TDS_PORT:-}" ]; then   # another copy of the services on oth
 fi
 trap 'bash scripts/services.sh stop' EXIT
 export MONO_IOMAP=all
+# The screens read and write dates day first, as in India.
+export LANG=en_IN.UTF-8
 xvfb-run -a -s "-screen 0 1600x1000x24" dotnet test tests/DigitalMalkhana.Tests --no-build -nologo "$@"

@@ -86,11 +86,13 @@ namespace DigitalMalkhana.Tests
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.Yes;
         public string FileName;
+        readonly HashSet<Form> answered = new HashSet<Form>();
 
         public Dialogs()
         {
             timer.Tick += (s, e) =>
             {
+                answered.RemoveWhere(f => !f.Visible);
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (form.GetType().Name == "MessageBoxForm")
@@ -100,11 +102,13 @@ namespace DigitalMalkhana.Tests
                         form.DialogResult = buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer;
                         form.Close();
                     }
-                    else if (FileName != null && form.Controls.OfType<Control>().SelectMany(Descendants).OfType<ComboBox>().Any(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown))
+                    else if (FileName != null && answered.Add(form) && form.Controls.OfType<Control>().SelectMany(Descendants).OfType<ComboBox>().Any(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown))
                     {
                         var all = form.Controls.OfType<Control>().SelectMany(Descendants).ToList();
                         all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
-                        all.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Open")).PerformClick();
+                        var button = all.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("Open"));
+                        // Clicked after this tick, so that a message box the dialog shows is answered by the next ones.
+                        form.BeginInvoke(new Action(button.PerformClick));
                     }
                 }
             };
