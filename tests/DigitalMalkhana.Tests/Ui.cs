@@ -102,7 +102,7 @@ namespace DigitalMalkhana.Tests
                         form.DialogResult = buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer;
                         form.Close();
                     }
-                    else if (FileName != null && answered.Add(form) && form.Controls.OfType<Control>().SelectMany(Descendants).OfType<ComboBox>().Any(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown))
+                    else if (FileName != null && form.Controls.OfType<Control>().SelectMany(Descendants).OfType<ComboBox>().Any(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown) && answered.Add(form))
                     {
                         var all = form.Controls.OfType<Control>().SelectMany(Descendants).ToList();
                         all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
