@@ -25,6 +25,7 @@ namespace DigitalMalkhana.WFA
         private void InitializeComponent()
         {
             this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.movementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -32,11 +33,18 @@ namespace DigitalMalkhana.WFA
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.movementToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1200, 24);
             this.menuStrip.TabIndex = 0;
+            // 
+            // movementToolStripMenuItem
+            // 
+            this.movementToolStripMenuItem.Name = "movementToolStripMenuItem";
+            this.movementToolStripMenuItem.Text = "Movement";
+            this.movementToolStripMenuItem.Click += new System.EventHandler(this.movementToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -65,6 +73,7 @@ namespace DigitalMalkhana.WFA
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip;
+        private System.Windows.Forms.ToolStripMenuItem movementToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }

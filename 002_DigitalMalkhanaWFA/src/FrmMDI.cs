@@ -61,6 +61,11 @@ namespace DigitalMalkhana.WFA
             form.Show();
         }
 
+        private void movementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmMalkhanaMovement());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

@@ -538,7 +538,7 @@ namespace DigitalMalkhana.WFA
                 string MudNo = myReader["MudNo"].ToString();
                 MovementId = movedId;
                 txtFIRNo.Text = myReader["FIRNo"].ToString();
-                dtMoveDate.Text = myReader["MovementDate"].ToString();
+                dtMoveDate.Value = Convert.ToDateTime(myReader["MovementDate"]);
                 dtpTime.Text = myReader["MovementTime"].ToString();
                 txtReceivedBy.Text = myReader["ReceivedBy"].ToString();
                 txtGivenBy.Text = myReader["GivenBy"].ToString();
@@ -626,7 +626,7 @@ namespace DigitalMalkhana.WFA
 
             if (File.Exists(Path.Combine(filePath, fileName)))
             {
-                picFinger.Image = Image.FromFile(Path.Combine(filePath, fileName));
+                picFinger.Image = Image.FromFile(Path.Combine(filePath, fileName).Replace('\\', Path.DirectorySeparatorChar));
             }
         }
         #endregion
@@ -656,7 +656,7 @@ namespace DigitalMalkhana.WFA
                         }
                         else
                         {
-                            pb.Image = Image.FromFile(Path.Combine(filePath, fileName));
+                            pb.Image = Image.FromFile(Path.Combine(filePath, fileName).Replace('\\', Path.DirectorySeparatorChar));
                         }
                     }
                     // The row takes pb's current image, so the branch above must run before this
@@ -676,7 +676,7 @@ namespace DigitalMalkhana.WFA
 
             if (File.Exists(Path.Combine(filePath, fileName)))
             {
-                picPhoto.Image = Image.FromFile(Path.Combine(filePath, fileName));
+                picPhoto.Image = Image.FromFile(Path.Combine(filePath, fileName).Replace('\\', Path.DirectorySeparatorChar));
             }
         }
         #endregion
@@ -1095,8 +1095,8 @@ namespace DigitalMalkhana.WFA
             lblMoveDate.Enabled = true;
             dtpTime.Enabled = true;
             dtMoveDate.Enabled = true;
-            dtMoveDate.Text = DateTime.Now.ToString("dd/MM/yyyy");
-            dtpTime.Text = DateTime.Now.ToString();
+            dtMoveDate.Value = DateTime.Today;
+            dtpTime.Value = DateTime.Now;
             txtGivenBy.Text = "";
             ClearMudDetailsPanel();
             cbTrackingBy.Text = "";
@@ -1108,8 +1108,8 @@ namespace DigitalMalkhana.WFA
             lblreturntracking.Visible = false;
             cbReturnTracking.Visible = false;
 
-            dtpReturnTime.Text = DateTime.Now.ToString("dd/MM/yyyy");
-            dtpReturnTime.Text = DateTime.Now.ToString();
+            dtpReturnTime.Value = DateTime.Today;
+            dtpReturnTime.Value = DateTime.Now;
 
             picFinger.Image = Properties.Resources.fingerprint;
             btnCloseCamera.Visible = false;
@@ -1330,7 +1330,7 @@ namespace DigitalMalkhana.WFA
                         }
                     }
 
-                    picFinger.Image.Save(Path.Combine(filePath, fileName), ImageFormat.Jpeg);
+                    picFinger.Image.Save(Path.Combine(filePath, fileName).Replace('\\', Path.DirectorySeparatorChar), ImageFormat.Jpeg);
                 }
             }
         }
@@ -1381,7 +1381,7 @@ namespace DigitalMalkhana.WFA
 
                         }
 
-                        picPhoto.Image.Save(Path.Combine(filePath, fileName), ImageFormat.Jpeg);
+                        picPhoto.Image.Save(Path.Combine(filePath, fileName).Replace('\\', Path.DirectorySeparatorChar), ImageFormat.Jpeg);
                     }
                 }
             }
@@ -1458,6 +1458,10 @@ namespace DigitalMalkhana.WFA
                     if (Convert.ToInt32(cbEntryType.SelectedValue) < 5 || Convert.ToInt32(cbEntryType.SelectedValue) == 11)
                     {
                         IsSeizedGoods = 1;
+                    }
+                    else
+                    {
+                        IsSeizedGoods = 0;
                     }
 
                     try
