@@ -131,7 +131,7 @@ namespace DigitalMalkhana.Tests
             // An item out on movement (no return yet) cannot be released.
             mudNo = Unique("M"); firNo = Unique("F");
             goodsId = NewGoods(mudNo, firNo);
-            Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate) values (1, @e, now())", ("@e", goodsId));
+            Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, MovementTime) values (1, @e, now(), curtime())", ("@e", goodsId));
             using (var form = FindAndFill(1, firNo, mudNo, "Third"))
             using (var d = new Dialogs())
             {

@@ -148,7 +148,7 @@ namespace DigitalMalkhana.Tests
             int released = Vehicle(Unique("M"), Unique("F"), releasedGd, "Ram Lal");
             int moved = Vehicle(Unique("M"), Unique("F"), movedGd, "Ram Lal");
             Db.Query("insert into GoodsRelease (IsSeizedGoods, EntryId, ReceiverName) values (0, @e, 'Ram Lal')", ("@e", released));
-            Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, GivenBy) values (0, @e, now(), 'HC')", ("@e", moved));
+            Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, MovementTime, GivenBy) values (0, @e, now(), curtime(), 'HC')", ("@e", moved));
             using (var form = Open())
             using (var d = new Dialogs())
             {

@@ -87,12 +87,15 @@ namespace DigitalMalkhana.Tests
         public DialogResult Answer = DialogResult.Yes;
         public string FileName;
         readonly HashSet<Form> answered = new HashSet<Form>();
+        int seen;
 
         public Dialogs()
         {
+            // Mono's file dialog refuses every choice while the desktop folder it opens on is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             timer.Tick += (s, e) =>
             {
-                answered.RemoveWhere(f => !f.Visible);
+                if (answered.RemoveWhere(f => !f.Visible) > 0) seen = 0;
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (form.GetType().Name == "MessageBoxForm")
@@ -102,7 +105,8 @@ namespace DigitalMalkhana.Tests
                         form.DialogResult = buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer;
                         form.Close();
                     }
-                    else if (FileName != null && form.Controls.OfType<Control>().SelectMany(Descendants).OfType<ComboBox>().Any(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown) && answered.Add(form))
+                    // Mono's file dialog is a DialogForm; it is answered once it has settled (about a second).
+                    else if (FileName != null && form.GetType().Name == "DialogForm" && ++seen >= 10 && answered.Add(form))
                     {
                         var all = form.Controls.OfType<Control>().SelectMany(Descendants).ToList();
                         all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
