@@ -3,7 +3,8 @@
 -- p_OperationType: 1 = insert (returns the new Id), 2 = update by Id (returns the Id), 3 = delete
 -- by Id, 4 = the goods of a register by FIR no. (and mud no.), 7 = a record by Id, or by
 -- registers (p_StrEntryTypeId, a comma list of EntryType ids) with mud no. and/or FIR no.,
--- 8 = the police stations of the goods.
+-- 8 = the police stations of the goods, 22 = the goods of the seizure-date range whose Status is
+-- in p_Status (a quoted list, 'Nilami','Destroy'), of the station p_searchPolicestation ('' = all).
 DROP PROCEDURE IF EXISTS sp_SeizedGoods;
 DELIMITER //
 CREATE PROCEDURE sp_SeizedGoods(
@@ -38,7 +39,10 @@ CREATE PROCEDURE sp_SeizedGoods(
     IN p_Owner VARCHAR(500),
     IN p_Description TEXT,
     IN p_CreateUser INT,
-    IN p_ModifyUser INT
+    IN p_ModifyUser INT,
+    IN p_StartDate DATETIME,
+    IN p_EndDate DATETIME,
+    IN p_searchPolicestation VARCHAR(500)
 )
 BEGIN
     IF p_OperationType = 1 THEN
@@ -97,6 +101,16 @@ BEGIN
         SELECT DISTINCT PoliceStation FROM SeizedGoods
         WHERE IsDelete = 0 AND IFNULL(PoliceStation, '') <> ''
         ORDER BY PoliceStation;
+    END IF;
+    IF p_OperationType = 22 THEN
+        SELECT e.Name AS EntryType, g.FIRNo, g.MudNo, g.SeizedDate, g.CctnsSlNoOrGDNo, g.UnderSectionOne,
+            g.Description, g.PoliceStation, g.Status
+        FROM SeizedGoods g
+        LEFT JOIN EntryType e ON e.Id = g.EntryTypeId
+        WHERE g.IsDelete = 0 AND DATE(g.SeizedDate) BETWEEN DATE(p_StartDate) AND DATE(p_EndDate)
+          AND FIND_IN_SET(g.Status, REPLACE(REPLACE(p_Status, '''', ''), ', ', ',')) > 0
+          AND (IFNULL(p_searchPolicestation, '') = '' OR g.PoliceStation = p_searchPolicestation)
+        ORDER BY g.SeizedDate, g.Id;
     END IF;
 END //
 DELIMITER ;

@@ -17,6 +17,7 @@ namespace DigitalMalkhana.WFA
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmDashboard));
             this.pnl1 = new System.Windows.Forms.Panel();
+            this.btnPrint = new System.Windows.Forms.Button();
             this.btnExcel = new System.Windows.Forms.Button();
             this.btnShow = new System.Windows.Forms.Button();
             this.dtEndDate = new System.Windows.Forms.DateTimePicker();
@@ -137,6 +138,7 @@ namespace DigitalMalkhana.WFA
             // pnl1
             // 
             this.pnl1.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.pnl1.Controls.Add(this.btnPrint);
             this.pnl1.Controls.Add(this.btnExcel);
             this.pnl1.Controls.Add(this.btnShow);
             this.pnl1.Controls.Add(this.dtEndDate);
@@ -149,6 +151,15 @@ namespace DigitalMalkhana.WFA
             this.pnl1.Controls.Add(this.label1);
             resources.ApplyResources(this.pnl1, "pnl1");
             this.pnl1.Name = "pnl1";
+            // 
+            // btnPrint
+            // 
+            this.btnPrint.BackColor = System.Drawing.Color.FromArgb(37, 54, 75);
+            this.btnPrint.ForeColor = System.Drawing.SystemColors.Control;
+            resources.ApplyResources(this.btnPrint, "btnPrint");
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.UseVisualStyleBackColor = false;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnExcel
             // 
@@ -867,6 +878,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Button btnShow;
         private System.Windows.Forms.Button btnExcel;
+        private System.Windows.Forms.Button btnPrint;
         private System.Windows.Forms.Label lblTotalNilami;
     }
 }

@@ -420,11 +420,11 @@ namespace DigitalMalkhana.WFA
             // that is not in the list is passed on as the station.
             if (cmbPoliceStation.Text.Trim() == "All")
             {
-                cmd.Parameters.AddWithValue("@PoliceStaton", "");
+                cmd.Parameters.AddWithValue("@searchPolicestation", "");
             }
             else
             {
-                cmd.Parameters.AddWithValue("@PoliceStaton", cmbPoliceStation.Text.Trim());
+                cmd.Parameters.AddWithValue("@searchPolicestation", cmbPoliceStation.Text.Trim());
             }
             cmd.Parameters.AddWithValue("@OperationType", 22);
 
