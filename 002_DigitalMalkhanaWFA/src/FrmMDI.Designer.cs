@@ -32,6 +32,7 @@ namespace DigitalMalkhana.WFA
             this.goodsEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vehicleEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.movementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.dashboardToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -46,6 +47,7 @@ namespace DigitalMalkhana.WFA
             this.goodsEntryToolStripMenuItem,
             this.vehicleEntryToolStripMenuItem,
             this.movementToolStripMenuItem,
+            this.dashboardToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -94,6 +96,12 @@ namespace DigitalMalkhana.WFA
             this.movementToolStripMenuItem.Text = "Movement";
             this.movementToolStripMenuItem.Click += new System.EventHandler(this.movementToolStripMenuItem_Click);
             // 
+            // dashboardToolStripMenuItem
+            // 
+            this.dashboardToolStripMenuItem.Name = "dashboardToolStripMenuItem";
+            this.dashboardToolStripMenuItem.Text = "Dashboard";
+            this.dashboardToolStripMenuItem.Click += new System.EventHandler(this.dashboardToolStripMenuItem_Click);
+            // 
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
@@ -128,6 +136,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.ToolStripMenuItem goodsEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vehicleEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem movementToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem dashboardToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }

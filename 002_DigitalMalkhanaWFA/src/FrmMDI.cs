@@ -96,6 +96,11 @@ namespace DigitalMalkhana.WFA
             ShowChild(new FrmMalkhanaMovement());
         }
 
+        private void dashboardToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmDashboard());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

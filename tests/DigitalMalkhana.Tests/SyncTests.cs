@@ -3,7 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
-using DigitalMalkhana.Infrastructure;
+using System.Windows.Forms;
 using DigitalMalkhana.WFA;
 using Xunit;
 
@@ -47,27 +47,18 @@ namespace DigitalMalkhana.Tests
         static readonly Random random = new Random();
 
         /// <summary>
-        /// The dashboard's Sync button: CheckInternet, then the sync methods in btnsync_Click's
-        /// order. Every failure inside the sync shows a message box, so none may come up.
+        /// The dashboard's Sync button, the dashboard opened from the menu. Every failure inside
+        /// the sync shows a message box, so only the success message may come up.
         /// </summary>
         static void Sync()
         {
             using (var dialogs = new Dialogs())
+            using (var mdi = Ui.Show(new FrmMDI()))
             {
-                Assert.True(new SteemaUtility().CheckInternet());
-                var dataSync = new DataSyncLocalToServer();
-                dataSync.UsersSync();
-                dataSync.SeizedGoodsSync();
-                dataSync.SeizedVehicleSync();
-                dataSync.SeizedGoodsMovementSync();
-                dataSync.SummonSync();
-                dataSync.GoodsReleaseSync();
-                dataSync.BackUpInfSync();
-                dataSync.SystemConfigurationSync();
-                dataSync.SeizedCashSync();
-                dataSync.SeizedGoldSync();
-                dataSync.SeizedAntiquesSync();
-                Assert.Empty(dialogs.Messages);
+                Ui.Call(mdi, "dashboardToolStripMenuItem_Click");
+                var dashboard = (FrmDashboard)mdi.MdiChildren.Single(f => f is FrmDashboard);
+                Ui.Get<Button>(dashboard, "btnsync").PerformClick();
+                Assert.Equal(new[] { "Data Synchronization Successfully..." }, dialogs.Messages);
             }
         }
 
