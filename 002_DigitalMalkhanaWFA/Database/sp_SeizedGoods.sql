@@ -4,6 +4,8 @@
 -- by Id, 4 = the goods of a register by FIR no. (and mud no.), 7 = a record by Id, or by
 -- registers (p_StrEntryTypeId, a comma list of EntryType ids) with mud no. and/or FIR no.,
 -- 8 = the police stations of the goods.
+-- Reports: 5 = the register list with its filters, 6 = move the records p_StrEntryTypeId (here a
+-- comma list of SeizedGoods Ids) to register p_EntryTypeId, 17 = barcode labels of those records.
 DROP PROCEDURE IF EXISTS sp_SeizedGoods;
 DELIMITER //
 CREATE PROCEDURE sp_SeizedGoods(
@@ -12,7 +14,7 @@ CREATE PROCEDURE sp_SeizedGoods(
     IN p_EntryTypeId INT,
     IN p_MudNo VARCHAR(500),
     IN p_FIRNo VARCHAR(500),
-    IN p_StrEntryTypeId VARCHAR(500),
+    IN p_StrEntryTypeId TEXT,
     IN p_Year VARCHAR(50),
     IN p_SeizedDate DATETIME,
     IN p_CctnsSlNoOrGDNo VARCHAR(500),
@@ -38,7 +40,15 @@ CREATE PROCEDURE sp_SeizedGoods(
     IN p_Owner VARCHAR(500),
     IN p_Description TEXT,
     IN p_CreateUser INT,
-    IN p_ModifyUser INT
+    IN p_ModifyUser INT,
+    IN p_StartDate DATETIME,
+    IN p_EndDate DATETIME,
+    IN p_SearchText VARCHAR(500),
+    IN p_SearchCaseProperty TEXT,
+    IN p_searchPolicestation VARCHAR(500),
+    IN p_UnderSection TEXT,
+    IN p_ActType TEXT,
+    IN p_ColumnId INT
 )
 BEGIN
     IF p_OperationType = 1 THEN
@@ -83,6 +93,50 @@ BEGIN
           AND (IFNULL(p_MudNo, '') = '' OR g.MudNo = p_MudNo)
         ORDER BY g.Id;
     END IF;
+    IF p_OperationType = 5 THEN
+      BEGIN
+        -- The lists arrive as quoted text ("'Nilami','Destroy'", " 'A', 'B'") or as one plain
+        -- item; with the quotes and the blanks after the commas dropped they become comma lists
+        -- for FIND_IN_SET. An empty list, or one holding "All", does not filter.
+        DECLARE v_Status TEXT DEFAULT REPLACE(REPLACE(TRIM(IFNULL(p_Status, '')), '''', ''), ', ', ',');
+        DECLARE v_CaseProperty TEXT DEFAULT REPLACE(REPLACE(TRIM(IFNULL(p_SearchCaseProperty, '')), '''', ''), ', ', ',');
+        DECLARE v_UnderSection TEXT DEFAULT REPLACE(REPLACE(TRIM(IFNULL(p_UnderSection, '')), '''', ''), ', ', ',');
+        DECLARE v_ActType TEXT DEFAULT REPLACE(REPLACE(TRIM(IFNULL(p_ActType, '')), '''', ''), ', ', ',');
+        DECLARE v_Search VARCHAR(502) DEFAULT CONCAT('%', IFNULL(p_SearchText, ''), '%');
+        SELECT g.Id, g.EntryTypeId, e.Name AS EntryType, g.FIRNo, g.Year, g.MudNo, g.SeizedDate, g.CctnsSlNoOrGDNo,
+               g.IOName, g.EntryPerson, g.UnderSectionOne, g.CaseTypeOne, g.UnderSectionTwo, g.CaseTypeTwo,
+               g.UnderSectionThree, g.CaseTypeThree, g.Description, g.Banam, g.DestOrderDate, g.DestDate,
+               g.PoliceStation, g.Head, g.Location, g.Status, g.Court, g.IsCaseDecided, g.CaseDecidedDate, g.Owner,
+               g.CaseProperty,
+               (SELECT SUM(c.TotalAmount) FROM SeizedCash c WHERE c.EntryId = g.Id AND c.IsDelete = 0) AS cash,
+               (SELECT SUM(o.TotalInGrams) FROM SeizedGold o WHERE o.EntryId = g.Id AND o.IsDelete = 0) AS Gold,
+               (SELECT GROUP_CONCAT(a.ItemName ORDER BY a.Id SEPARATOR ', ') FROM seizedAntiqueItem a
+                 WHERE a.EntryId = g.Id AND a.IsDelete = 0) AS AntiqueItem
+        FROM SeizedGoods g
+        LEFT JOIN EntryType e ON e.Id = g.EntryTypeId
+        WHERE g.IsDelete = 0
+          AND (IFNULL(p_StrEntryTypeId, '') = '' OR FIND_IN_SET(g.EntryTypeId, REPLACE(p_StrEntryTypeId, ' ', '')) > 0)
+          AND (p_StartDate IS NULL OR DATE(g.SeizedDate) >= DATE(p_StartDate))
+          AND (p_EndDate IS NULL OR DATE(g.SeizedDate) <= DATE(p_EndDate))
+          AND (v_Status = '' OR FIND_IN_SET(IFNULL(g.Status, ''), v_Status) = 0)
+          AND (v_CaseProperty = '' OR FIND_IN_SET('All', v_CaseProperty) > 0 OR FIND_IN_SET(g.CaseProperty, v_CaseProperty) > 0)
+          AND (v_UnderSection = '' OR FIND_IN_SET('All', v_UnderSection) > 0 OR FIND_IN_SET(g.UnderSectionOne, v_UnderSection) > 0)
+          AND (v_ActType = '' OR FIND_IN_SET('All', v_ActType) > 0 OR FIND_IN_SET(g.CaseTypeOne, v_ActType) > 0)
+          AND (IFNULL(p_searchPolicestation, '') = '' OR g.PoliceStation = TRIM(p_searchPolicestation))
+          AND (IFNULL(p_SearchText, '') = '' OR g.FIRNo LIKE v_Search OR g.MudNo LIKE v_Search
+            OR g.CctnsSlNoOrGDNo LIKE v_Search OR g.Year LIKE v_Search OR g.IOName LIKE v_Search
+            OR g.EntryPerson LIKE v_Search OR g.CaseProperty LIKE v_Search OR g.Description LIKE v_Search
+            OR g.Banam LIKE v_Search OR g.Owner LIKE v_Search OR g.Court LIKE v_Search OR g.Head LIKE v_Search
+            OR g.Location LIKE v_Search OR g.UnderSectionOne LIKE v_Search OR g.CaseTypeOne LIKE v_Search)
+        ORDER BY g.Id;
+      END;
+    END IF;
+    IF p_OperationType = 6 THEN
+        UPDATE SeizedGoods
+        SET EntryTypeId = p_EntryTypeId, IsSync = 0, IsSync2 = 0, IsSync3 = 0, ModifyDate = NOW(),
+            ModifyUser = IFNULL(p_ModifyUser, 0)
+        WHERE IsDelete = 0 AND FIND_IN_SET(Id, REPLACE(p_StrEntryTypeId, ' ', '')) > 0;
+    END IF;
     IF p_OperationType = 7 THEN
         SELECT g.*, e.Name AS EntryType
         FROM SeizedGoods g
@@ -97,6 +151,15 @@ BEGIN
         SELECT DISTINCT PoliceStation FROM SeizedGoods
         WHERE IsDelete = 0 AND IFNULL(PoliceStation, '') <> ''
         ORDER BY PoliceStation;
+    END IF;
+    IF p_OperationType = 17 THEN
+        -- p_ColumnId (SystemConfiguration.BarCodeColumnId) picks the number the label carries:
+        -- 0 mud no., 1 FIR no., 2 G.D./CCTNS no. LabelNo 0 leaves the layout to the barcode size.
+        SELECT CASE p_ColumnId WHEN 1 THEN g.FIRNo WHEN 2 THEN g.CctnsSlNoOrGDNo ELSE g.MudNo END AS BarcodeText,
+               0 AS LabelNo
+        FROM SeizedGoods g
+        WHERE g.IsDelete = 0 AND FIND_IN_SET(g.Id, REPLACE(p_StrEntryTypeId, ' ', '')) > 0
+        ORDER BY g.Id;
     END IF;
 END //
 DELIMITER ;

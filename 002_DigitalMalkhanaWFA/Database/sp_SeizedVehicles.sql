@@ -3,6 +3,8 @@
 -- such vehicle), 3 = delete (soft), 4 = a vehicle by Id, or by entry type with mud no. and/or FIR
 -- no., with the tracking of its open movement (TrackingBy, '' when none), 7 = act types,
 -- 8 = under-sections, 10 = police stations (the distinct values entered so far).
+-- Reports: 5 = the vehicle list with its filters, 6 = move the vehicles p_StrEntryTypeId (here a
+-- comma list of SeizedVehicle Ids) to entry type p_EntryTypeId, 9 = barcode labels of those vehicles.
 DROP PROCEDURE IF EXISTS sp_SeizedVehicles;
 DELIMITER //
 CREATE PROCEDURE sp_SeizedVehicles(
@@ -26,7 +28,14 @@ CREATE PROCEDURE sp_SeizedVehicles(
     IN p_Result VARCHAR(500),
     IN p_PoliceStation VARCHAR(500),
     IN p_Status VARCHAR(500),
-    IN p_IsSync INT
+    IN p_IsSync INT,
+    IN p_StrEntryTypeId TEXT,
+    IN p_StartDate DATETIME,
+    IN p_EndDate DATETIME,
+    IN p_SearchText VARCHAR(500),
+    IN p_searchPolicestation VARCHAR(500),
+    IN p_ModifyUser INT,
+    IN p_ColumnId INT
 )
 BEGIN
     IF p_OperationType = 1 THEN
@@ -71,6 +80,37 @@ BEGIN
                 AND (p_MudNo IS NULL OR v.MudNo = p_MudNo) AND (p_FIRNo IS NULL OR v.FIRNo = p_FIRNo)))
         ORDER BY v.Id;
     END IF;
+    IF p_OperationType = 5 THEN
+      BEGIN
+        -- p_Status is a quoted list of the statuses left out ("'Nilami','Destroy'").
+        DECLARE v_Status TEXT DEFAULT REPLACE(REPLACE(TRIM(IFNULL(p_Status, '')), '''', ''), ', ', ',');
+        DECLARE v_Search VARCHAR(502) DEFAULT CONCAT('%', IFNULL(p_SearchText, ''), '%');
+        SELECT e.Name AS EntryType, v.MudNo, v.FIRNo, v.CctnsSlNoOrGDNo, v.SeizedDate, v.UnderSectionOne, v.CaseTypeOne,
+               v.VehicleType, v.VehicleColor, v.VehicleRegistrationNo, v.VehicleEngineNo, v.VehicleChasisNo, v.Result,
+               v.Banam, v.VehicleOwner, v.Vivechak, v.EntryTypeId, v.PoliceStation, v.Id
+        FROM SeizedVehicle v
+        LEFT JOIN EntryType e ON e.Id = v.EntryTypeId
+        WHERE v.IsDelete = 0
+          AND (IFNULL(p_StrEntryTypeId, '') = '' OR FIND_IN_SET(v.EntryTypeId, REPLACE(p_StrEntryTypeId, ' ', '')) > 0)
+          AND (p_StartDate IS NULL OR DATE(v.SeizedDate) >= DATE(p_StartDate))
+          AND (p_EndDate IS NULL OR DATE(v.SeizedDate) <= DATE(p_EndDate))
+          AND (v_Status = '' OR FIND_IN_SET(IFNULL(v.Status, ''), v_Status) = 0)
+          AND (IFNULL(p_searchPolicestation, '') = '' OR v.PoliceStation = TRIM(p_searchPolicestation))
+          AND (IFNULL(p_SearchText, '') = '' OR v.MudNo LIKE v_Search OR v.FIRNo LIKE v_Search
+            OR v.CctnsSlNoOrGDNo LIKE v_Search OR v.VehicleType LIKE v_Search OR v.VehicleColor LIKE v_Search
+            OR v.VehicleRegistrationNo LIKE v_Search OR v.VehicleEngineNo LIKE v_Search
+            OR v.VehicleChasisNo LIKE v_Search OR v.Banam LIKE v_Search OR v.VehicleOwner LIKE v_Search
+            OR v.Vivechak LIKE v_Search OR v.Result LIKE v_Search OR v.UnderSectionOne LIKE v_Search
+            OR v.CaseTypeOne LIKE v_Search)
+        ORDER BY v.Id;
+      END;
+    END IF;
+    IF p_OperationType = 6 THEN
+        UPDATE SeizedVehicle
+        SET EntryTypeId = p_EntryTypeId, IsSync = 0, IsSync2 = 0, IsSync3 = 0, ModifyDate = NOW(),
+            ModifyUser = IFNULL(p_ModifyUser, 0)
+        WHERE IsDelete = 0 AND FIND_IN_SET(Id, REPLACE(p_StrEntryTypeId, ' ', '')) > 0;
+    END IF;
     IF p_OperationType = 7 THEN
         SELECT DISTINCT CaseTypeOne FROM SeizedVehicle
         WHERE IsDelete = 0 AND IFNULL(CaseTypeOne, '') <> '' ORDER BY CaseTypeOne;
@@ -78,6 +118,15 @@ BEGIN
     IF p_OperationType = 8 THEN
         SELECT DISTINCT UnderSectionOne FROM SeizedVehicle
         WHERE IsDelete = 0 AND IFNULL(UnderSectionOne, '') <> '' ORDER BY UnderSectionOne;
+    END IF;
+    IF p_OperationType = 9 THEN
+        -- p_ColumnId (SystemConfiguration.BarCodeColumnId) picks the number the label carries:
+        -- 0 mud no., 1 FIR no., 2 G.D./CCTNS no. LabelNo 0 leaves the layout to the barcode size.
+        SELECT CASE p_ColumnId WHEN 1 THEN v.FIRNo WHEN 2 THEN v.CctnsSlNoOrGDNo ELSE v.MudNo END AS BarcodeText,
+               0 AS LabelNo
+        FROM SeizedVehicle v
+        WHERE v.IsDelete = 0 AND FIND_IN_SET(v.Id, REPLACE(p_StrEntryTypeId, ' ', '')) > 0
+        ORDER BY v.Id;
     END IF;
     IF p_OperationType = 10 THEN
         SELECT DISTINCT PoliceStation FROM SeizedVehicle

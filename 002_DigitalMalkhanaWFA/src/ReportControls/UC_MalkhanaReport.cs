@@ -138,7 +138,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             conn.Close();
 
             // "All" must come first, because the selection handler treats Items[0] as the All box.
-            var items = new[] { "All", "Cash", "Yellow Item", "Antiques Items" };
+            var items = new[] { "All", "Cash", "Yellow Item", "Antiques Item" };
             foreach (var item in items)
             {
                 txtCaseProperty.Items.Add(new CheckComboBoxItem(item, false));
