@@ -12,6 +12,9 @@ namespace DigitalMalkhana.WFA
         private Panel panelUCContainer;
         private Guna.UI2.WinForms.Guna2Button gunaBtnDestroyReport;
         private Guna.UI2.WinForms.Guna2Button gunaBtnNilamiReport;
+        private Guna.UI2.WinForms.Guna2Button gunaBtnSeizedCashReport;
+        private Guna.UI2.WinForms.Guna2Button gunaBtnSeizedGoldReport;
+        private Guna.UI2.WinForms.Guna2Button gunaBtnAntiquesReport;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -35,6 +38,9 @@ namespace DigitalMalkhana.WFA
             gunaBtnSummonReport = new Guna.UI2.WinForms.Guna2Button();
             gunaBtnSeizedVehicleReport = new Guna.UI2.WinForms.Guna2Button();
             gunaBtnMalkhanaReport = new Guna.UI2.WinForms.Guna2Button();
+            gunaBtnSeizedCashReport = new Guna.UI2.WinForms.Guna2Button();
+            gunaBtnSeizedGoldReport = new Guna.UI2.WinForms.Guna2Button();
+            gunaBtnAntiquesReport = new Guna.UI2.WinForms.Guna2Button();
             btnClose = new PictureBox();
             panelUCContainer = new Panel();
             panel1.SuspendLayout();
@@ -43,6 +49,9 @@ namespace DigitalMalkhana.WFA
             // 
             // panel1
             // 
+            panel1.Controls.Add(gunaBtnAntiquesReport);
+            panel1.Controls.Add(gunaBtnSeizedGoldReport);
+            panel1.Controls.Add(gunaBtnSeizedCashReport);
             panel1.Controls.Add(gunaBtnDestroyReport);
             panel1.Controls.Add(gunaBtnNilamiReport);
             panel1.Controls.Add(gunaBtnMalkhanaReleaseReport);
@@ -70,6 +79,57 @@ namespace DigitalMalkhana.WFA
             gunaBtnDestroyReport.HoverState.CustomBorderColor = Color.FromArgb(192, 0, 0);
             gunaBtnDestroyReport.Name = "gunaBtnDestroyReport";
             gunaBtnDestroyReport.Click += gunaBtnDestroyReport_Click;
+            // 
+            // gunaBtnSeizedCashReport
+            // 
+            gunaBtnSeizedCashReport.ButtonMode = Guna.UI2.WinForms.Enums.ButtonMode.RadioButton;
+            gunaBtnSeizedCashReport.CheckedState.CustomBorderColor = Color.FromArgb(192, 0, 0);
+            gunaBtnSeizedCashReport.CustomBorderColor = Color.White;
+            gunaBtnSeizedCashReport.CustomBorderThickness = new Padding(0, 0, 0, 3);
+            gunaBtnSeizedCashReport.DisabledState.BorderColor = Color.DarkGray;
+            gunaBtnSeizedCashReport.DisabledState.CustomBorderColor = Color.DarkGray;
+            gunaBtnSeizedCashReport.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            gunaBtnSeizedCashReport.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            resources.ApplyResources(gunaBtnSeizedCashReport, "gunaBtnSeizedCashReport");
+            gunaBtnSeizedCashReport.FillColor = Color.White;
+            gunaBtnSeizedCashReport.ForeColor = Color.FromArgb(64, 64, 64);
+            gunaBtnSeizedCashReport.HoverState.CustomBorderColor = Color.FromArgb(192, 0, 0);
+            gunaBtnSeizedCashReport.Name = "gunaBtnSeizedCashReport";
+            gunaBtnSeizedCashReport.Click += gunaBtnSeizedCashReport_Click;
+            // 
+            // gunaBtnSeizedGoldReport
+            // 
+            gunaBtnSeizedGoldReport.ButtonMode = Guna.UI2.WinForms.Enums.ButtonMode.RadioButton;
+            gunaBtnSeizedGoldReport.CheckedState.CustomBorderColor = Color.FromArgb(192, 0, 0);
+            gunaBtnSeizedGoldReport.CustomBorderColor = Color.White;
+            gunaBtnSeizedGoldReport.CustomBorderThickness = new Padding(0, 0, 0, 3);
+            gunaBtnSeizedGoldReport.DisabledState.BorderColor = Color.DarkGray;
+            gunaBtnSeizedGoldReport.DisabledState.CustomBorderColor = Color.DarkGray;
+            gunaBtnSeizedGoldReport.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            gunaBtnSeizedGoldReport.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            resources.ApplyResources(gunaBtnSeizedGoldReport, "gunaBtnSeizedGoldReport");
+            gunaBtnSeizedGoldReport.FillColor = Color.White;
+            gunaBtnSeizedGoldReport.ForeColor = Color.FromArgb(64, 64, 64);
+            gunaBtnSeizedGoldReport.HoverState.CustomBorderColor = Color.FromArgb(192, 0, 0);
+            gunaBtnSeizedGoldReport.Name = "gunaBtnSeizedGoldReport";
+            gunaBtnSeizedGoldReport.Click += gunaBtnSeizedGoldReport_Click;
+            // 
+            // gunaBtnAntiquesReport
+            // 
+            gunaBtnAntiquesReport.ButtonMode = Guna.UI2.WinForms.Enums.ButtonMode.RadioButton;
+            gunaBtnAntiquesReport.CheckedState.CustomBorderColor = Color.FromArgb(192, 0, 0);
+            gunaBtnAntiquesReport.CustomBorderColor = Color.White;
+            gunaBtnAntiquesReport.CustomBorderThickness = new Padding(0, 0, 0, 3);
+            gunaBtnAntiquesReport.DisabledState.BorderColor = Color.DarkGray;
+            gunaBtnAntiquesReport.DisabledState.CustomBorderColor = Color.DarkGray;
+            gunaBtnAntiquesReport.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            gunaBtnAntiquesReport.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            resources.ApplyResources(gunaBtnAntiquesReport, "gunaBtnAntiquesReport");
+            gunaBtnAntiquesReport.FillColor = Color.White;
+            gunaBtnAntiquesReport.ForeColor = Color.FromArgb(64, 64, 64);
+            gunaBtnAntiquesReport.HoverState.CustomBorderColor = Color.FromArgb(192, 0, 0);
+            gunaBtnAntiquesReport.Name = "gunaBtnAntiquesReport";
+            gunaBtnAntiquesReport.Click += gunaBtnAntiquesReport_Click;
             // 
             // gunaBtnNilamiReport
             // 

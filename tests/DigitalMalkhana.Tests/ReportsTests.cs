@@ -295,6 +295,8 @@ namespace DigitalMalkhana.Tests
                 Call(report, "btnMoveToARTO_Click"));
             Assert.Equal(5, Db.Scalar("select EntryTypeId from SeizedVehicle where Id = @i", ("@i", kept)));
 
+            // Barcode column 0 puts the mud no. on the labels.
+            FrmMDI.GlobalBarcodeColumnId = 0;
             Assert.Empty(Call(report, "btnGenerateBarcode_Click"));
             string labels = Pdf("Barcode.pdf");
             Assert.Contains("BarcodeText = " + Mud("b"), labels);
