@@ -31,6 +31,7 @@ namespace DigitalMalkhana.WFA
             this.summonsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.goodsEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vehicleEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.movementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -44,6 +45,7 @@ namespace DigitalMalkhana.WFA
             this.summonsToolStripMenuItem,
             this.goodsEntryToolStripMenuItem,
             this.vehicleEntryToolStripMenuItem,
+            this.movementToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -86,6 +88,12 @@ namespace DigitalMalkhana.WFA
             this.vehicleEntryToolStripMenuItem.Text = "Vehicle Entry";
             this.vehicleEntryToolStripMenuItem.Click += new System.EventHandler(this.vehicleEntryToolStripMenuItem_Click);
             // 
+            // movementToolStripMenuItem
+            // 
+            this.movementToolStripMenuItem.Name = "movementToolStripMenuItem";
+            this.movementToolStripMenuItem.Text = "Movement";
+            this.movementToolStripMenuItem.Click += new System.EventHandler(this.movementToolStripMenuItem_Click);
+            // 
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
@@ -119,6 +127,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.ToolStripMenuItem summonsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem goodsEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vehicleEntryToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem movementToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }
