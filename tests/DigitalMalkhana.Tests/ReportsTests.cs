@@ -95,12 +95,10 @@ namespace DigitalMalkhana.Tests
         DataGridViewRow Row(DataGridView grid, string name) =>
             grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["MudNo"].Value.ToString() == Mud(name));
 
-        List<string> Call(object target, string handler, string fileName = null)
+        static List<string> Call(object target, string handler, string fileName = null)
         {
             using (var dialogs = new Dialogs { FileName = fileName })
             {
-                // The station box of a host form would pass for a file dialog's name box.
-                forms.ForEach(f => Ui.Get<HashSet<Form>>(dialogs, "answered").Add(f));
                 Opened.Clear();
                 Ui.Call(target, handler);
                 return dialogs.Messages;
@@ -117,7 +115,7 @@ namespace DigitalMalkhana.Tests
         /// <summary>
         /// Exports through the control's Excel button into a new folder and reads the workbook's rows.
         /// </summary>
-        List<string[]> Export(UserControl control)
+        static List<string[]> Export(UserControl control)
         {
             string folder = Path.Combine(Path.GetTempPath(), Unique("xlsx"));
             Directory.CreateDirectory(folder);
