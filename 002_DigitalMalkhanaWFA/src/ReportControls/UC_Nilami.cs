@@ -27,7 +27,7 @@ namespace DigitalMalkhana.WFA.ReportControls
         }
 
         /// <summary>
-        /// Runs once on load: widens the date range, fills the station list, then fills the grid.
+        /// Runs once on load: widens the date range, fills the grid, then fills the station list.
         /// </summary>
         private void UC_SeizedCash_Load(object sender, EventArgs e)
         {
@@ -35,10 +35,10 @@ namespace DigitalMalkhana.WFA.ReportControls
             // on culture. It lies above the DateTimePicker default minimum, and it makes the first
             // query reach back to 1800.
             dtStartDate.Value = Convert.ToDateTime("01/01/1800");
-            // Binding the station list lists once with the combo reading "System.Data.DataRowView"
-            // (no rows), so the grid is filled after it, when the combo reads "All".
-            LoadPoliceStation();
+            // This runs before LoadPoliceStation, while the station combo is still empty.
+            // searchPolicestation is passed as "", so no station is sent either way.
             getRecords("","");
+            LoadPoliceStation();
         }
 
         private void LoadPoliceStation()
@@ -62,9 +62,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             row["PoliceStation"] = "All";
             dt.Rows.InsertAt(row, 0);
 
-            cmbPoliceStation.DataSource = dt;
             cmbPoliceStation.DisplayMember = "PoliceStation";
             cmbPoliceStation.ValueMember = "PoliceStation";
+            cmbPoliceStation.DataSource = dt;
         }
 
         /// <summary>
