@@ -18,7 +18,12 @@ CREATE PROCEDURE sp_GoodsRelease(
     IN p_ReceiverAddress TEXT,
     IN p_ReceiverMobile VARCHAR(500),
     IN p_ReleaseItems TEXT,
-    IN p_CreateUser INT
+    IN p_CreateUser INT,
+    IN p_StrEntryTypeId VARCHAR(500),
+    IN p_StartDate DATETIME,
+    IN p_EndDate DATETIME,
+    IN p_SearchText VARCHAR(500),
+    IN p_searchPolicestation VARCHAR(500)
 )
 BEGIN
     -- 1 = release an item (FrmMalkhanaRelease); returns the new Id. The station is the item's.
@@ -50,6 +55,31 @@ BEGIN
         LEFT JOIN SeizedVehicle v ON r.IsSeizedGoods = 0 AND v.Id = r.EntryId
         LEFT JOIN EntryType e ON e.Id = IF(r.IsSeizedGoods = 1, g.EntryTypeId, v.EntryTypeId)
         WHERE r.Id = p_Id AND r.IsDelete = 0;
+    END IF;
+    -- 5 = the release list of the report: releases of the ticked entry types (p_StrEntryTypeId, a comma
+    -- list, trailing comma allowed) released between the dates, of the item's station ('' = all),
+    -- matching the search text in mud no., FIR no., G.D. no. or receiver.
+    IF p_OperationType = 5 THEN
+        SELECT r.EntryId, IF(r.IsSeizedGoods = 1, g.FIRNo, v.FIRNo) AS FIRNo,
+               IF(r.IsSeizedGoods = 1, g.MudNo, v.MudNo) AS MudNo,
+               IF(r.IsSeizedGoods = 1, g.CctnsSlNoOrGDNo, v.CctnsSlNoOrGDNo) AS CCTNSSlNoOrGDNo,
+               r.ReleaseDate, r.ReleaseTime, r.ReceiverName, r.ReceiverFatherName, r.ReceiverAddress, r.ReceiverMobile,
+               r.ReleaseItems, r.Id, r.IsSeizedGoods, e.Name AS EntryType
+        FROM GoodsRelease r
+        LEFT JOIN SeizedGoods g ON r.IsSeizedGoods = 1 AND g.Id = r.EntryId
+        LEFT JOIN SeizedVehicle v ON r.IsSeizedGoods = 0 AND v.Id = r.EntryId
+        LEFT JOIN EntryType e ON e.Id = IF(r.IsSeizedGoods = 1, g.EntryTypeId, v.EntryTypeId)
+        WHERE r.IsDelete = 0
+          AND FIND_IN_SET(IF(r.IsSeizedGoods = 1, g.EntryTypeId, v.EntryTypeId), REPLACE(IFNULL(p_StrEntryTypeId, ''), ' ', '')) > 0
+          AND DATE(r.ReleaseDate) BETWEEN DATE(p_StartDate) AND DATE(p_EndDate)
+          AND (IFNULL(p_searchPolicestation, '') = ''
+               OR IF(r.IsSeizedGoods = 1, g.PoliceStation, v.PoliceStation) = p_searchPolicestation)
+          AND (IFNULL(p_SearchText, '') = ''
+               OR IF(r.IsSeizedGoods = 1, g.MudNo, v.MudNo) LIKE CONCAT('%', p_SearchText, '%')
+               OR IF(r.IsSeizedGoods = 1, g.FIRNo, v.FIRNo) LIKE CONCAT('%', p_SearchText, '%')
+               OR IF(r.IsSeizedGoods = 1, g.CctnsSlNoOrGDNo, v.CctnsSlNoOrGDNo) LIKE CONCAT('%', p_SearchText, '%')
+               OR r.ReceiverName LIKE CONCAT('%', p_SearchText, '%'))
+        ORDER BY r.ReleaseDate DESC, r.Id DESC;
     END IF;
     IF p_OperationType = 6 THEN
         SELECT r.Id AS ReleaseId

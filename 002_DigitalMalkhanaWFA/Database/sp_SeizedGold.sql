@@ -34,7 +34,13 @@ CREATE PROCEDURE sp_SeizedGold(
     IN p_TotalAmount BIGINT,
     IN p_Remarks TEXT,
     IN p_CreateUser INT,
-    IN p_ModifyUser INT
+    IN p_ModifyUser INT,
+    IN p_StrEntryTypeId VARCHAR(4000),
+    IN p_ColumnId INT,
+    IN p_StartDate DATETIME,
+    IN p_EndDate DATETIME,
+    IN p_SearchText VARCHAR(500),
+    IN p_searchPolicestation VARCHAR(500)
 )
 BEGIN
     IF p_OperationType = 1 THEN
@@ -66,6 +72,32 @@ BEGIN
     END IF;
     IF p_OperationType = 3 THEN
         SELECT * FROM SeizedGold WHERE EntryId = p_EntryId AND IsDelete = 0 ORDER BY Id;
+    END IF;
+    -- 4 = the gold list of the report (UC_SeizedGold): gold of the station ('' = all), entered between
+    -- the dates and matching the search text in mud no. or FIR no.
+    IF p_OperationType = 4 THEN
+        SELECT o.Id, o.PoliceStation, o.FIRNo, o.MudNo, o.Ingm_24k, o.Ingm_22k, o.Ingm_18k, o.Ingm_14k, o.Ingm_9k,
+               o.TotalInGrams, o.TotalAmount, o.Remarks, o.Createddate, o.EntryId
+        FROM SeizedGold o
+        WHERE o.IsDelete = 0
+          AND (IFNULL(p_searchPolicestation, '') = '' OR o.PoliceStation = p_searchPolicestation)
+          AND DATE(o.Createddate) BETWEEN DATE(p_StartDate) AND DATE(p_EndDate)
+          AND (IFNULL(p_SearchText, '') = '' OR o.MudNo LIKE CONCAT('%', p_SearchText, '%')
+               OR o.FIRNo LIKE CONCAT('%', p_SearchText, '%'))
+        ORDER BY o.Id DESC;
+    END IF;
+    -- 7 = barcode labels of the gold rows whose Ids are in p_StrEntryTypeId (a comma list); the text is
+    -- the column p_ColumnId names: 0 mud no., 1 FIR no., 2 G.D. no. of the goods record.
+    IF p_OperationType = 7 THEN
+        BEGIN
+            DECLARE v_LabelNo INT DEFAULT 0;
+            SELECT CASE IFNULL(p_ColumnId, 0) WHEN 1 THEN o.FIRNo WHEN 2 THEN g.CctnsSlNoOrGDNo ELSE o.MudNo END AS BarcodeText,
+                   v_LabelNo AS LabelNo
+            FROM SeizedGold o
+            LEFT JOIN SeizedGoods g ON g.Id = o.EntryId
+            WHERE o.IsDelete = 0 AND FIND_IN_SET(o.Id, REPLACE(p_StrEntryTypeId, ' ', '')) > 0
+            ORDER BY o.Id;
+        END;
     END IF;
 END //
 DELIMITER ;

@@ -18,7 +18,13 @@ CREATE PROCEDURE sp_seizedAntiqueItem(
     IN p_TotalAmount BIGINT,
     IN p_Remarks TEXT,
     IN p_CreateUser INT,
-    IN p_ModifyUser INT
+    IN p_ModifyUser INT,
+    IN p_StrEntryTypeId VARCHAR(4000),
+    IN p_ColumnId INT,
+    IN p_StartDate DATETIME,
+    IN p_EndDate DATETIME,
+    IN p_SearchText VARCHAR(500),
+    IN p_searchPolicestation VARCHAR(500)
 )
 BEGIN
     IF p_OperationType = 1 THEN
@@ -41,6 +47,34 @@ BEGIN
     END IF;
     IF p_OperationType = 3 THEN
         SELECT * FROM seizedAntiqueItem WHERE EntryId = p_EntryId AND IsDelete = 0 ORDER BY Id;
+    END IF;
+    -- 4 = the antiques list of the report: items of the station ('' = all), entered between the dates
+    -- and matching the search text in mud no., FIR no. or item name (a filter not sent is not applied).
+    IF p_OperationType = 4 THEN
+        SELECT a.Id, a.PoliceStation, a.FIRNo AS FirNo, a.MudNo, a.ItemName, a.Qty, a.ExpectedAmt, a.Description,
+               a.TotalQy, a.TotalAmount, a.Remarks, a.Createddate, a.EntryId
+        FROM seizedAntiqueItem a
+        WHERE a.IsDelete = 0
+          AND (IFNULL(p_searchPolicestation, '') = '' OR a.PoliceStation = p_searchPolicestation)
+          AND (p_StartDate IS NULL OR DATE(a.Createddate) >= DATE(p_StartDate))
+          AND (p_EndDate IS NULL OR DATE(a.Createddate) <= DATE(p_EndDate))
+          AND (IFNULL(p_SearchText, '') = '' OR a.MudNo LIKE CONCAT('%', p_SearchText, '%')
+               OR a.FIRNo LIKE CONCAT('%', p_SearchText, '%') OR a.ItemName LIKE CONCAT('%', p_SearchText, '%'))
+        ORDER BY a.Id DESC;
+    END IF;
+    -- 7 = barcode labels of the items whose Ids are in p_StrEntryTypeId (a comma list). The text is
+    -- the column p_ColumnId names (SystemConfiguration.BarCodeColumnId): 0 mud no., 1 FIR no.,
+    -- 2 G.D. no. of the goods record.
+    IF p_OperationType = 7 THEN
+        BEGIN
+            DECLARE v_LabelNo INT DEFAULT 0;
+            SELECT CASE IFNULL(p_ColumnId, 0) WHEN 1 THEN a.FIRNo WHEN 2 THEN g.CctnsSlNoOrGDNo ELSE a.MudNo END AS BarcodeText,
+                   v_LabelNo AS LabelNo
+            FROM seizedAntiqueItem a
+            LEFT JOIN SeizedGoods g ON g.Id = a.EntryId
+            WHERE a.IsDelete = 0 AND FIND_IN_SET(a.Id, REPLACE(p_StrEntryTypeId, ' ', '')) > 0
+            ORDER BY a.Id;
+        END;
     END IF;
 END //
 DELIMITER ;

@@ -5,7 +5,6 @@ using DigitalMalkhana.WFA.ReportViewer;
 using System.Data.SqlClient;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Spreadsheet;
-using MANTRA.MFS100;
 using Newtonsoft.Json;
 
 namespace DigitalMalkhana.WFA.ReportControls

@@ -10,11 +10,9 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Configuration;
 using System.Data.SqlClient;
-using DigitalMalkhana.Infrastructure.IRepository;
 
 using Microsoft.Reporting.WinForms;
 
-using MANTRA.MFS100;
 using Newtonsoft.Json;
 using System.Net.Mail;
 using OpenCvSharp.Extensions;
@@ -89,9 +87,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             // this exact text.
             row["PoliceStation"] = ("All");
             dt.Rows.InsertAt(row, 0);
-            cmbPoliceStation.DataSource = dt;
             cmbPoliceStation.DisplayMember = "PoliceStation";
             cmbPoliceStation.ValueMember = "PoliceStation";
+            cmbPoliceStation.DataSource = dt;
         }
         private void getRecords(string searchText, string searchPolicestation)
         {
@@ -103,6 +101,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             SqlConnection con = new SqlConnection(ConnectionString);
             cmd = new SqlCommand("sp_seizedAntiqueItem", con);
             cmd.CommandType = CommandType.StoredProcedure;
+            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(FromDate));
+            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(ToDate));
+            cmd.Parameters.AddWithValue("@SearchText", searchText);
             // The "All" row added in LoadPoliceStation is sent as an empty string, the same value
             // the first load passes. The text compared here must match that row exactly.
             if (cmbPoliceStation.Text.Trim() == "All")

@@ -54,9 +54,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             dr["PoliceStation"] = "All";
             dts.Rows.InsertAt(dr, 0);
             // Binding the list can raise SelectedIndexChanged, which reloads the grid again.
-            cmbPoliceStation.DataSource = dts;
             cmbPoliceStation.DisplayMember = "PoliceStation";
             cmbPoliceStation.ValueMember = "PoliceStation";
+            cmbPoliceStation.DataSource = dts;
         }
 
         private void getRecords(string searchText, string searchPolicestation)

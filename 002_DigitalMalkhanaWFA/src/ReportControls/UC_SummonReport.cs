@@ -57,9 +57,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             row["PoliceStation"] = "All";
             dt.Rows.InsertAt(row, 0);
 
-            cmbPoliceStation.DataSource = dt;
             cmbPoliceStation.DisplayMember = "PoliceStation";
             cmbPoliceStation.ValueMember = "PoliceStation";
+            cmbPoliceStation.DataSource = dt;
 
 
         }
