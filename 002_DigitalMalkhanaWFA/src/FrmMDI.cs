@@ -91,6 +91,11 @@ namespace DigitalMalkhana.WFA
             ShowChild(new FrmSeizedVehicleEntry());
         }
 
+        private void movementToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmMalkhanaMovement());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
