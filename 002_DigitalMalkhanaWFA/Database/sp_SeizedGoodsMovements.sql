@@ -29,7 +29,13 @@ CREATE PROCEDURE sp_SeizedGoodsMovements(
     IN p_ReceivedBy VARCHAR(500),
     IN p_TrackingOfMR VARCHAR(500),
     IN p_Purpose TEXT,
-    IN p_ModifyUser INT
+    IN p_ModifyUser INT,
+    IN p_StrEntryTypeId VARCHAR(500),
+    IN p_StartDate DATETIME,
+    IN p_EndDate DATETIME,
+    IN p_IsReturn TINYINT(1),
+    IN p_SearchText VARCHAR(500),
+    IN p_searchPolicestation VARCHAR(500)
 )
 BEGIN
     IF p_OperationType = 1 THEN
@@ -66,6 +72,32 @@ BEGIN
         LEFT JOIN SeizedVehicle v ON m.IsSeizedGoods = 0 AND v.Id = m.EntryId
         LEFT JOIN EntryType e ON e.Id = COALESCE(g.EntryTypeId, v.EntryTypeId)
         WHERE m.Id = p_Id AND m.IsDelete = 0;
+    END IF;
+
+    -- 5 = the movement report: movements of items of the ticked entry types (p_StrEntryTypeId, a comma
+    -- list, trailing comma allowed) moved out between the dates, or with p_IsReturn returned between
+    -- them; of the item's station ('' = all); matching the search text in mud no., FIR no., G.D. no.,
+    -- given by or received by.
+    IF p_OperationType = 5 THEN
+        SELECT COALESCE(g.PoliceStation, v.PoliceStation) AS PoliceStation, e.Name AS EntryType,
+               COALESCE(g.MudNo, v.MudNo) AS MudNo, COALESCE(g.FIRNo, v.FIRNo) AS FIRNo,
+               COALESCE(g.CctnsSlNoOrGDNo, v.CctnsSlNoOrGDNo) AS CctnSINoOrGDNo,
+               m.MovementDate, m.MovementTime, m.GivenBy, m.MoveTrackingBy, m.MovePurpose,
+               m.ReturnDate, m.ReturnTime, m.ReceivedBy, m.TrackingOfMR, m.Purpose, m.Id, m.EntryId, m.IsSeizedGoods
+        FROM SeizedGoodsMovement m
+        LEFT JOIN SeizedGoods g ON m.IsSeizedGoods = 1 AND g.Id = m.EntryId
+        LEFT JOIN SeizedVehicle v ON m.IsSeizedGoods = 0 AND v.Id = m.EntryId
+        LEFT JOIN EntryType e ON e.Id = COALESCE(g.EntryTypeId, v.EntryTypeId)
+        WHERE m.IsDelete = 0
+          AND FIND_IN_SET(COALESCE(g.EntryTypeId, v.EntryTypeId), REPLACE(IFNULL(p_StrEntryTypeId, ''), ' ', '')) > 0
+          AND DATE(IF(IFNULL(p_IsReturn, 0) = 1, m.ReturnDate, m.MovementDate)) BETWEEN DATE(p_StartDate) AND DATE(p_EndDate)
+          AND (IFNULL(p_searchPolicestation, '') = '' OR COALESCE(g.PoliceStation, v.PoliceStation) = p_searchPolicestation)
+          AND (IFNULL(p_SearchText, '') = ''
+               OR COALESCE(g.MudNo, v.MudNo) LIKE CONCAT('%', p_SearchText, '%')
+               OR COALESCE(g.FIRNo, v.FIRNo) LIKE CONCAT('%', p_SearchText, '%')
+               OR COALESCE(g.CctnsSlNoOrGDNo, v.CctnsSlNoOrGDNo) LIKE CONCAT('%', p_SearchText, '%')
+               OR m.GivenBy LIKE CONCAT('%', p_SearchText, '%') OR m.ReceivedBy LIKE CONCAT('%', p_SearchText, '%'))
+        ORDER BY IF(IFNULL(p_IsReturn, 0) = 1, m.ReturnDate, m.MovementDate) DESC, m.Id DESC;
     END IF;
 
     IF p_OperationType = 6 THEN

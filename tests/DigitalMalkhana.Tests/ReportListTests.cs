@@ -28,14 +28,10 @@ namespace DigitalMalkhana.Tests
                 " select Id from SeizedVehicle where MudNo = @m", ("@t", entryTypeId), ("@m", mud), ("@f", "F" + mud), ("@s", station)));
 
         /// <summary>
-        /// The control on a shown form, loaded as FrmReports shows it. Its station list is made a
-        /// drop-down list, so that Dialogs does not take it for a file dialog's name box.
+        /// The control on a shown form, loaded as FrmReports shows it.
         /// </summary>
         static T Show<T>(T control) where T : UserControl
         {
-            var combo = Ui.Get<ComboBox>(control, "cmbPoliceStation");
-            combo.AutoCompleteMode = AutoCompleteMode.None;
-            combo.DropDownStyle = ComboBoxStyle.DropDownList;
             var form = new Form();
             control.Dock = DockStyle.Fill;
             form.Controls.Add(control);
@@ -272,6 +268,58 @@ namespace DigitalMalkhana.Tests
             var form = (FrmMalkhanaRelease)Open(control, "UC_ReleaseReport_DoubleClick", "MudNo", vehicle);
             Assert.Equal("Receiver " + vehicle, Ui.Get<TextBox>(form, "txtReceiverName").Text);
             Assert.Equal(vehicle, Ui.Get<TextBox>(form, "txtMudNo").Text);
+            control.FindForm().Dispose();
+        }
+
+        [Fact]
+        public void MovementListsMovedOutAndReturnedItemsPrintsExportsAndOpensTheMovementForm()
+        {
+            string s1 = Unique("PS"), s2 = Unique("PS"), a = Unique("MA"), b = Unique("MB"), old = Unique("MO"), vehicle = Unique("MV");
+            int goodsA = Goods(1, a, s1, "GD-" + a);
+            var items = new[] { (a, 1, goodsA, DateTime.Today, (DateTime?)null), (b, 1, Goods(1, b, s2), DateTime.Today, (DateTime?)DateTime.Today),
+                (old, 1, Goods(1, old, s1), new DateTime(2001, 5, 5), (DateTime?)new DateTime(2001, 6, 6)), (vehicle, 0, Vehicle(5, vehicle, s1), DateTime.Today, (DateTime?)null) };
+            foreach (var (mud, isGoods, id, moved, returned) in items)
+                Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, MovementTime, GivenBy, MoveTrackingBy, MovePurpose, ReturnDate, ReturnTime, ReceivedBy, TrackingOfMR, Purpose, PoliceStation)" +
+                    " values (@g, @e, @m, '11:20:00', @by, 'Court', 'Hearing', @r, if(@r is null, null, '16:45:00'), if(@r is null, null, 'HC Singh'), if(@r is null, null, 'Malkhana'), if(@r is null, null, 'Back'), 'Elsewhere')",
+                    ("@g", isGoods), ("@e", id), ("@m", moved), ("@r", returned), ("@by", "Given " + mud));
+            var ours = new[] { a, b, old, vehicle };
+            var control = Show(new UC_MovementReport());
+            Assert.Equal(new[] { a, b, old }.OrderBy(x => x), Shown(control, "MudNo", ours).OrderBy(x => x));
+            // The station is the item's; the search and the dates narrow the moved-out list.
+            Ui.Get<ComboBox>(control, "cmbPoliceStation").SelectedValue = s1;
+            Assert.Equal(new[] { a, old }.OrderBy(x => x), Shown(control, "MudNo", ours).OrderBy(x => x));
+            Ui.Get<TextBox>(control, "txtMoveSearch").Text = "Given " + old;
+            Ui.Call(control, "picMoveSearch_Click");
+            Assert.Equal(new[] { old }, Shown(control, "MudNo", ours));
+            Ui.Get<TextBox>(control, "txtMoveSearch").Text = "";
+            Ui.Get<DateTimePicker>(control, "dtMoveStartDate").Value = new DateTime(2020, 1, 1);
+            Ui.Call(control, "txtMoveSearch_KeyDown");
+            Assert.Equal(new[] { a }, Shown(control, "MudNo", ours));
+            Ui.Get<CheckBox>(control, "chkMVActVehicle").Checked = true;
+            Assert.Equal(new[] { a, vehicle }.OrderBy(x => x), Shown(control, "MudNo", ours).OrderBy(x => x));
+            // The returned list goes by the return dates.
+            Ui.Get<ComboBox>(control, "cmbPoliceStation").SelectedIndex = 0;
+            Ui.Call(control, "btnReturnShow_Click");
+            Assert.Equal(new[] { b, old }.OrderBy(x => x), Shown(control, "MudNo", ours).OrderBy(x => x));
+            Ui.Get<DateTimePicker>(control, "dtReturnStartDate").Value = new DateTime(2001, 6, 1);
+            Ui.Get<DateTimePicker>(control, "dtReturnToDate").Value = new DateTime(2001, 7, 1);
+            Ui.Call(control, "btnReturnShow_Click");
+            Assert.Equal(new[] { old }, Shown(control, "MudNo", ours));
+
+            Ui.Call(control, "btnMoveShow_Click");
+            Tick(control, "MudNo", a);
+            var text = Pdf(control, "btnPrint_Click", "MovementReport.pdf");
+            Assert.Contains("CctnSINoOrGDNo = GD-" + a, text);
+            Assert.Contains("GivenBy = Given " + a, text);
+            var rows = Excel(control);
+            Assert.Equal(new[] { "Entry Type", "Mud No", "FIR No", "GD No", "Movement Date", "Movement Time", "Taken By", "Move Tracking", "Move Purpose",
+                "Return Date", "Return Time", "Received By", "Tracking By", "Purpose" }, rows[0]);
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(new[] { "Malkhana Entry", a, "F" + a, "GD-" + a }, rows[1].Take(4));
+            Assert.Equal(new[] { "11:20:00", "Given " + a, "Court", "Hearing", "", "", "", "", "" }, rows[1].Skip(5));
+
+            var form = (FrmMalkhanaMovement)Open(control, "gvMovement_DoubleClick", "MudNo", a);
+            Assert.Equal(goodsA, Ui.Get<int>(form, "EntryId"));
             control.FindForm().Dispose();
         }
     }

@@ -59,9 +59,9 @@ namespace DigitalMalkhana.WFA.ReportControls
                 // turns it into an empty filter.
                 dt.Rows.InsertAt(dr, 0);
 
-                cmbPoliceStation.DataSource = dt;
                 cmbPoliceStation.DisplayMember = "PoliceStation";
                 cmbPoliceStation.ValueMember = "PoliceStation";
+                cmbPoliceStation.DataSource = dt;
             }
         }
 
