@@ -32,6 +32,7 @@ namespace DigitalMalkhana.WFA
             this.goodsEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vehicleEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.movementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
@@ -46,6 +47,7 @@ namespace DigitalMalkhana.WFA
             this.goodsEntryToolStripMenuItem,
             this.vehicleEntryToolStripMenuItem,
             this.movementToolStripMenuItem,
+            this.reportsToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
@@ -94,6 +96,12 @@ namespace DigitalMalkhana.WFA
             this.movementToolStripMenuItem.Text = "Movement";
             this.movementToolStripMenuItem.Click += new System.EventHandler(this.movementToolStripMenuItem_Click);
             // 
+            // reportsToolStripMenuItem
+            // 
+            this.reportsToolStripMenuItem.Name = "reportsToolStripMenuItem";
+            this.reportsToolStripMenuItem.Text = "Reports";
+            this.reportsToolStripMenuItem.Click += new System.EventHandler(this.reportsToolStripMenuItem_Click);
+            // 
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
@@ -128,6 +136,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.ToolStripMenuItem goodsEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vehicleEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem movementToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }

@@ -96,6 +96,11 @@ namespace DigitalMalkhana.WFA
             ShowChild(new FrmMalkhanaMovement());
         }
 
+        private void reportsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowChild(new FrmReports());
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

@@ -393,5 +393,35 @@ namespace DigitalMalkhana.Tests
             Assert.Equal(ticked.Where(n => n != untick).Select(Mud), sheet.Skip(1).Select(r => r[Array.IndexOf(sheet[0], "MudNo")]));
             Assert.All(sheet.Skip(1), r => Assert.Equal(status, r[Array.IndexOf(sheet[0], "Status")]));
         }
+
+        [Fact]
+        public void ReportsMenuOpensTheWindowWhoseButtonsShowEachReport()
+        {
+            var mdi = new FrmMDI();
+            forms.Add(mdi);
+            Ui.Show(mdi);
+            Ui.Get<ToolStripMenuItem>(mdi, "reportsToolStripMenuItem").PerformClick();
+            var reports = mdi.MdiChildren.OfType<FrmReports>().Single();
+            Ui.Pump();
+            var container = Ui.Get<Panel>(reports, "panelUCContainer");
+            Assert.IsType<UC_MalkhanaReport>(container.Controls.Cast<Control>().Single());
+            foreach (var (button, report) in new[] { ("gunaBtnSeizedVehicleReport", typeof(UC_VehicleReport)), ("gunaBtnSummonReport", typeof(UC_SummonReport)),
+                ("gunaBtnMovementReport", typeof(UC_MovementReport)), ("gunaBtnMalkhanaReleaseReport", typeof(UC_ReleaseReport)), ("gunaBtnNilamiReport", typeof(UC_Nilami)),
+                ("gunaBtnDestroyReport", typeof(UC_Destroy)), ("gunaBtnSeizedCashReport", typeof(UC_SeizedCash)), ("gunaBtnSeizedGoldReport", typeof(UC_SeizedGold)),
+                ("gunaBtnAntiquesReport", typeof(UC_AntiquesItem)), ("gunaBtnMalkhanaReport", typeof(UC_MalkhanaReport)) })
+            {
+                var guna = Ui.Get<Guna.UI2.WinForms.Guna2Button>(reports, button);
+                using (var dialogs = new Dialogs())
+                {
+                    Ui.Call(guna, "OnClick", EventArgs.Empty);
+                    Ui.Pump();
+                    Assert.Empty(dialogs.Messages);
+                }
+                Assert.True(guna.Checked);
+                var shown = container.Controls.Cast<Control>().Single();
+                Assert.IsType(report, shown);
+                Assert.True(shown.Visible && shown.Bounds.Contains(new Rectangle(0, 0, 900, 400)));
+            }
+        }
     }
 }
