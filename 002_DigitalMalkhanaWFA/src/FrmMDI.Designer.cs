@@ -32,6 +32,7 @@ namespace DigitalMalkhana.WFA
             this.goodsEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vehicleEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.movementToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dashboardToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
@@ -47,6 +48,7 @@ namespace DigitalMalkhana.WFA
             this.goodsEntryToolStripMenuItem,
             this.vehicleEntryToolStripMenuItem,
             this.movementToolStripMenuItem,
+            this.reportsToolStripMenuItem,
             this.dashboardToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
@@ -96,6 +98,12 @@ namespace DigitalMalkhana.WFA
             this.movementToolStripMenuItem.Text = "Movement";
             this.movementToolStripMenuItem.Click += new System.EventHandler(this.movementToolStripMenuItem_Click);
             // 
+            // reportsToolStripMenuItem
+            // 
+            this.reportsToolStripMenuItem.Name = "reportsToolStripMenuItem";
+            this.reportsToolStripMenuItem.Text = "Reports";
+            this.reportsToolStripMenuItem.Click += new System.EventHandler(this.reportsToolStripMenuItem_Click);
+            // 
             // dashboardToolStripMenuItem
             // 
             this.dashboardToolStripMenuItem.Name = "dashboardToolStripMenuItem";
@@ -136,6 +144,7 @@ namespace DigitalMalkhana.WFA
         private System.Windows.Forms.ToolStripMenuItem goodsEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vehicleEntryToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem movementToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dashboardToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
