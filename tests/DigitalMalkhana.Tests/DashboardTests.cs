@@ -81,7 +81,7 @@ namespace DigitalMalkhana.Tests
                 AddGoods(3, "", day.AddDays(1), station, Unique("M-"));        // the next day
                 AddGoods(4, "", day, station, Unique("M-"), deleted: 1);
                 AddVehicle(7, day, station);
-                Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, ReturnDate, PoliceStation) values (1, 0, @t, @t, @p), (1, 0, @d, @d, @p)", p);
+                Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, MovementTime, ReturnDate, ReturnTime, PoliceStation) values (1, 0, @t, '10:00:00', @t, '11:00:00', @p), (1, 0, @d, '10:00:00', @d, '11:00:00', @p)", p);
                 Db.Query("insert into GoodsRelease (IsSeizedGoods, EntryId, ReleaseDate, PoliceStation) values (1, 0, @t, @p)", p);
                 Db.Query("insert into Summon (IsSeizedGoods, EntryId, SummonDate, StationName) values (1, 0, @t, @p)", p);
                 foreach (string table in new[] { "SeizedCash", "SeizedGold", "seizedAntiqueItem" })
