@@ -141,20 +141,35 @@ namespace DigitalMalkhana.Tests
             Environment.SetEnvironmentVariable("PATH", folder + ":" + Environment.GetEnvironmentVariable("PATH"));
         }
 
-        public static void Clear() => File.WriteAllText(record, "");
+        static int mark;
+
+        static string[] Lines() => File.Exists(record) ? File.ReadAllLines(record) : new string[0];
 
         /// <summary>
-        /// The last path handed to xdg-open (waits for it briefly).
+        /// Forgets what was opened so far.
+        /// </summary>
+        public static void Clear() => mark = Lines().Length;
+
+        /// <summary>
+        /// The last path handed to xdg-open since Clear, once the record has settled (a late open
+        /// of an earlier test may land first).
         /// </summary>
         public static string Last()
         {
-            for (int i = 0; i < 50; i++)
+            string[] lines = Lines();
+            for (int i = 0; i < 50 && lines.Length <= mark; i++)
             {
-                var lines = File.Exists(record) ? File.ReadAllLines(record) : new string[0];
-                if (lines.Length > 0) return lines.Last();
                 System.Threading.Thread.Sleep(100);
+                lines = Lines();
             }
-            return null;
+            for (int i = 0; i < 10; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+                var again = Lines();
+                if (again.Length == lines.Length) break;
+                lines = again;
+            }
+            return lines.Length > mark ? lines.Last() : null;
         }
     }
 }
