@@ -41,15 +41,15 @@ namespace DigitalMalkhana.WFA
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.importDataToolStripMenuItem,
-            this.releaseToolStripMenuItem,
-            this.cashGoldAntiquesToolStripMenuItem,
-            this.summonsToolStripMenuItem,
+            this.dashboardToolStripMenuItem,
             this.goodsEntryToolStripMenuItem,
             this.vehicleEntryToolStripMenuItem,
+            this.cashGoldAntiquesToolStripMenuItem,
             this.movementToolStripMenuItem,
+            this.releaseToolStripMenuItem,
+            this.summonsToolStripMenuItem,
             this.reportsToolStripMenuItem,
-            this.dashboardToolStripMenuItem,
+            this.importDataToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
