@@ -110,7 +110,7 @@ BEGIN
                g.UnderSectionThree, g.CaseTypeThree, g.Description, g.Banam, g.DestOrderDate, g.DestDate,
                g.PoliceStation, g.Head, g.Location, g.Status, g.Court, g.IsCaseDecided, g.CaseDecidedDate, g.Owner,
                g.CaseProperty,
-               (SELECT SUM(c.TotalAmount) FROM SeizedCash c WHERE c.EntryId = g.Id AND c.IsDelete = 0) AS cash,
+               (SELECT SUM(c.TotalAmount) FROM SeizedCash c WHERE c.FIRNo = g.FIRNo AND c.MudNo = g.MudNo AND c.IsDelete = 0) AS cash,
                (SELECT SUM(o.TotalInGrams) FROM SeizedGold o WHERE o.EntryId = g.Id AND o.IsDelete = 0) AS Gold,
                (SELECT GROUP_CONCAT(a.ItemName ORDER BY a.Id SEPARATOR ', ') FROM seizedAntiqueItem a
                  WHERE a.EntryId = g.Id AND a.IsDelete = 0) AS AntiqueItem

@@ -75,7 +75,8 @@ namespace DigitalMalkhana.Tests
 
                 var p = new (string, object)[] { ("@p", station), ("@d", day), ("@t", today) };
                 Db.Query("insert into Users (Name, PoliceStation, IsDelete) values ('User', @p, 0), ('Deleted', @p, 1)", p);
-                AddGoods(1, "", day.AddHours(10), station, Unique("M-"));
+                string cashMudNo = Unique("M-");
+                AddGoods(1, "", day.AddHours(10), station, cashMudNo);
                 AddGoods(2, "Nilami", day, station, Unique("M-"));
                 AddGoods(11, "Destroy", day.AddHours(23), station, Unique("M-"));
                 AddGoods(3, "", day.AddDays(1), station, Unique("M-"));        // the next day
@@ -84,7 +85,9 @@ namespace DigitalMalkhana.Tests
                 Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, MovementTime, ReturnDate, ReturnTime, PoliceStation) values (1, 0, @t, '10:00:00', @t, '11:00:00', @p), (1, 0, @d, '10:00:00', @d, '11:00:00', @p)", p);
                 Db.Query("insert into GoodsRelease (IsSeizedGoods, EntryId, ReleaseDate, PoliceStation) values (1, 0, @t, @p)", p);
                 Db.Query("insert into Summon (IsSeizedGoods, EntryId, SummonDate, StationName) values (1, 0, @t, @p)", p);
-                foreach (string table in new[] { "SeizedCash", "SeizedGold", "seizedAntiqueItem" })
+                Db.Cash("FIR-1", cashMudNo, 1500, day);
+                Db.Cash("FIR-1", cashMudNo, 1500, day.AddDays(1));
+                foreach (string table in new[] { "SeizedGold", "seizedAntiqueItem" })
                     Db.Query($"insert into {table} (Createddate, PoliceStation) values (@d, @p), (date_add(@d, interval 1 day), @p)", p);
 
                 using (var mdi = Ui.Show(new FrmMDI()))

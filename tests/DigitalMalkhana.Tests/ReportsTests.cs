@@ -193,7 +193,9 @@ namespace DigitalMalkhana.Tests
         {
             int a = Goods("a", 1, "2024-01-05", "", "Cash");
             Goods("b", 1, "2024-01-06", "", "Yellow Item");
-            Db.Query("insert into SeizedCash (EntryId, TotalAmount) values (@e, 700), (@e, 300); insert into SeizedGold (EntryId, TotalInGrams) values (@e, 12); " +
+            Db.Cash("F" + Mud("a"), Mud("a"), 700, DateTime.Now);
+            Db.Cash("F" + Mud("a"), Mud("a"), 300, DateTime.Now);
+            Db.Query("insert into SeizedGold (EntryId, TotalInGrams) values (@e, 12); " +
                 "insert into seizedAntiqueItem (EntryId, ItemName) values (@e, 'Idol'), (@e, 'Coin')", ("@e", a));
             var report = Open(new UC_MalkhanaReport());
             var grid = Ui.Get<DataGridView>(report, "gvMalkhana");
