@@ -206,6 +206,23 @@ namespace DigitalMalkhana.Tests
         }
 
         [Fact]
+        public void GoodsItemAndVehicleWithTheSameIdKeepTheirMovementsAndReleasesOnline()
+        {
+            int n = random.Next(1000000, int.MaxValue);
+            foreach (int goods in new[] { 1, 0 })
+                Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, MovementTime, ReturnTime) values (@g, @n, '2024-04-01', '10:15:00', '00:00:00'); " +
+                    "insert into GoodsRelease (IsSeizedGoods, EntryId, ReleaseDate) values (@g, @n, '2024-05-01')", ("@g", goods), ("@n", n));
+            Sync();
+            // The goods item's return, flags reset as the movement screen writes it.
+            Db.Query("update SeizedGoodsMovement set ReturnDate = '2024-04-02', ReturnTime = '16:30:00', IsSync = 0, IsSync2 = 0, IsSync3 = 0 where EntryId = @n and IsSeizedGoods = 1", ("@n", n));
+            Sync();
+            foreach (string connection in new[] { FrmMDI.OnlineServerDbConnection, FrmMDI.OnlineServerDbConnection1 })
+                foreach (string table in new[] { "SeizedGoodsMovement", "GoodsRelease" })
+                    Assert.Equal(table + " False True", table + " " + string.Join(" ", Query(connection, $"select IsSeizedGoods from {table} where EntryId = @n order by IsSeizedGoods", ("@n", n))
+                        .Rows.Cast<DataRow>().Select(row => row[0])));
+        }
+
+        [Fact]
         public void VehicleWithoutMudNoRemovesNoOtherOnlineVehicle()
         {
             int n = random.Next(1000000, int.MaxValue - 10);
