@@ -1,8 +1,8 @@
 -- sp_Summons: summonses to the owners of seized items (table Summon).
 -- p_OperationType (OperationType in Shared/OperationType.cs): 1 = insert (the new Id),
--- 2 = update, 3 = delete, 4 = the slip's row, 5 = the item of an entry type found by GD/CCTNS no.,
--- FIR no. or mud no., one row per summons (SummonId 0 when it has none), 6 = police stations,
--- 7 = the summons list of the report.
+-- 2 = update, 3 = delete, 4 = the slip's row, 5 = the item of a goods entry type, or a vehicle of
+-- any type, found by GD/CCTNS no., FIR no. or mud no., one row per summons (SummonId 0 when it has
+-- none), 6 = police stations, 7 = the summons list of the report.
 -- An item is a SeizedGoods row for entry types 1, 2, 3, 4 and 11 (IsSeizedGoods = 1), else a
 -- SeizedVehicle row (IsSeizedGoods = 0). PastDay and UptoReleaseDay arrive as text ('' = 0), the
 -- time as a date-time.
@@ -107,7 +107,7 @@ BEGIN
             FROM SeizedVehicle v
             LEFT JOIN EntryType e ON e.Id = v.EntryTypeId
             LEFT JOIN Summon s ON s.IsSeizedGoods = 0 AND s.EntryId = v.Id AND s.IsDelete = 0
-            WHERE v.IsDelete = 0 AND v.EntryTypeId = p_EntryTypeId
+            WHERE v.IsDelete = 0
               AND (v.CctnsSlNoOrGDNo = p_CCTNSSlNoOrGDNo OR v.FIRNo = p_FIRNo OR v.MudNo = p_CCTNSSlNoOrGDNo)
             ORDER BY v.Id, s.Id;
         END IF;

@@ -406,8 +406,8 @@ namespace DigitalMalkhana.WFA
                 SqlCommand cmd = new SqlCommand("sp_Summons", con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 // The same number is sent as both @CCTNSSlNoOrGDNo and @FIRNo, so the procedure
-                // can match on either one. EntryTypeId narrows the search to the item type chosen
-                // in cbEntryType.
+                // can match on either one. EntryTypeId narrows the search to the goods register chosen
+                // in cbEntryType, or to the seized vehicles of every type.
                 cmd.Parameters.AddWithValue("@EntryTypeId", EntryTypeId);
                 cmd.Parameters.AddWithValue("@CCTNSSlNoOrGDNo", gdNo);
                 cmd.Parameters.AddWithValue("@FIRNo", gdNo);                
@@ -455,8 +455,8 @@ namespace DigitalMalkhana.WFA
                   // This check runs last so that it overrides the button visibility set above. If
                   // the item is released or in movement, Save, Modify and Delete are all hidden.
                   UserFunction userFunction = new UserFunction();
-                  int isExistRelease= userFunction.GetReleaseDetails(mudNo, firNo,this.EntryTypeId);
-                  int isExistMovement = userFunction.GetMovementDetails(mudNo, firNo, this.EntryTypeId);
+                  int isExistRelease= userFunction.GetReleaseDetails(mudNo, firNo,(int)dt.Rows[0]["EntryTypeId"]);
+                  int isExistMovement = userFunction.GetMovementDetails(mudNo, firNo, (int)dt.Rows[0]["EntryTypeId"]);
                     if (isExistRelease > 0 || isExistMovement>0)
                     {
                         // Release is tested first, so its message is the one shown when both

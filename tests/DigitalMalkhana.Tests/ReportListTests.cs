@@ -209,8 +209,8 @@ namespace DigitalMalkhana.Tests
         public void SummonsListFiltersPrintsExportsAndOpensTheSummonsItem()
         {
             string s1 = Unique("PS"), s2 = Unique("PS"), a = Unique("MA"), b = Unique("MB"), old = Unique("MO");
-            // The station list comes from the goods records; a is an MV Act vehicle, the entry form's first type.
-            var items = new[] { (a, s1, 0, Vehicle(5, a, s1), DateTime.Today), (b, s2, 1, Goods(1, b, s2), DateTime.Today), (old, s1, 1, Goods(1, old, s1), new DateTime(2001, 5, 5)) };
+            // The station list comes from the goods records; a is an IPC vehicle, found by the entry form's first item.
+            var items = new[] { (a, s1, 0, Vehicle(7, a, s1), DateTime.Today), (b, s2, 1, Goods(1, b, s2), DateTime.Today), (old, s1, 1, Goods(1, old, s1), new DateTime(2001, 5, 5)) };
             foreach (var (mud, station, isGoods, id, date) in items)
                 Db.Query("insert into Summon (IsSeizedGoods, EntryId, CCTNSSlNoOrGDNo, UnderSection, StationName, OwnerName, OwnerFatherName, OwnerAddress, GoodsRegistrationNo, Place, PastDay, UptoReleaseDay, SummonDate, SummonTime)" +
                     " values (@g, @e, 'GD-9', '379 IPC', @s, @o, 'Father', 'Addr', 'UP32', 'Court', 3, 7, @d, '10:30:00')",
@@ -223,17 +223,20 @@ namespace DigitalMalkhana.Tests
             Tick(control, "MudNo", a);
             var text = Pdf(control, "btnPrint_Click", "SummonReport.pdf");
             Assert.Contains("OwnerName = Owner " + a, text);
-            Assert.Contains("EntryType = MV Act Seizure", text);
+            Assert.Contains("EntryType = IPC Vehicle", text);
             var rows = Excel(control);
             Assert.Equal(new[] { "Police Station", "Vehicle Owner Name", "Owner Father Name", "Owner Address", "Reg. No", "Summon Date", "Summon Time", "Place",
                 "Past Days", "Upto Release Days", "G.D. No", "Under Section", "Mud No", "FIR No", "Entry Type" }, rows[0]);
             Assert.Equal(2, rows.Count);
             Assert.Equal(new[] { s1, "Owner " + a, "Father", "Addr", "UP32" }, rows[1].Take(5));
-            Assert.Equal(new[] { "Court", "3", "7", "GD-9", "379 IPC", a, "F" + a, "MV Act Seizure" }, rows[1].Skip(7));
+            Assert.Equal(new[] { "Court", "3", "7", "GD-9", "379 IPC", a, "F" + a, "IPC Vehicle" }, rows[1].Skip(7));
 
             var form = (FrmSummonEntry)Open(control, "gvSummonReport_DoubleClick", "MudNo", a);
             Assert.Equal("Owner " + a, Ui.Get<TextBox>(form, "txtVehicleOwner").Text);
             Assert.Equal("Court", Ui.Get<TextBox>(form, "txtPlace").Text);
+            form = (FrmSummonEntry)Open(control, "gvSummonReport_DoubleClick", "MudNo", old);
+            Assert.Equal(("Malkhana Entry", "Owner " + old, "Court"),
+                (Ui.Get<ComboBox>(form, "cbEntryType").Text, Ui.Get<TextBox>(form, "txtVehicleOwner").Text, Ui.Get<TextBox>(form, "txtPlace").Text));
             control.FindForm().Dispose();
         }
 

@@ -11,12 +11,12 @@ namespace DigitalMalkhana.Tests
     {
         static string Unique(string prefix) => prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        // A seized vehicle (MV Act, entry type 5) with unique numbers; returns its Id.
-        static int Vehicle(string mud, string fir, string gd, string owner)
+        // A seized vehicle (MV Act, entry type 5, unless given) with unique numbers; returns its Id.
+        static int Vehicle(string mud, string fir, string gd, string owner, int type = 5)
         {
             Db.Query("insert into SeizedVehicle (EntryTypeId, MudNo, FIRNo, CctnsSlNoOrGDNo, UnderSectionOne, VehicleType, VehicleRegistrationNo, VehicleOwner, PoliceStation) " +
-                     "values (5, @m, @f, @g, '207 MV Act', 'Motorcycle', @r, @o, 'Kotwali')",
-                     ("@m", mud), ("@f", fir), ("@g", gd), ("@r", "REG-" + mud), ("@o", owner));
+                     "values (@t, @m, @f, @g, '207 MV Act', 'Motorcycle', @r, @o, 'Kotwali')",
+                     ("@t", type), ("@m", mud), ("@f", fir), ("@g", gd), ("@r", "REG-" + mud), ("@o", owner));
             return Convert.ToInt32(Db.Scalar("select Id from SeizedVehicle where MudNo = @m", ("@m", mud)));
         }
 
@@ -39,10 +39,10 @@ namespace DigitalMalkhana.Tests
         }
 
         [Fact]
-        public void VehicleFoundByGdNoGetsNewSummons()
+        public void VehicleOfAnyTypeFoundByGdNoGetsNewSummons()
         {
             string mud = Unique("M"), gd = Unique("GD");
-            int vehicleId = Vehicle(mud, Unique("F"), gd, "Ram Lal");
+            int vehicleId = Vehicle(mud, Unique("F"), gd, "Ram Lal", 7);   // IPC Vehicle
             using (var form = Open())
             using (var d = new Dialogs())
             {
@@ -146,7 +146,7 @@ namespace DigitalMalkhana.Tests
         {
             string releasedGd = Unique("GD"), movedGd = Unique("GD");
             int released = Vehicle(Unique("M"), Unique("F"), releasedGd, "Ram Lal");
-            int moved = Vehicle(Unique("M"), Unique("F"), movedGd, "Ram Lal");
+            int moved = Vehicle(Unique("M"), Unique("F"), movedGd, "Ram Lal", 7);   // IPC Vehicle
             Db.Query("insert into GoodsRelease (IsSeizedGoods, EntryId, ReceiverName) values (0, @e, 'Ram Lal')", ("@e", released));
             Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate, MovementTime, GivenBy) values (0, @e, now(), curtime(), 'HC')", ("@e", moved));
             using (var form = Open())

@@ -356,7 +356,10 @@ namespace DigitalMalkhana.WFA.ReportControls
             frmSummonEntry.Show();
             frmSummonEntry.BringToFront();
 
-            // The entry form is looked up by the row's MudNo.
+            // The entry form takes the row's goods register, else the seized-vehicle item, and is
+            // looked up by the row's MudNo.
+            ComboBox cbEntryType = (ComboBox)frmSummonEntry.Controls.Find("cbEntryType", true)[0];
+            cbEntryType.SelectedIndex = Math.Max(0, cbEntryType.FindStringExact(gvSummonReport.Rows[row].Cells["EntryType"].Value.ToString()));
             frmSummonEntry.FindRecord(MUD);
 
 
