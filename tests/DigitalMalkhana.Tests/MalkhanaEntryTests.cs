@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DigitalMalkhana.WFA;
 using Guna.UI2.WinForms;
@@ -153,14 +154,14 @@ namespace DigitalMalkhana.Tests
         public void PrintWritesTheRegistersSlipWithTheRecordsValues()
         {
             string firNo = Unique("F-"), mudNo = Unique("M-");
+            // A photo of the record in the folder the import (FrmImportData) writes, built as it builds it, goes on the slip.
+            string folder = Application.StartupPath + "\\UserData" + @"\Others\" + Regex.Replace(firNo, @"[^0-9a-zA-Z]+", "_") + @"\" + Regex.Replace(mudNo, @"[^0-9a-zA-Z]+", "_");
             using (var dialogs = new Dialogs())
             using (var form = Ui.Show(new FrmMalkhanaEntry()))
             {
                 form.gunaBtnOthersEntry_Click(null, EventArgs.Empty);
                 Save(form, firNo, mudNo, dialogs);
                 form.FindRecord(mudNo, firNo, "4");
-                // A photo of the record in the register's folder (where the import puts them) goes on the slip.
-                string folder = Application.StartupPath + "UserData\\Others\\" + firNo.Replace("-", "_") + "\\" + mudNo.Replace("-", "_");
                 Directory.CreateDirectory(folder);
                 File.WriteAllText(Path.Combine(folder, "photo.jpg"), "");
                 Opened.Clear();
@@ -169,15 +170,15 @@ namespace DigitalMalkhana.Tests
             }
             var pdf = Opened.Last();
             Assert.EndsWith("UserData/Temporary/OthersEntry.pdf", pdf);
-            var text = ReportViewerTests.PdfText(pdf);
+            // The stand-in wraps long lines; the texts are joined again.
+            var text = string.Concat(Regex.Matches(ReportViewerTests.PdfText(pdf), @"\((.*)\) Tj").Cast<Match>().Select(m => m.Groups[1].Value));
             Assert.Contains("FormName = Others Entry", text);
             Assert.Contains("MudNo = " + mudNo, text);
             Assert.Contains("FIRNo = " + firNo, text);
             Assert.Contains("EntryType = Others Entry", text);
             Assert.Contains("Description = Two mobile phones", text);
             Assert.Contains("UnderSectionOne = 379", text);
-            Assert.Contains("ImagePath = file:///", text);
-            Assert.Contains("UserData/Others/F_", text);
+            Assert.Contains("ImagePath = " + new Uri(Path.Combine(folder, "photo.jpg")).AbsoluteUri, text);
         }
 
         [Fact]

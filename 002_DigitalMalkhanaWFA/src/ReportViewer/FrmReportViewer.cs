@@ -442,7 +442,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
             {
                 string articleNo = _datatable.Rows[0]["MudNo"].ToString();
                 string firNo = _datatable.Rows[0]["FIRNo"].ToString();
-                string directoryPath = Application.StartupPath + "UserData\\";
+                string directoryPath = Application.StartupPath + "\\UserData\\";
 
                 // An unmatched entry type adds no category folder, so the lookup falls to
                 // UserData\<FIR>\<article>\.
@@ -736,7 +736,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
             {
                 string articleNo = _datatable.Rows[0]["MudNo"].ToString();
                 string firNo = _datatable.Rows[0]["FIRNo"].ToString();
-                string directoryPath = Application.StartupPath + "UserData\\";
+                string directoryPath = Application.StartupPath + "\\UserData\\";
 
                 if (_entryType == 1) directoryPath += "Malkhana\\";
                 else if (_entryType == 2) directoryPath += "FSL\\";
@@ -834,7 +834,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
             {
                 string articleNo = _datatable.Rows[0]["MudNo"].ToString();
                 string firNo = _datatable.Rows[0]["FIRNo"].ToString();
-                string directoryPath = Application.StartupPath + "UserData\\";
+                string directoryPath = Application.StartupPath + "\\UserData\\";
 
                 directoryPath += "SeizedGold\\";
                 directoryPath += Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\" + Regex.Replace(articleNo, "[^0-9a-zA-Z]+", "_") + "\\";
@@ -910,7 +910,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
             {
                 string articleNo = _datatable.Rows[0]["MudNo"].ToString();
                 string firNo = _datatable.Rows[0]["FIRNo"].ToString();
-                string directoryPath = Application.StartupPath + "UserData\\";
+                string directoryPath = Application.StartupPath + "\\UserData\\";
 
                 directoryPath += "SeizedAntique\\";
 
