@@ -1,5 +1,5 @@
-// Stand-in for the MFS100 SDK's FingerData: one image from the stand-in scanner (the machine has
-// no fingerprint scanner) with the values measured on it and the ISO/ANSI templates taken from it.
+// Stand-in for the MFS100 SDK's FingerData (a device the machine does not have): one image from
+// the stand-in scanner with the values read from it and the templates (digests of its pixels).
 using System.Drawing;
 
 namespace MANTRA
