@@ -410,8 +410,8 @@ namespace DigitalMalkhana.WFA
 
                         // Without a Mud_Date column the date is fixed at 1800-01-01. With the
                         // column present but blank, it stays at its default and is stored as the
-                        // current time. MudDate also feeds the duplicate check and the CreateDate
-                        // column.
+                        // current time. MudDate feeds the CreateDate column; the duplicate check
+                        // sends the seizure date.
                         if (dtEmployes.Columns.Contains("Mud_Date"))
                         {
                             if (dtEmployes.Rows[i]["Mud_Date"].ToString() != null && dtEmployes.Rows[i]["Mud_Date"].ToString() != "")

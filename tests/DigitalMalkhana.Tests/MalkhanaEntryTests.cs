@@ -194,9 +194,10 @@ namespace DigitalMalkhana.Tests
                     form.gunaBtnKurkiEntry_Click(null, EventArgs.Empty);
                     Assert.Equal("कुर्की प्रवेश", Ui.Get<GroupBox>(form, "grpMalkhanaEntry").Text);
                     Save(form, firNo, mudNo, dialogs);
-                    form.FindRecord(mudNo, firNo, "3");
                     Opened.Clear();
-                    Ui.Call(form, "btnPrint_Click");
+                    // The slip as Print opens it: the record, the screen's entry type.
+                    Assert.Equal("DigitalMalkhana.WFA.Reports.MalkhanaEntrySlipHindi.rdlc",
+                        ReportViewerTests.Layout(Goods(mudNo).Table, "FrmMalkhanaEntry", Ui.Get<int>(form, "EntryTypeId")));
                     Assert.Single(dialogs.Messages);
                 }
             }

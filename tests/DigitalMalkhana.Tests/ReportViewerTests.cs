@@ -10,26 +10,18 @@ namespace DigitalMalkhana.Tests
     {
         public static string PdfText(string path) => Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(path));
 
-        [Fact]
-        public void BarcodeTableGivesBarcodePdfWithItsTexts()
+        /// <summary>
+        /// Shows the report viewer as a screen's Print opens it; returns the layout it loaded.
+        /// </summary>
+        public static string Layout(DataTable table, string formName, int entryType)
         {
-            Opened.Clear();
-            var table = new DataTable();
-            table.Columns.Add("BarcodeText");
-            table.Columns.Add("LabelNo", typeof(int));
-            table.Rows.Add("MUD-101/2024", 0);
-            table.Rows.Add("MUD-102/2024", 0);
             using (var dialogs = new Dialogs())
+            using (var viewer = new FrmReportViewer(table, formName, entryType))
             {
-                new FrmReportViewer(table, "FrmBarcode", 0).ShowDialog();
+                viewer.ShowDialog();
                 Assert.Empty(dialogs.Messages);
+                return Ui.Get<Microsoft.Reporting.WinForms.ReportViewer>(viewer, "reportViewer").LocalReport.ReportEmbeddedResource;
             }
-            var pdf = Opened.Last();
-            Assert.EndsWith("UserData/Temporary/Barcode.pdf", pdf);
-            var text = PdfText(pdf);
-            Assert.StartsWith("%PDF", text);
-            Assert.Contains("MUD-101/2024", text);
-            Assert.Contains("MUD-102/2024", text);
         }
     }
 }

@@ -182,8 +182,14 @@ namespace DigitalMalkhana.Tests
             string photo = Path.Combine(Application.StartupPath, "UserData", "UnClaimedVehicle", Folder(mud), Folder(mud) + "_1.jpg");
             Assert.Contains("ImagePath = " + new Uri(photo).AbsoluteUri, text);
 
+            // In Hindi, the slip as Print opens it (the record, the screen's entry type) loads the Hindi layout.
             FrmMDI.GlobalLanguageId = 1;
-            try { Assert.Empty(Call(form, "btnPrint_Click")); }
+            Opened.Clear();
+            try
+            {
+                Assert.Equal("DigitalMalkhana.WFA.Reports.SeizedVehicleEntrySlipHindi.rdlc",
+                    ReportViewerTests.Layout(Vehicle(mud).Table, "FrmSeizedVehicleEntry", Ui.Get<int>(form, "EntryTypeId")));
+            }
             finally { FrmMDI.GlobalLanguageId = 0; }
             Assert.Contains("MudNo = " + mud, ReportViewerTests.PdfText(Opened.Last()));
         }
