@@ -46,8 +46,8 @@ BEGIN
             (SELECT COUNT(*) FROM SeizedGoods WHERE IsDelete = 0 AND Status = 'Destroy'
                 AND DATE(SeizedDate) BETWEEN DATE(p_StartDate) AND DATE(p_EndDate)
                 AND (v_Station = '' OR PoliceStation = v_Station)) AS TotalDestroy,
-            (SELECT COUNT(*) FROM SeizedCash c WHERE IsDelete = 0
-                AND DATE(Createddate) BETWEEN DATE(p_StartDate) AND DATE(p_EndDate)
+            (SELECT COUNT(*) FROM SeizedCash c WHERE c.IsDelete = 0
+                AND DATE(c.Createddate) BETWEEN DATE(p_StartDate) AND DATE(p_EndDate)
                 AND (v_Station = '' OR (SELECT g.PoliceStation FROM SeizedGoods g WHERE g.FIRNo = c.FIRNo
                      AND g.MudNo = c.MudNo AND g.IsDelete = 0 ORDER BY g.Id LIMIT 1) = v_Station)) AS TotalCash,
             (SELECT COUNT(*) FROM SeizedGold WHERE IsDelete = 0

@@ -920,9 +920,10 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection != "")
                 {
                     // Removes every row with this EntryId and IsSeizedGoods from the first online
-                    // database, not only an earlier copy of this movement. EntryId is an int quoted as text, e.g. 7
-                    // gives EntryId = '7', which SQL Server converts back to int. The delete has
-                    // no try of its own, so a failure skips the insert and shows the message.
+                    // database, not only an earlier copy of this movement. EntryId is an int quoted
+                    // as text, e.g. 7 gives EntryId = '7', which SQL Server converts back to int.
+                    // The delete has no try of its own, so a failure skips the insert and shows
+                    // the message.
                     DeleteExistingData1("delete from SeizedGoodsMovement where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
                     IssyncDb = 1;
                     // Records already flagged IsSync2 get no insert, but the delete above has
@@ -985,9 +986,9 @@ namespace DigitalMalkhana.WFA
                 synccount = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
-                    // Removes every row with this EntryId and IsSeizedGoods from the second online database. A
-                    // failure here is caught by this block only, after the first database has
-                    // already been handled.
+                    // Removes every row with this EntryId and IsSeizedGoods from the second online
+                    // database. A failure here is caught by this block only, after the first
+                    // database has already been handled.
                     DeleteExistingData2("delete from SeizedGoodsMovement where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
                     IssyncDb = 2;
                     if (item.IsSync3 == false)
@@ -1438,9 +1439,9 @@ namespace DigitalMalkhana.WFA
             {
                 if (FrmMDI.OnlineServerDbConnection != "")
                 {
-                    // Removes every release row with this EntryId and IsSeizedGoods from the first online database,
-                    // not only an earlier copy of this release. The delete has no try of its own,
-                    // so a failure skips the insert.
+                    // Removes every release row with this EntryId and IsSeizedGoods from the first
+                    // online database, not only an earlier copy of this release. The delete has no
+                    // try of its own, so a failure skips the insert.
                     DeleteExistingData1("delete from GoodsRelease where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
                     IssyncDb = 1;
                     // Records already flagged IsSync2 get no insert here.
@@ -1493,8 +1494,8 @@ namespace DigitalMalkhana.WFA
                 synccount = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
-                    // Removes every release row with this EntryId and IsSeizedGoods from the second online database.
-                    // A failure skips the insert there.
+                    // Removes every release row with this EntryId and IsSeizedGoods from the second
+                    // online database. A failure skips the insert there.
                     DeleteExistingData2("delete from GoodsRelease where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
                     IssyncDb = 2;
                     if (item.IsSync3 == false)

@@ -406,8 +406,8 @@ namespace DigitalMalkhana.WFA
                 SqlCommand cmd = new SqlCommand("sp_Summons", con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 // The same number is sent as both @CCTNSSlNoOrGDNo and @FIRNo, so the procedure
-                // can match on either one. EntryTypeId narrows the search to the goods register chosen
-                // in cbEntryType, or to the seized vehicles of every type.
+                // can match on either one. EntryTypeId narrows the search to the goods register
+                // chosen in cbEntryType, or to the seized vehicles of every type.
                 cmd.Parameters.AddWithValue("@EntryTypeId", EntryTypeId);
                 cmd.Parameters.AddWithValue("@CCTNSSlNoOrGDNo", gdNo);
                 cmd.Parameters.AddWithValue("@FIRNo", gdNo);                
