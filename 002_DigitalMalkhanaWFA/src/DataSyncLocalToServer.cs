@@ -220,7 +220,8 @@ namespace DigitalMalkhana.WFA
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     // A NULL CreateDate or ModifyDate is replaced by today's date, so the online
-                    // row gets a date the local row lacks. Id, UserTypeId, ISOTemplate, IsDelete,
+                    // row gets a date the local row lacks; a NULL LastLoginDate is read as
+                    // DateTime.MinValue and sent as NULL. Id, UserTypeId, ISOTemplate, IsDelete,
                     // IsSync, CreateUser and ModifyUser are cast directly and throw on NULL, which
                     // stops the whole table.
                     UsersVM usersVm = new UsersVM()
@@ -241,7 +242,7 @@ namespace DigitalMalkhana.WFA
                         ModifyDate = dt.Rows[i]["ModifyDate"] == DBNull.Value ? DateTime.Today : ((DateTime)dt.Rows[i]["ModifyDate"]),
                         PoliceStation = dt.Rows[i]["PoliceStation"].ToString(),
                         Password = dt.Rows[i]["Password"].ToString(),
-                        LastLoginDate = Convert.ToDateTime(dt.Rows[i]["LastLoginDate"])
+                        LastLoginDate = dt.Rows[i]["LastLoginDate"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(dt.Rows[i]["LastLoginDate"])
                     };
                     List.Add(usersVm);
                 }
@@ -300,7 +301,7 @@ namespace DigitalMalkhana.WFA
                     cmd.Parameters.AddWithValue("@ModifyDate", item.ModifyDate);
                     cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                     cmd.Parameters.AddWithValue("@Password", item.Password);
-                    cmd.Parameters.AddWithValue("@LastLoginDate", item.LastLoginDate);
+                    cmd.Parameters.AddWithValue("@LastLoginDate", item.LastLoginDate == DateTime.MinValue ? (object)DBNull.Value : item.LastLoginDate);
                     conn.Open();
                     int x = cmd.ExecuteNonQuery();
                     conn.Close();
@@ -341,7 +342,7 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@ModifyDate", item.ModifyDate);
                     cmd1.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                     cmd1.Parameters.AddWithValue("@Password", item.Password);
-                    cmd1.Parameters.AddWithValue("@LastLoginDate", item.LastLoginDate);
+                    cmd1.Parameters.AddWithValue("@LastLoginDate", item.LastLoginDate == DateTime.MinValue ? (object)DBNull.Value : item.LastLoginDate);
                     conn1.Open();
                     int x1 = cmd1.ExecuteNonQuery();
                     conn1.Close();
@@ -511,7 +512,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Only one update runs: IssyncDb 1 sets IsSync2, and any other value sets IsSync3.
+        /// Sets IsSync=1 first, then IsSync2 when IssyncDb is 1 and IsSync3 for any other value.
         /// </summary>
         private void UpdateEntryTypeIntoOfflineServer(EntryTypeVM item)
         {
@@ -520,7 +521,9 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
+                conn.Open();
                 cmd.CommandText = "Update EntryType set IsSync=1 where Id =" + item.Id;
+                int x1 = cmd.ExecuteNonQuery();
                 if (IssyncDb == 1)
                 {
                     cmd.CommandText = "Update EntryType set IsSync2=1 where Id =" + item.Id;
@@ -529,7 +532,6 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "Update EntryType set IsSync3=1 where Id =" + item.Id;
                 }
-                conn.Open();
                 int x = cmd.ExecuteNonQuery();
                 conn.Close();
             }
@@ -867,9 +869,8 @@ namespace DigitalMalkhana.WFA
                 var list = new List<SeizedGoodsMovementVM>();
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    // A NULL MovementDate becomes today. A NULL MovementTime becomes new
-                    // TimeSpan(36, 0, 0, 0), which is 36 days (864 hours) rather than a time of
-                    // day. A NULL ReturnTime becomes zero, and a NULL ReturnDate stays null.
+                    // A NULL MovementDate becomes today. A NULL MovementTime or ReturnTime becomes
+                    // zero, and a NULL ReturnDate stays null.
                     // CreateDate and ModifyDate are cast to DateTime and throw on NULL.
                     SeizedGoodsMovementVM movementVm = new SeizedGoodsMovementVM
                     {
@@ -877,7 +878,7 @@ namespace DigitalMalkhana.WFA
                         IsSeizedGoods = ((bool)dt.Rows[i]["IsSeizedGoods"]),
                         EntryId = ((int)dt.Rows[i]["EntryId"]),
                         MovementDate = dt.Rows[i]["MovementDate"] == DBNull.Value ? DateTime.Today : ((DateTime)dt.Rows[i]["MovementDate"]),
-                        MovementTime = dt.Rows[i]["MovementTime"] == DBNull.Value ? new TimeSpan(36, 0, 0, 0) : ((TimeSpan)dt.Rows[i]["MovementTime"]),
+                        MovementTime = dt.Rows[i]["MovementTime"] == DBNull.Value ? TimeSpan.Zero : ((TimeSpan)dt.Rows[i]["MovementTime"]),
                         GivenBy = dt.Rows[i]["GivenBy"].ToString(),
                         RoadCertNo = dt.Rows[i]["RoadCertNo"].ToString(),
                         TrackingOfMR = dt.Rows[i]["TrackingOfMR"].ToString(),
@@ -1985,7 +1986,7 @@ namespace DigitalMalkhana.WFA
                     synccount = true;
                     // From here on the local update marks IsSync3.
                     IssyncDb = 2;
-                    if (item.IsSync2 == false)
+                    if (item.IsSync3 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                         var cmd = conn.CreateCommand();                    
@@ -2142,7 +2143,7 @@ namespace DigitalMalkhana.WFA
                         TotalAmount = (int)dt.Rows[i]["TotalAmount"],
                         Remarks = (string)dt.Rows[i]["Remarks"],
                         IsDelete = (int)dt.Rows[i]["IsDelete"],
-                        IsSync = (bool)dt.Rows[i]["IsSync"],
+                        IsSync = dt.Rows[i]["IsSync"] != DBNull.Value && (bool)dt.Rows[i]["IsSync"],
                         CreateUser = (int)dt.Rows[i]["CreateUser"],
                         ModifyUser = (int)dt.Rows[i]["ModifyUser"],
                         PoliceStation = (string)dt.Rows[i]["PoliceStation"]

@@ -223,6 +223,35 @@ namespace DigitalMalkhana.Tests
         }
 
         [Fact]
+        public void MovementWithoutATimeReachesThemAtMidnight()
+        {
+            int n = random.Next(1000000, int.MaxValue);
+            Db.Query("insert into SeizedGoodsMovement (IsSeizedGoods, EntryId, MovementDate) values (1, @n, '2024-04-01')", ("@n", n));
+            Sync();
+            foreach (string connection in new[] { FrmMDI.OnlineServerDbConnection, FrmMDI.OnlineServerDbConnection1 })
+                Assert.Equal("00:00:00", Text(Query(connection, "select MovementTime from SeizedGoodsMovement where EntryId = @n", ("@n", n)).Rows.Cast<DataRow>().Single()[0]));
+        }
+
+        /// <summary>
+        /// The dashboard's Sync button does not sync entry types, so the sync's own method is called.
+        /// </summary>
+        [Fact]
+        public void NewEntryTypeIsSentOnceAndGetsItsFlags()
+        {
+            int id = random.Next(1000, 1000000);
+            Db.Query("insert into EntryType (Id, Name) values (@n, 'Test entry')", ("@n", id));
+            using (var dialogs = new Dialogs())
+            {
+                Assert.True(new DataSyncLocalToServer().EntryTypeSync());
+                Assert.True(new DataSyncLocalToServer().EntryTypeSync());
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal("True True True", string.Join(" ", Db.Query("select IsSync, IsSync2, IsSync3 from EntryType where Id = @n", ("@n", id)).Rows[0].ItemArray));
+            foreach (string connection in new[] { FrmMDI.OnlineServerDbConnection, FrmMDI.OnlineServerDbConnection1 })
+                Assert.Equal("Test entry", Query(connection, "select Name from EntryType where Id = @n", ("@n", id)).Rows.Cast<DataRow>().Single()[0]);
+        }
+
+        [Fact]
         public void VehicleWithoutMudNoRemovesNoOtherOnlineVehicle()
         {
             int n = random.Next(1000000, int.MaxValue - 10);
