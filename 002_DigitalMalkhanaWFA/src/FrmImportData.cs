@@ -138,8 +138,9 @@ namespace DigitalMalkhana.WFA
                             panelEntryList.Visible = false;
                         }
 
-                        // Every newly chosen file starts from the Malkhana entry type. The boxes
-                        // are not cleared here, and a later box click overrides the value.
+                        // Every newly chosen file starts from the Malkhana entry type, with its
+                        // box ticked, and a later box click overrides the value.
+                        this.FilterCheckBoxes(chkMalkhanaEntry);
                         this.EntryTypeId = (int)MALKHANA_ENTRY_TYPE.Malkhana;
                     }
                 }
@@ -175,9 +176,8 @@ namespace DigitalMalkhana.WFA
                         if (extension.Equals(".xls") || extension.Equals(".xlsx"))
                         {
                             // Any of the five seized-goods boxes selects the Sheet1 seized-goods
-                            // reader. Any other state, including no box ticked, selects the
-                            // vehicle reader. With nothing ticked, EntryTypeId still holds the
-                            // Malkhana value set by btnBrowse_Click.
+                            // reader, and any vehicle box the vehicle reader. btnBrowse_Click
+                            // ticks the Malkhana box, so one box is always ticked.
                             if (chkMalkhanaEntry.Checked || chkFSLEntry.Checked || chkKurkiEntry.Checked || chkOthersEntry.Checked || chkUnclaimedEntry.Checked)
                             {
                                 importedMalkhanaData = AccessMalkhanaDataFromExcelFile();
@@ -213,8 +213,7 @@ namespace DigitalMalkhana.WFA
                         }
 
                         // All readers finish before anything is written, so an error while reading
-                        // saves nothing. Non-SQL errors raised while saving end up in the catch
-                        // below.
+                        // saves nothing. Errors raised while saving end up in the catch below.
                         this.SaveInSQLServerDatabase(importedMalkhanaData, importedMovementData, importedReleaseData, importedVehicleData);
 
                         MessageBox.Show("Data Imported Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1058,7 +1057,7 @@ namespace DigitalMalkhana.WFA
                 // matching Close before the next Open, because opening a SqlConnection that is
                 // already open throws InvalidOperationException. There is no transaction: rows
                 // inserted before a failure stay in the database.
-                SqlConnection cn = new SqlConnection(this.ConnectionString);
+                using SqlConnection cn = new SqlConnection(this.ConnectionString);
                 if (importedMalkhanaData.Count > 0)
                 {
                     MessageBox.Show("Importing Malkhana Records Into SQL Server!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1306,10 +1305,9 @@ namespace DigitalMalkhana.WFA
                                                     catch (Exception)
                                                     {
                                                         // Rethrows unchanged. A failed photo copy therefore
-                                                        // leaves the row just inserted in place. Only
-                                                        // SqlException is caught at the end of this method,
-                                                        // so the error reaches btnImportData_Click and the
-                                                        // remaining records are not imported.
+                                                        // leaves the row just inserted in place. The error
+                                                        // reaches btnImportData_Click and the remaining
+                                                        // records are not imported.
                                                         throw;
                                                     }
                                                 }
@@ -1547,9 +1545,10 @@ namespace DigitalMalkhana.WFA
                     }
                 }
             }
-            catch (SqlException ex)
+            catch (SqlException)
             {
-                MessageBox.Show(ex.Message, "Error Occured", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // btnImportData_Click shows the error and does not report success.
+                throw;
             }
         }
         /// <summary>

@@ -111,6 +111,50 @@ namespace DigitalMalkhana.Tests
                     "Banam", "Vivechak", "VehicleOwner", "Result", "PoliceStation" }.Select(c => row[c])));
         }
 
+        static readonly string[] GoodsHeaders = { "MudNo", "FirNo", "SeizureDate", "IoName", "UnderSectionOne", "CaseTypeOne", "UnderSectionTwo", "CaseTypeTwo",
+            "UnderSectionThree", "CaseTypeThree", "Description", "Status", "Court", "Location", "Year", "GdNo", "Banam" };
+
+        static readonly string[] VehicleHeaders = { "MudNo", "FirNo", "GdNo", "SeizureDate", "UnderSectionOne", "CaseTypeOne", "VehicleType", "Colour", "RegistrationNo",
+            "EngineNo", "ChasisNo", "Banam", "Vivechak", "VehicleOwner", "Result", "PoliceStation" };
+
+        static string[] Goods(string mud) => new[] { mud, "7/2024", "2024-04-01", "SI Pal", "379", "IPC", "", "", "", "", "Watch", "Pending", "CJM", "Rack 1", "2024", "GD-1", "State" };
+
+        static string[] Vehicle(string reg) => new[] { Unique("V-"), "9/2024", "GD-2", "2024-04-02", "207", "MV Act", "Car", "Red", reg, "E1", "C1", "State", "SI Rao", "Owner", "Pending", "Kotwali" };
+
+        [Fact]
+        public void EachBrowsedExcelFileStartsWithTheMalkhanaBoxTickedAndIsSavedUnderTheTickedType()
+        {
+            string mud = Unique("T-"), reg = Unique("UP70-"), again = Unique("UP71-"), folder = Folder();
+            using (var form = Ui.Show(new FrmImportData()))
+            {
+                // No box clicked: the Malkhana box is ticked and the goods reader runs.
+                Assert.Contains("Data Imported Successfully", Import(form, Sheet(Path.Combine(folder, "goods.xlsx"), GoodsHeaders, Goods(mud))));
+                Assert.Contains("Data Imported Successfully", Import(form, Sheet(Path.Combine(folder, "arto.xlsx"), VehicleHeaders, Vehicle(reg)), "chkARTO"));
+                // Another file without clicking a box: ARTO is no longer shown ticked under the Malkhana type.
+                Import(form, Sheet(Path.Combine(folder, "more.xlsx"), VehicleHeaders, Vehicle(again)));
+                Assert.True(Ui.Get<CheckBox>(form, "chkMalkhanaEntry").Checked);
+                Assert.False(Ui.Get<CheckBox>(form, "chkARTO").Checked);
+            }
+            Assert.Equal(1, Db.Scalar("select EntryTypeId from SeizedGoods where MudNo = @MudNo", ("@MudNo", mud)));
+            Assert.Equal(6, Db.Scalar("select EntryTypeId from SeizedVehicle where VehicleRegistrationNo = @Reg", ("@Reg", reg)));
+            Assert.Equal(0L, Convert.ToInt64(Db.Scalar("select count(*) from SeizedVehicle where VehicleRegistrationNo = @Reg", ("@Reg", again))));
+        }
+
+        [Fact]
+        public void ASqlErrorWhileSavingIsShownOnceAndNotReportedAsImported()
+        {
+            var path = Sheet(Path.Combine(Folder(), "goods.xlsx"), GoodsHeaders, Goods(Unique("E-")));
+            using (var form = Ui.Show(new FrmImportData()))
+            {
+                // The database is not reachable on the configured port.
+                Ui.Set(form, "ConnectionString", System.Text.RegularExpressions.Regex.Replace(Ui.Get<string>(form, "ConnectionString"), @"127\.0\.0\.1,\d+;", "127.0.0.1,1;") + "Connect Timeout=3;");
+                var messages = Import(form, path, "chkMalkhanaEntry");
+                Assert.Equal(new[] { "Excel File Connection Established, Fetching Malkhana Records!", "Importing Malkhana Records Into SQL Server!" }, messages.Take(2));
+                Assert.Equal(3, messages.Count);
+                Assert.Equal(path, Ui.Get<TextBox>(form, "txtBrowse").Text);
+            }
+        }
+
         [Fact]
         public void RcbarcodeRecordFileLandsInSeizedGoodsAndRcbarcodedeleteAsDeleted()
         {
