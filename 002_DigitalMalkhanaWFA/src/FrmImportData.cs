@@ -342,15 +342,15 @@ namespace DigitalMalkhana.WFA
                         }
 
                         // DBNull.ToString() returns an empty string, so a blank cell skips parsing
-                        // and leaves the date at its default. SaveInSQLServerDatabase later stores
-                        // the current time for that default.
+                        // and leaves the date at its 1800-01-01 default, which is stored as it
+                        // is.
                         if (dtEmployes.Rows[i]["Date_Seizure"].ToString() != null && dtEmployes.Rows[i]["Date_Seizure"].ToString() != "")
                         {
                             try
                             {
                                 // DateTime.Parse follows the current culture. Text it cannot read
                                 // becomes 1800-01-01, which lies inside the SQL range and is
-                                // stored as it is, unlike a blank cell. "01/01/1800" reads the
+                                // stored as it is, like a blank cell. "01/01/1800" reads the
                                 // same whether the culture puts day or month first.
                                 importedMalkhana.SeizureDate = DateTime.Parse(dtEmployes.Rows[i]["Date_Seizure"].ToString());
                             }
@@ -408,9 +408,8 @@ namespace DigitalMalkhana.WFA
                         }
 
                         // Without a Mud_Date column the date is fixed at 1800-01-01. With the
-                        // column present but blank, it stays at its default and is stored as the
-                        // current time. MudDate feeds the CreateDate column; the duplicate check
-                        // sends the seizure date.
+                        // column present but blank, it keeps the same 1800-01-01 default. MudDate
+                        // feeds the CreateDate column; the duplicate check sends the seizure date.
                         if (dtEmployes.Columns.Contains("Mud_Date"))
                         {
                             if (dtEmployes.Rows[i]["Mud_Date"].ToString() != null && dtEmployes.Rows[i]["Mud_Date"].ToString() != "")
@@ -1105,9 +1104,8 @@ namespace DigitalMalkhana.WFA
                                         cmd.Parameters.Add("@FIRNo", SqlDbType.NVarChar, 50).Value = importedMalkhana.FIRNo ?? (object)DBNull.Value;
                                         // For a DateTime, TryParse of its own ToString succeeds in
                                         // the current culture, so the range check decides. A field
-                                        // never set holds 0001-01-01, fails "> DateStart" and is
-                                        // stored as the current time. The 1800-01-01 fallback
-                                        // passes and is stored as it is.
+                                        // never set keeps its 1800-01-01 default, which passes and
+                                        // is stored as it is, as does the 1800-01-01 fallback.
                                         if (DateTime.TryParse(importedMalkhana.SeizureDate.ToString(), out DateTime seizureDate)
                                             && importedMalkhana.SeizureDate > DateStart && importedMalkhana.SeizureDate < DateEnd)
                                         {
@@ -1129,8 +1127,8 @@ namespace DigitalMalkhana.WFA
                                         cmd.Parameters.Add("@Court", SqlDbType.NVarChar, 50).Value = importedMalkhana.Court ?? (object)DBNull.Value;
 
                                         // Only rows from Deleted_malkhana carry a destruction
-                                        // order date. All other rows get the current time here,
-                                        // and the same holds for DestDate.
+                                        // order date. All other rows keep the 1800-01-01 default
+                                        // here, and the same holds for DestDate.
                                         if (DateTime.TryParse(importedMalkhana.DestOrderDate.ToString(), out DateTime destOrderDate)
                                             && importedMalkhana.DestOrderDate > DateStart && importedMalkhana.DestOrderDate < DateEnd)
                                         {
