@@ -138,8 +138,9 @@ namespace DigitalMalkhana.WFA
                             panelEntryList.Visible = false;
                         }
 
-                        // Every newly chosen file starts from the Malkhana entry type. The boxes
-                        // are not cleared here, and a later box click overrides the value.
+                        // Every newly chosen file starts from the Malkhana entry type, with its
+                        // box ticked, and a later box click overrides the value.
+                        this.FilterCheckBoxes(chkMalkhanaEntry);
                         this.EntryTypeId = (int)MALKHANA_ENTRY_TYPE.Malkhana;
                     }
                 }
@@ -175,9 +176,8 @@ namespace DigitalMalkhana.WFA
                         if (extension.Equals(".xls") || extension.Equals(".xlsx"))
                         {
                             // Any of the five seized-goods boxes selects the Sheet1 seized-goods
-                            // reader. Any other state, including no box ticked, selects the
-                            // vehicle reader. With nothing ticked, EntryTypeId still holds the
-                            // Malkhana value set by btnBrowse_Click.
+                            // reader, and any vehicle box the vehicle reader. btnBrowse_Click
+                            // ticks the Malkhana box, so one box is always ticked.
                             if (chkMalkhanaEntry.Checked || chkFSLEntry.Checked || chkKurkiEntry.Checked || chkOthersEntry.Checked || chkUnclaimedEntry.Checked)
                             {
                                 importedMalkhanaData = AccessMalkhanaDataFromExcelFile();
@@ -213,8 +213,7 @@ namespace DigitalMalkhana.WFA
                         }
 
                         // All readers finish before anything is written, so an error while reading
-                        // saves nothing. Non-SQL errors raised while saving end up in the catch
-                        // below.
+                        // saves nothing. Errors raised while saving end up in the catch below.
                         this.SaveInSQLServerDatabase(importedMalkhanaData, importedMovementData, importedReleaseData, importedVehicleData);
 
                         MessageBox.Show("Data Imported Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -343,15 +342,15 @@ namespace DigitalMalkhana.WFA
                         }
 
                         // DBNull.ToString() returns an empty string, so a blank cell skips parsing
-                        // and leaves the date at its default. SaveInSQLServerDatabase later stores
-                        // the current time for that default.
+                        // and leaves the date at its 1800-01-01 default, which is stored as it
+                        // is.
                         if (dtEmployes.Rows[i]["Date_Seizure"].ToString() != null && dtEmployes.Rows[i]["Date_Seizure"].ToString() != "")
                         {
                             try
                             {
                                 // DateTime.Parse follows the current culture. Text it cannot read
                                 // becomes 1800-01-01, which lies inside the SQL range and is
-                                // stored as it is, unlike a blank cell. "01/01/1800" reads the
+                                // stored as it is, like a blank cell. "01/01/1800" reads the
                                 // same whether the culture puts day or month first.
                                 importedMalkhana.SeizureDate = DateTime.Parse(dtEmployes.Rows[i]["Date_Seizure"].ToString());
                             }
@@ -409,9 +408,8 @@ namespace DigitalMalkhana.WFA
                         }
 
                         // Without a Mud_Date column the date is fixed at 1800-01-01. With the
-                        // column present but blank, it stays at its default and is stored as the
-                        // current time. MudDate feeds the CreateDate column; the duplicate check
-                        // sends the seizure date.
+                        // column present but blank, it keeps the same 1800-01-01 default. MudDate
+                        // feeds the CreateDate column; the duplicate check sends the seizure date.
                         if (dtEmployes.Columns.Contains("Mud_Date"))
                         {
                             if (dtEmployes.Rows[i]["Mud_Date"].ToString() != null && dtEmployes.Rows[i]["Mud_Date"].ToString() != "")
@@ -1058,7 +1056,7 @@ namespace DigitalMalkhana.WFA
                 // matching Close before the next Open, because opening a SqlConnection that is
                 // already open throws InvalidOperationException. There is no transaction: rows
                 // inserted before a failure stay in the database.
-                SqlConnection cn = new SqlConnection(this.ConnectionString);
+                using SqlConnection cn = new SqlConnection(this.ConnectionString);
                 if (importedMalkhanaData.Count > 0)
                 {
                     MessageBox.Show("Importing Malkhana Records Into SQL Server!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -1106,9 +1104,8 @@ namespace DigitalMalkhana.WFA
                                         cmd.Parameters.Add("@FIRNo", SqlDbType.NVarChar, 50).Value = importedMalkhana.FIRNo ?? (object)DBNull.Value;
                                         // For a DateTime, TryParse of its own ToString succeeds in
                                         // the current culture, so the range check decides. A field
-                                        // never set holds 0001-01-01, fails "> DateStart" and is
-                                        // stored as the current time. The 1800-01-01 fallback
-                                        // passes and is stored as it is.
+                                        // never set keeps its 1800-01-01 default, which passes and
+                                        // is stored as it is, as does the 1800-01-01 fallback.
                                         if (DateTime.TryParse(importedMalkhana.SeizureDate.ToString(), out DateTime seizureDate)
                                             && importedMalkhana.SeizureDate > DateStart && importedMalkhana.SeizureDate < DateEnd)
                                         {
@@ -1130,8 +1127,8 @@ namespace DigitalMalkhana.WFA
                                         cmd.Parameters.Add("@Court", SqlDbType.NVarChar, 50).Value = importedMalkhana.Court ?? (object)DBNull.Value;
 
                                         // Only rows from Deleted_malkhana carry a destruction
-                                        // order date. All other rows get the current time here,
-                                        // and the same holds for DestDate.
+                                        // order date. All other rows keep the 1800-01-01 default
+                                        // here, and the same holds for DestDate.
                                         if (DateTime.TryParse(importedMalkhana.DestOrderDate.ToString(), out DateTime destOrderDate)
                                             && importedMalkhana.DestOrderDate > DateStart && importedMalkhana.DestOrderDate < DateEnd)
                                         {
@@ -1306,10 +1303,9 @@ namespace DigitalMalkhana.WFA
                                                     catch (Exception)
                                                     {
                                                         // Rethrows unchanged. A failed photo copy therefore
-                                                        // leaves the row just inserted in place. Only
-                                                        // SqlException is caught at the end of this method,
-                                                        // so the error reaches btnImportData_Click and the
-                                                        // remaining records are not imported.
+                                                        // leaves the row just inserted in place. The error
+                                                        // reaches btnImportData_Click and the remaining
+                                                        // records are not imported.
                                                         throw;
                                                     }
                                                 }
@@ -1547,9 +1543,10 @@ namespace DigitalMalkhana.WFA
                     }
                 }
             }
-            catch (SqlException ex)
+            catch (SqlException)
             {
-                MessageBox.Show(ex.Message, "Error Occured", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // btnImportData_Click shows the error and does not report success.
+                throw;
             }
         }
         /// <summary>
