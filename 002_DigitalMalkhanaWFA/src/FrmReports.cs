@@ -18,7 +18,10 @@ namespace DigitalMalkhana.WFA
         // Add User Control
         public void addUserControl(UserControl userControl)
         {
-            // Clear first so that exactly one report view occupies the container at a time.
+            // Clear first so that exactly one report view occupies the container at a time; the
+            // view it replaces is disposed.
+            foreach (Control view in panelUCContainer.Controls.Cast<Control>().ToList())
+                view.Dispose();
             panelUCContainer.Controls.Clear();
             panelUCContainer.Controls.Add(userControl);
             userControl.Dock = DockStyle.Fill;

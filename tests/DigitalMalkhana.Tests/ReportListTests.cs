@@ -5,9 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DigitalMalkhana.WFA;
 using DigitalMalkhana.WFA.ReportControls;
-using DocumentFormat.OpenXml.Packaging;
-using Cell = DocumentFormat.OpenXml.Spreadsheet.Cell;
-using Row = DocumentFormat.OpenXml.Spreadsheet.Row;
 using Xunit;
 
 namespace DigitalMalkhana.Tests
@@ -102,9 +99,8 @@ namespace DigitalMalkhana.Tests
                 Ui.Call(control, "btnExportToExcel_Click");
                 Assert.Equal(new[] { "Data Exported Successfully !!!" }, d.Messages);
             }
-            using (var document = SpreadsheetDocument.Open(Directory.GetFiles(folder).Single(), false))
-                return document.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<Row>()
-                    .Select(r => r.Elements<Cell>().Select(c => c.CellValue.Text).ToArray()).ToList();
+            Assert.Equal(new[] { Path.Combine(folder, "report.xlsx") }, Directory.GetFiles(folder));
+            return ReportsTests.Sheet(Path.Combine(folder, "report.xlsx"));
         }
 
         /// <summary>
@@ -254,6 +250,13 @@ namespace DigitalMalkhana.Tests
             Assert.Empty(Shown(control, "MudNo", new[] { a, b, old, vehicle }));
             Ui.Get<CheckBox>(control, "chkFSLEntry").Checked = true;
             HonoursFilters(control, "MudNo", s1, a, b, old, "dtToDate");
+            // Double-clicking with no row to open does nothing.
+            Ui.Get<TextBox>(control, "txtSearch").Text = Unique("none");
+            Ui.Call(control, "btnShow_Click");
+            Assert.Empty(Grid(control).Rows);
+            Ui.Call(control, "UC_ReleaseReport_DoubleClick");
+            Assert.Null(Ui.Get<Panel>(control, "panel3").Tag);
+            Ui.Get<TextBox>(control, "txtSearch").Text = "";
             Ui.Get<DateTimePicker>(control, "dtStartDate").Value = DateTime.Today;
             Ui.Get<DateTimePicker>(control, "dtToDate").Value = DateTime.Now;
             Ui.Get<CheckBox>(control, "chkARTOVehicle").Checked = true;

@@ -114,15 +114,31 @@ namespace DigitalMalkhana.Tests
 
         /// <summary>
         /// Exports through the control's Excel button into a new folder and reads the workbook's rows.
+        /// The dialog gives the name with its extension, and the workbook is written under that name.
         /// </summary>
         static List<string[]> Export(UserControl control)
         {
             string folder = Path.Combine(Path.GetTempPath(), Unique("xlsx"));
             Directory.CreateDirectory(folder);
             Assert.Equal(new[] { "Data Exported Successfully !!!" }, Call(control, "btnExportToExcel_Click", Path.Combine(folder, "Report")));
-            using (var document = SpreadsheetDocument.Open(Directory.GetFiles(folder).Single(), false))
-                return document.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<XRow>()
-                    .Select(r => r.Elements<XCell>().Select(c => c.CellValue.Text).ToArray()).ToList();
+            Assert.Equal(new[] { Path.Combine(folder, "Report.xlsx") }, Directory.GetFiles(folder));
+            return Sheet(Path.Combine(folder, "Report.xlsx"));
+        }
+
+        /// <summary>
+        /// The rows of a written workbook, once each cell is seen to be a string cell whose reference
+        /// is its own column and row (A1, B1, ..., A2, ...).
+        /// </summary>
+        internal static List<string[]> Sheet(string file)
+        {
+            using (var document = SpreadsheetDocument.Open(file, false))
+            {
+                var rows = document.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<XRow>().Select(r => r.Elements<XCell>().ToList()).ToList();
+                for (int i = 0; i < rows.Count; i++)
+                    Assert.Equal(rows[i].Select((c, j) => (char)('A' + j) + (i + 1).ToString()), rows[i].Select(c => c.CellReference.Value));
+                Assert.All(rows.SelectMany(r => r), c => Assert.Equal(DocumentFormat.OpenXml.Spreadsheet.CellValues.String, c.DataType.Value));
+                return rows.Select(r => r.Select(c => c.CellValue.Text).ToArray()).ToList();
+            }
         }
 
         static string Cell(List<string[]> sheet, int row, string header) => sheet[row][Array.IndexOf(sheet[0], header)];
@@ -313,6 +329,8 @@ namespace DigitalMalkhana.Tests
             var grid = Ui.Get<DataGridView>(report, "gridViewVehicle");
             PickStation(report, station);
             Ui.Get<CheckBox>(report, "chkIPCVehicle").Checked = true;
+            // A row ticked by hand stays ticked when select-all is checked.
+            Row(grid, "a").Cells[0].Value = true;
             Ui.Get<CheckBox>(report, "ChkSelectAll").Checked = true;
 
             Assert.Empty(Call(report, "btnPrint_Click"));
@@ -412,6 +430,7 @@ namespace DigitalMalkhana.Tests
                 ("gunaBtnDestroyReport", typeof(UC_Destroy)), ("gunaBtnSeizedCashReport", typeof(UC_SeizedCash)), ("gunaBtnSeizedGoldReport", typeof(UC_SeizedGold)),
                 ("gunaBtnAntiquesReport", typeof(UC_AntiquesItem)), ("gunaBtnMalkhanaReport", typeof(UC_MalkhanaReport)) })
             {
+                var replaced = container.Controls.Cast<Control>().Single();
                 var guna = Ui.Get<Guna.UI2.WinForms.Guna2Button>(reports, button);
                 using (var dialogs = new Dialogs())
                 {
@@ -420,6 +439,7 @@ namespace DigitalMalkhana.Tests
                     Assert.Empty(dialogs.Messages);
                 }
                 Assert.True(guna.Checked);
+                Assert.True(replaced.IsDisposed);
                 var shown = container.Controls.Cast<Control>().Single();
                 Assert.IsType(report, shown);
                 Assert.True(shown.Visible && shown.Bounds.Contains(new Rectangle(0, 0, 900, 400)));

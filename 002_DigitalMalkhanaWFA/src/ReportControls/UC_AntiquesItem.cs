@@ -183,9 +183,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvAntiquesItemReport.Rows)
             {
                 DataGridViewCheckBoxCell chk = (row.Cells[0] as DataGridViewCheckBoxCell);
-                // Each row is inverted rather than set to the box's state, so rows ticked by hand
-                // become unticked when Select All is checked, and the reverse.
-                chk.Value = !(chk.Value != null && (bool)chk.Value);
+                // Each row is set to the box's state, so rows ticked by hand stay ticked when
+                // Select All is checked.
+                chk.Value = chkSelectall.Checked;
             }
         }
 
@@ -233,7 +233,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         try
                         {
                             int columnCount = gvAntiquesItemReport.Columns.Count;
-                            string strPath = sfd.FileName.ToString();
+                            string strPath = Path.ChangeExtension(sfd.FileName, null);
                             // The workbook is built in two passes. This pass writes only the
                             // header row and closes the file, then exceldata reopens the same path
                             // to add the ticked rows. ".xlsx" is appended in both places, and the
@@ -270,7 +270,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                     columnNumber[i] = cname;
                                     cel[i] = new Cell()
                                     {
-                                        CellReference = columnheadname[0].ToString(),
+                                        CellReference = ((char)('A' + dataRow.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
                                         CellValue = new CellValue(columnNumber[i])
                                     };
@@ -333,7 +333,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 string cvalue = gvAntiquesItemReport.Rows[i].Cells[j].Value.ToString();
                                 cel[j] = new Cell()
                                 {
-                                    CellReference = columnheadname[0].ToString(),
+                                    CellReference = ((char)('A' + dataRow.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1),
                                     DataType = CellValues.String,
                                     CellValue = new CellValue(cvalue)
                                 };
@@ -425,6 +425,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 
         private void gvAntiquesItemReport_DoubleClick(object sender, EventArgs e)
         {
+            if (gvAntiquesItemReport.CurrentCell == null || gvAntiquesItemReport.SelectedRows.Count == 0) return;
             FrmSeizedCashGold frmSeizedCashGold = new FrmSeizedCashGold();
             int colIndex = gvAntiquesItemReport.CurrentCell.RowIndex;
             int rowIndex = gvAntiquesItemReport.CurrentCell.ColumnIndex;

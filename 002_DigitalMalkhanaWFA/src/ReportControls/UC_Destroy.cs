@@ -318,9 +318,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvMalkhana.Rows)
             {
                 DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)row.Cells[0];
-                // Each row's tick is inverted rather than set to the header box's state. A null
-                // cell counts as unticked and so becomes ticked.
-                cell.Value = !(cell.Value != null && (bool)cell.Value);
+                // Each row's tick is set to the header box's state.
+                cell.Value = chkSelectall.Checked;
             }
         }
 
@@ -376,7 +375,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         try
                         {
                             int columnCount = gvMalkhana.Columns.Count;
-                            string strCompleteFilename = sf.FileName.ToString();
+                            string strCompleteFilename = Path.ChangeExtension(sf.FileName, null);
 
                             // Create a spreadsheet document by supplying the filepath.
                             // By default, AutoSave = true, Editable = true, and Type = xlsx.
@@ -455,7 +454,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 
                                     cell[c] = new Cell()
                                     {
-                                        CellReference = strcolname[0].ToString(),
+                                        CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
                                         CellValue = new CellValue(strcolvalue[c])
                                     };
@@ -539,7 +538,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 
                                 cell[c] = new Cell()
                                 {
-                                    CellReference = columnheadname[0].ToString(),
+                                    CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1),
                                     DataType = CellValues.String,
                                     CellValue = new CellValue(stritemvalue)
                                 };

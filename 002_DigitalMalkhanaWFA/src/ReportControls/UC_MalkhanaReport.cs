@@ -333,10 +333,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow Row in gvMalkhana.Rows)
             {
                 DataGridViewCheckBoxCell checkBoxCell = (DataGridViewCheckBoxCell)Row.Cells[0];
-                // Each row's tick is flipped rather than copied from the header box, and a
-                // never-ticked cell (null) counts as unticked. Rows ticked by hand therefore
-                // become unticked.
-                checkBoxCell.Value = !(checkBoxCell.Value != null && (bool)checkBoxCell.Value);
+                // Each row's tick is copied from the header box, so rows ticked by hand stay
+                // ticked.
+                checkBoxCell.Value = ChkSelectAll.Checked;
             }
         }
 
@@ -385,7 +384,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         {
 
                             int columnCount = gvMalkhana.Columns.Count;
-                            string path = savefile.FileName.ToString();
+                            string path = Path.ChangeExtension(savefile.FileName, null);
                             using (DocumentFormat.OpenXml.Packaging.SpreadsheetDocument document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Create(path + ".xlsx",  DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
                             {
                                 DocumentFormat.OpenXml.Packaging.WorkbookPart workbookpart = document.AddWorkbookPart();
@@ -432,7 +431,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                         else if (columnnames == "cash") headertext[i] = "cash";
                                         else if (columnnames == "Gold") headertext[i] = "Gold";
                                         else if (columnnames == "AntiqueItem") headertext[i] = "AntiqueItem";
-                                        cell[i] = new DocumentFormat.OpenXml.Spreadsheet.Cell() { CellReference = $"{columnheadname[0].ToString()}", DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.String, CellValue = new DocumentFormat.OpenXml.Spreadsheet.CellValue(headertext[i]) };
+                                        cell[i] = new DocumentFormat.OpenXml.Spreadsheet.Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + "1", DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.String, CellValue = new DocumentFormat.OpenXml.Spreadsheet.CellValue(headertext[i]) };
                                         row.Append(cell[i]);
                                     }
 
@@ -520,7 +519,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             {
                                 var val = gvMalkhana.Rows[i].Cells[j].Value;
                                 var cellValue = val.ToString();
-                                cell[j] = new DocumentFormat.OpenXml.Spreadsheet.Cell() { CellReference = $"{columnheadname[0].ToString()}", DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.String, CellValue = new DocumentFormat.OpenXml.Spreadsheet.CellValue(cellValue) };
+                                cell[j] = new DocumentFormat.OpenXml.Spreadsheet.Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.String, CellValue = new DocumentFormat.OpenXml.Spreadsheet.CellValue(cellValue) };
                                 row.Append(cell[j]);
                             }
                         }
@@ -709,6 +708,7 @@ namespace DigitalMalkhana.WFA.ReportControls
         //Record edit
         private void gvMalkhana_DoubleClick(object sender, EventArgs e)
         {
+            if (gvMalkhana.CurrentCell == null || gvMalkhana.SelectedRows.Count == 0) return;
             FrmMalkhanaEntry FrmMalkhanaEntry = new FrmMalkhanaEntry();
             int selectedRow = gvMalkhana.CurrentCell.RowIndex;
             string sTFIRNo = gvMalkhana.Rows[selectedRow].Cells["FIRNo"].Value.ToString();

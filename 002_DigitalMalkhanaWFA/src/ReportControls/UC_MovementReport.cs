@@ -311,7 +311,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                     headerNames[i] = headerText;
                                     headerCells[i] = new Cell
                                     {
-                                        CellReference = headers[0].ToString(),
+                                        CellReference = ((char)('A' + headerRow.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
                                         CellValue = new CellValue(headerNames[i])
                                     };
@@ -381,7 +381,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 var cellText = gvMovement.Rows[rowIndex].Cells[columnIndex].Value.ToString();
                                 cells[columnIndex] = new Cell
                                 {
-                                    CellReference = columnheadname[0].ToString(),
+                                    CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1),
                                     DataType = CellValues.String,
                                     CellValue = new CellValue(cellText)
                                 };
@@ -401,15 +401,14 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvMovement.Rows)
             {
                 var cell = (DataGridViewCheckBoxCell)row.Cells[0];
-                // Each row's tick is flipped rather than set from ChkSelectAll. A null value
-                // counts as unticked, so untouched rows become ticked and rows ticked by hand
-                // become unticked.
-                cell.Value = !(cell.Value != null && (bool)cell.Value);
+                // Each row's tick is set from ChkSelectAll, so rows ticked by hand stay ticked.
+                cell.Value = ChkSelectAll.Checked;
             }
         }
 
         private void gvMovement_DoubleClick(object sender, EventArgs e)
         {
+            if (gvMovement.CurrentCell == null) return;
             var form = new FrmMalkhanaMovement();
             var rowIndex = gvMovement.CurrentCell.RowIndex;
             var columnIndex = gvMovement.CurrentCell.ColumnIndex;

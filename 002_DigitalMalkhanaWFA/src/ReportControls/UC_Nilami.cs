@@ -292,10 +292,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvMalkhana.Rows)
             {
                 DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)row.Cells[0];
-                // Each row's box is inverted on its own, not set from chkSelectall.Checked. A null
-                // value counts as unticked, so hand-ticked rows become unticked and the rest
-                // become ticked.
-                chk.Value = !(chk.Value != null && ((bool)chk.Value));
+                // Each row's box is set from chkSelectall.Checked, so hand-ticked rows stay
+                // ticked.
+                chk.Value = chkSelectall.Checked;
             }
         }
 
@@ -358,9 +357,10 @@ namespace DigitalMalkhana.WFA.ReportControls
                             // only the header row and closes it. exceldata then reopens the file
                             // and appends the ticked rows.
                             int columnCount = gvMalkhana.Columns.Count;
-                            string docName = saveFileDialog.FileName.ToString();
+                            string docName = Path.ChangeExtension(saveFileDialog.FileName, null);
 
-                            // ".xlsx" is appended to the chosen name here and again in exceldata.
+                            // ".xlsx" is appended to the chosen name, less its extension, here and
+                            // again in exceldata.
                             // Both must use the same suffix to reach the same file.
                             SpreadsheetDocument document = SpreadsheetDocument.Create(docName + ".xlsx", SpreadsheetDocumentType.Workbook);
                             WorkbookPart wbp = document.AddWorkbookPart();
@@ -419,7 +419,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                     else if (columnName == "Case Property")
                                         columnhead[colIndex] = "CaseProperty";
 
-                                    cell[colIndex] = new Cell() { CellReference = columnheadname[0].ToString(), DataType = CellValues.InlineString, CellValue = new CellValue(columnhead[colIndex]) };
+                                    cell[colIndex] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + "1", DataType = CellValues.String, CellValue = new CellValue(columnhead[colIndex]) };
                                     row.Append(cell[colIndex]);
                                 }
                             }
@@ -486,7 +486,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 // ends the export in the catch in ExportToExcel after the
                                 // header-only file has been written.
                                 string cellvalue = gvMalkhana.Rows[row].Cells[colIndex].Value.ToString();
-                                cell[colIndex] = new Cell() { CellReference = columnheadname[0].ToString(), DataType = CellValues.InlineString, CellValue = new CellValue(cellvalue) };
+                                cell[colIndex] = new Cell() { CellReference = ((char)('A' + row1.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = CellValues.String, CellValue = new CellValue(cellvalue) };
                                 row1.Append(cell[colIndex]);
                             }
                         }

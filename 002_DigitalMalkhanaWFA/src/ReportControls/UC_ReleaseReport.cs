@@ -235,15 +235,14 @@ namespace DigitalMalkhana.WFA.ReportControls
 
 
         /// <summary>
-        /// Each row's tick is inverted rather than set to this box's state, so rows ticked by hand
-        /// are cleared. A null cell counts as unticked.
+        /// Each row's tick is set to this box's state, so rows ticked by hand stay ticked.
         /// </summary>
         private void ChkSelectAll_CheckedChanged(object sender, EventArgs e)
         {
             foreach (DataGridViewRow row in gvRelease.Rows)
             {
                 DataGridViewCheckBoxCell checkboxCell = (DataGridViewCheckBoxCell)row.Cells[0];
-                checkboxCell.Value = !(checkboxCell.Value != null && (bool)checkboxCell.Value);
+                checkboxCell.Value = ChkSelectAll.Checked;
             }
         }
 
@@ -299,7 +298,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         try
                         {
                             int columnCount = gvRelease.Columns.Count;
-                            string data = saveFileDialog.FileName.ToString();
+                            string data = Path.ChangeExtension(saveFileDialog.FileName, null);
 
                             // create a excel document and save to local
                             SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.Create(data + ".xlsx", SpreadsheetDocumentType.Workbook);
@@ -328,7 +327,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 if (headername.Contains(str))
                                 {
                                     excelcolumnname[j] = str;
-                                    cell[j] = new Cell() { CellReference = headername[0].ToString(), DataType = CellValues.String, CellValue = new CellValue(excelcolumnname[j])
+                                    cell[j] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + "1", DataType = CellValues.String, CellValue = new CellValue(excelcolumnname[j])
                                     };
                                     row.Append(cell[j]);
                                 }
@@ -394,7 +393,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 // cell throws here and ends the export after the header row has
                                 // already been saved.
                                 string strrow = gvRelease.Rows[i].Cells[j].Value.ToString();
-                                cell[j] = new Cell() { CellReference = columnheadname[0].ToString(), DataType = CellValues.String, CellValue = new CellValue(strrow)
+                                cell[j] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = CellValues.String, CellValue = new CellValue(strrow)
                                 };
                                 row.Append(cell[j]);
                             }
@@ -460,11 +459,13 @@ namespace DigitalMalkhana.WFA.ReportControls
         }
 
         /// <summary>
-        /// Handles double-clicks on both the grid and the control itself. Needs a selected row
-        /// whose "Id" cell parses as an integer. FullRowSelect makes a cell click select its row.
+        /// Handles double-clicks on both the grid and the control itself. Opens the selected row,
+        /// whose "Id" cell parses as an integer; with no current cell or selected row it does
+        /// nothing. FullRowSelect makes a cell click select its row.
         /// </summary>
         private void UC_ReleaseReport_DoubleClick(object sender, EventArgs e)
         {
+            if (gvRelease.CurrentCell == null || gvRelease.SelectedRows.Count == 0) return;
             FrmMalkhanaRelease malkhanaRelease = new FrmMalkhanaRelease();
             int i=gvRelease.CurrentCell.RowIndex;
             int j=gvRelease.CurrentCell.ColumnIndex;

@@ -132,7 +132,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvSeizedGoldReport.Rows)
             {
                 DataGridViewCheckBoxCell chk = (row.Cells[0] as DataGridViewCheckBoxCell);
-                chk.Value = !(chk.Value != null && (bool)chk.Value);
+                chk.Value = chkSelectall.Checked;
             }
         }
 
@@ -181,7 +181,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         try
                         {
                             int columnCount = gvSeizedGoldReport.Columns.Count;
-                            string strPath = sfd.FileName.ToString();
+                            string strPath = Path.ChangeExtension(sfd.FileName, null);
                             SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.Create(strPath + ".xlsx", SpreadsheetDocumentType.Workbook);
                             WorkbookPart workbookpart = spreadsheetDocument.AddWorkbookPart();
                             workbookpart.Workbook = new Workbook();
@@ -210,7 +210,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                     columnNumber[i] = cname;
                                     cel[i] = new Cell()
                                     {
-                                        CellReference = columnheadname[0].ToString(),
+                                        CellReference = ((char)('A' + dataRow.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
                                         CellValue = new CellValue(columnNumber[i])
                                     };
@@ -266,7 +266,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 string cvalue = gvSeizedGoldReport.Rows[i].Cells[j].Value.ToString();
                                 cel[j] = new Cell()
                                 {
-                                    CellReference = columnheadname[0].ToString(),
+                                    CellReference = ((char)('A' + dataRow.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1),
                                     DataType = CellValues.String,
                                     CellValue = new CellValue(cvalue)
                                 };

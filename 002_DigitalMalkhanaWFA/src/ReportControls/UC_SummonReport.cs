@@ -153,9 +153,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvSummonReport.Rows)
             {
                 DataGridViewCheckBoxCell checkBox = ((DataGridViewCheckBoxCell)row.Cells[0]);
-                // Each row's tick is inverted rather than set to chkSelectall.Checked. A row
-                // ticked by hand beforehand ends up unticked. A null value counts as unticked.
-                checkBox.Value = !(checkBox.Value != null && (bool)checkBox.Value);
+                // Each row's tick is set to chkSelectall.Checked, so a row ticked by hand
+                // beforehand stays ticked.
+                checkBox.Value = chkSelectall.Checked;
             }
         }
 
@@ -207,10 +207,10 @@ namespace DigitalMalkhana.WFA.ReportControls
                         try
                         {
                             int ColumnNo = (int)gvSummonReport.Columns.Count;
-                            string docName = SD.FileName.ToString();
-                            // The path is the dialog's file name with ".xlsx" appended, and
-                            // exceldata reopens exactly docName + ".xlsx", so the two places must
-                            // build the path the same way.
+                            string docName = Path.ChangeExtension(SD.FileName, null);
+                            // The path is the dialog's file name with its extension replaced by
+                            // ".xlsx", and exceldata reopens exactly docName + ".xlsx", so the two
+                            // places must build the path the same way.
                             SpreadsheetDocument package = SpreadsheetDocument.Create(docName + ".xlsx", SpreadsheetDocumentType.Workbook);
                             WorkbookPart wbp = package.AddWorkbookPart();
                             wbp.Workbook = new Workbook();
@@ -247,7 +247,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                     celldata[j] = textheader;
                                     c[j] = new Cell()
                                     {
-                                        CellReference = columnheadname[0].ToString(),
+                                        CellReference = ((char)('A' + r.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
                                         CellValue = new CellValue(celldata[j])
                                     };
@@ -322,7 +322,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 string txtcelldata = gvSummonReport.Rows[i].Cells[j].Value.ToString();
                                 c[j] = new Cell()
                                 {
-                                    CellReference = columnheadname[0].ToString(),
+                                    CellReference = ((char)('A' + r.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1),
                                     DataType = CellValues.String,
                                     CellValue = new CellValue(txtcelldata)
                                 };
@@ -339,6 +339,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 
         private void gvSummonReport_DoubleClick(object sender, EventArgs e)
         {
+            if (gvSummonReport.CurrentCell == null) return;
             FrmSummonEntry frmSummonEntry = new FrmSummonEntry();
             int row = gvSummonReport.CurrentCell.RowIndex;
             int col = gvSummonReport.CurrentCell.ColumnIndex;

@@ -205,7 +205,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 			foreach (DataGridViewRow row in gridViewVehicle.Rows)
 			{
 				DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)row.Cells[0];
-				chk.Value = !(chk.Value != null && (bool)chk.Value);
+				chk.Value = ChkSelectAll.Checked;
 			}
 		}
 		private void picSearch_Click(object sender, EventArgs e)
@@ -289,7 +289,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 						{
 							int columnCount = gridViewVehicle.Columns.Count;
 
-							string strFilePath = saveFileDialog1.FileName.ToString();
+							string strFilePath = Path.ChangeExtension(saveFileDialog1.FileName, null);
 							SpreadsheetDocument myWorkbook = SpreadsheetDocument.Create(strFilePath + ".xlsx", SpreadsheetDocumentType.Workbook);
 							WorkbookPart workbookPart = myWorkbook.AddWorkbookPart();
 							workbookPart.Workbook = new Workbook();
@@ -337,7 +337,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 									else if (newName == "PoliceStation") myColumn[iHeadColumn] = "PoliceStation";
 									myCell[iHeadColumn] = new Cell()
 									{
-										CellReference = excludedColumns[0].ToString(),
+										CellReference = ((char)('A' + myHeaderRow.ChildElements.Count)).ToString() + "1",
 										DataType = CellValues.String,
 										CellValue = new CellValue(myColumn[iHeadColumn])
 									};
@@ -399,7 +399,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 								string value = gridViewVehicle.Rows[iLoop].Cells[iLoopColumn].Value.ToString();
 								myCell[iLoopColumn] = new Cell()
 								{
-									CellReference = columnheadname[0].ToString(),
+									CellReference = ((char)('A' + myRow.ChildElements.Count)).ToString() + (excelSheetData.ChildElements.Count + 1),
 									DataType = CellValues.String,
 									CellValue = new CellValue(value)
 								};
@@ -583,6 +583,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 		}
 		private void gridViewVehicle_DoubleClick(object sender, EventArgs e)
 		{
+			if (gridViewVehicle.CurrentCell == null || gridViewVehicle.SelectedRows.Count == 0) return;
 			FrmSeizedVehicleEntry seizedVehicleEntry = new FrmSeizedVehicleEntry();
 			int iRowIndex = gridViewVehicle.CurrentCell.RowIndex;
 			int iColumnIndex = gridViewVehicle.CurrentCell.ColumnIndex;
