@@ -127,6 +127,7 @@ namespace DigitalMalkhana.WFA
             {
                 adapter.Fill(dt); 
             }
+            conn.Close();
             if (dt.Rows.Count > 0)
             {
                 // The procedure must return at least six rows in this fixed order, because row i
@@ -186,6 +187,7 @@ namespace DigitalMalkhana.WFA
             {
                 adapter.Fill(dt);
             }
+            conn.Close();
             if (dt.Rows.Count > 0)
             {
                 // Seven rows are read here, and they line up one-to-one with the seven labels and
@@ -535,8 +537,9 @@ namespace DigitalMalkhana.WFA
                         MessageBox.Show("Data Exported Successfully !!!", "Information",
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show(ex.Message);
                     }
                 }
 

@@ -141,6 +141,17 @@ namespace DigitalMalkhana.Tests
             Assert.Equal(new[] { 1, 0, 1, 0, 2 }, Minus(after.days, before.days));
         }
 
+        [Fact]
+        public void OpeningTheDashboardAgainLeavesNoConnectionOpen()
+        {
+            long Sessions() => Convert.ToInt64(Db.Scalar("select count(*) from information_schema.processlist"));
+            Charts();
+            long sessions = Sessions();
+            Charts();
+            Charts();
+            Assert.Equal(sessions, Sessions());
+        }
+
         static List<string[]> Sheet(string path)
         {
             using (var document = SpreadsheetDocument.Open(path, false))

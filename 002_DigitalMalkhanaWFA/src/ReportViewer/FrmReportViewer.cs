@@ -49,10 +49,10 @@ namespace DigitalMalkhana.WFA.ReportViewer
                     // bottom-right sizing border.
                     base.WndProc(ref m);
                     // The hit-test message carries the cursor position in screen coordinates, with
-                    // X in the low 16 bits and Y in the high 16 bits. An LParam of 0x01F40320
-                    // gives X 800 and Y 500. The point is then converted to client coordinates for
-                    // the grip test.
-                    var hitPoint = this.PointToClient(new Point(m.LParam.ToInt32() & 0xFFFF, m.LParam.ToInt32() >> 16));
+                    // X in the low 16 bits and Y in the high 16 bits, each signed (negative left of
+                    // or above the primary screen). An LParam of 0x01F40320 gives X 800 and Y 500.
+                    // The point is then converted to client coordinates for the grip test.
+                    var hitPoint = this.PointToClient(new Point((short)(m.LParam.ToInt64() & 0xFFFF), (short)((m.LParam.ToInt64() >> 16) & 0xFFFF)));
                     if (sizeGripRectangle.Contains(hitPoint))
                         m.Result = new IntPtr(HTBOTTOMRIGHT);
                     break;
@@ -108,6 +108,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
         private void panelBarTitle_MouseMove(object sender, MouseEventArgs e)
         {
+            if (e.Button != MouseButtons.Left) return;
             ReleaseCapture();
             // 0x112 is WM_SYSCOMMAND, and 0xF012 is the move command combined with the caption hit
             // code, so the system drags the window as if its title bar were held. Mouse capture is
@@ -720,7 +721,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                 else if (_entryType == 3) formName = "कुर्की प्रवेश ";
                 else if (_entryType == 4) formName = "अन्य प्रवेश";
                 else if (_entryType == 11) formName = "लावारिस प्रवेश";
-                else if (_entryType == 12) formName = "लावारिस प्रवेश";
+                else if (_entryType == 12) formName = "जब्त नकद प्रवेश";
             }
             else
             {
@@ -1147,14 +1148,14 @@ namespace DigitalMalkhana.WFA.ReportViewer
         }
 
         /// <summary>
-        /// Uses the summon list layout with a data source named NilamiReport, so that layout must
-        /// declare a dataset by that name.
+        /// Uses the summon list layout, so the data source carries that layout's dataset name,
+        /// SummonReport.
         /// </summary>
         private void NilamiListPrint()
         {
             if (_datatable.Rows.Count > 0)
             {
-                ReportDataSource dataSource = new ReportDataSource("NilamiReport", _datatable);
+                ReportDataSource dataSource = new ReportDataSource("SummonReport", _datatable);
 
                 reportViewer.LocalReport.DataSources.Clear();
                 reportViewer.LocalReport.ReportEmbeddedResource = "DigitalMalkhana.WFA.Reports.SummonReportListPrint.rdlc";
@@ -1173,7 +1174,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
         {
             if (_datatable.Rows.Count > 0)
             {
-                ReportDataSource dataSource = new ReportDataSource("DestroyReport", _datatable);
+                ReportDataSource dataSource = new ReportDataSource("SummonReport", _datatable);
 
                 reportViewer.LocalReport.DataSources.Clear();
                 reportViewer.LocalReport.ReportEmbeddedResource = "DigitalMalkhana.WFA.Reports.SummonReportListPrint.rdlc";
