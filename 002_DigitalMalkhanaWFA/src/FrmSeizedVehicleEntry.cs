@@ -22,8 +22,8 @@ namespace DigitalMalkhana.WFA
         DataTable dtGridDetails = new DataTable();
         /// <summary>
         /// This becomes true once the attached files change in this session (browse, camera, row
-        /// removal). It gates SavePhoto and the mandatory-image check, and ClearRecord does not
-        /// reset it.
+        /// removal). It gates SavePhoto and the mandatory-image check, and ClearRecord resets it
+        /// for the next record.
         /// </summary>
         private bool isUpdateImage = false;
         /// <summary>
@@ -290,12 +290,14 @@ namespace DigitalMalkhana.WFA
             try
             {
                 // The camera loop is stopped before files are shown, so frames do not overwrite
-                // pic.Image.
+                // pic.Image. Its thread is waited for, so the capture is not disposed while it
+                // reads.
+                isCameraRunning = false;
+                camera?.Join();
                 if (capture.IsDisposed == false)
                 {
                     capture.Dispose();
                 }
-                isCameraRunning = false;
                 if (FrmMDI.GlobalLanguageId == 0)
                     btnOpenCamera.Text = "Start Camera";
                 else
@@ -347,22 +349,27 @@ namespace DigitalMalkhana.WFA
                 // checked.
                 if (btnOpenCamera.Text.Equals("Start Camera") || btnOpenCamera.Text.Equals("स्टार्ट कैमरा"))
                 {
+                    // The flag is set before the thread starts, since its loop ends as soon as it
+                    // reads the flag false.
+                    isCameraRunning = true;
                     CaptureCamera();
                     if (FrmMDI.GlobalLanguageId == 0)
                         btnOpenCamera.Text = "Capture";
                     else
                         btnOpenCamera.Text = "खींचे";
-                    isCameraRunning = true;
 
                 }
                 else
                 {
+                    // The thread is stopped and waited for before the capture is released, so
+                    // the release never meets a Read in progress.
+                    isCameraRunning = false;
+                    camera.Join();
                     capture.Release();
                     if (FrmMDI.GlobalLanguageId == 0)
                         btnOpenCamera.Text = "Start Camera";
                     else
                         btnOpenCamera.Text = "स्टार्ट कैमरा";
-                    isCameraRunning = false;
                     // Stopping adds the last displayed frame as a row with an empty path, which
                     // SavePhoto writes as a JPEG.
                     AddInFileGrid("");
@@ -382,8 +389,8 @@ namespace DigitalMalkhana.WFA
             camera.Start();
         }
         /// <summary>
-        /// This runs on its own thread and loops until isCameraRunning is false, replacing
-        /// pic.Image with each frame.
+        /// This runs on its own thread and loops until isCameraRunning is false, handing each
+        /// frame to the UI thread, which shows it in pic.
         /// </summary>
         private void CaptureCameraCallback()
         {
@@ -398,13 +405,24 @@ namespace DigitalMalkhana.WFA
                     {
                         capture.Read(frame);
                         image = BitmapConverter.ToBitmap(frame);
-                        // The previous image is disposed before the next frame replaces it, so a
-                        // running camera does not keep every frame in memory.
-                        if (pic.Image != null)
+                        // pic belongs to the UI thread, so the frame is shown there. BeginInvoke
+                        // does not wait, so a stop that waits for this thread cannot deadlock; a
+                        // frame that arrives after the stop is dropped.
+                        pic.BeginInvoke(new Action<Bitmap>(next =>
                         {
-                            pic.Image.Dispose();
-                        }
-                        pic.Image = image;
+                            if (!isCameraRunning)
+                            {
+                                next.Dispose();
+                                return;
+                            }
+                            // The previous image is disposed before the next frame replaces it, so
+                            // a running camera does not keep every frame in memory.
+                            if (pic.Image != null)
+                            {
+                                pic.Image.Dispose();
+                            }
+                            pic.Image = next;
+                        }), image);
                     }
                 }
             }
@@ -491,6 +509,7 @@ namespace DigitalMalkhana.WFA
             // This returns the form to new-record mode; only Save is offered until a lookup loads
             // a record.
             SeizedVehicleEnryId = 0;
+            isUpdateImage = false;
             btnModify.Visible = false;
             btnDelete.Visible = false;
             btnPrint.Visible = false;
@@ -575,7 +594,7 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                SqlConnection con = new SqlConnection(ConnectionString);
+                using SqlConnection con = new SqlConnection(ConnectionString);
                 SqlCommand cmd = new SqlCommand("sp_SeizedVehicles", con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@Id", vehicleEntryId);
@@ -628,7 +647,7 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                SqlConnection con = new SqlConnection(ConnectionString);
+                using SqlConnection con = new SqlConnection(ConnectionString);
                 SqlCommand cmd = new SqlCommand("sp_SeizedVehicles", con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@Id", SeizedVehicleEnryId);
@@ -718,7 +737,7 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                SqlConnection con = new SqlConnection(ConnectionString);
+                using SqlConnection con = new SqlConnection(ConnectionString);
                 SqlCommand cmd = new SqlCommand("sp_SeizedVehicles", con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@EntryTypeId", EntryTypeId);
@@ -1180,10 +1199,12 @@ namespace DigitalMalkhana.WFA
                 else
                 {
                     MessageBox.Show("No record found with this Mud No", "No Data Found", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    // Nothing matched. The fields and SeizedVehicleEnryId are left as they were,
-                    // since ClearRecord only runs on a hit.
+                    // Nothing matched. The fields are left as they were, since ClearRecord only
+                    // runs on a hit, but the Id is dropped, so the record loaded before cannot be
+                    // deleted or printed from here.
+                    SeizedVehicleEnryId = 0;
                     btnModify.Visible = false;
-                    btnDelete.Visible = true;
+                    btnDelete.Visible = false;
                     btnSave.Visible = true;
                 }
                 con.Close();
@@ -1198,13 +1219,15 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                // Disposing the capture and clearing isCameraRunning ends the capture loop. The
-                // change mark is dropped, but rows already in the grid stay.
+                // Clearing isCameraRunning ends the capture loop, and its thread is waited for
+                // before the capture is disposed. The change mark is dropped, but rows already in
+                // the grid stay.
+                isCameraRunning = false;
+                camera?.Join();
                 if (capture.IsDisposed == false)
                 {
                     capture.Dispose();
                 }
-                isCameraRunning = false;
                 btnOpenCamera.Text = "Start Camera";
                 isUpdateImage = false;
                 pic.Image.Dispose();
@@ -1243,8 +1266,10 @@ namespace DigitalMalkhana.WFA
                     FileInfo fi = new FileInfo(GetFilePath.Value.ToString());
                     OpenLink(GetFilePath.Value.ToString().Replace('\\', Path.DirectorySeparatorChar));
                 }
+                // pic gets a copy: its image is disposed when replaced (row delete, camera), and
+                // the row keeps its own.
                 if (GetImage != null)
-                    pic.Image = GetImage.Value as Bitmap;
+                    pic.Image = (GetImage.Value as Bitmap)?.Clone() as Bitmap;
             }
         }
         private void OpenLink(string url)

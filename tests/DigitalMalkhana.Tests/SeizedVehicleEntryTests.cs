@@ -86,6 +86,10 @@ namespace DigitalMalkhana.Tests
             var form = Open();
             Fill(form, mud);
             Capture(form);
+            // A second photo is taken and removed again after the first one was viewed.
+            Capture(form);
+            Ui.Call(form, "gvFileDetails_CellContentClick", null, new DataGridViewCellEventArgs(1, 0));
+            Ui.Call(form, "gvFileDetails_CellContentClick", null, new DataGridViewCellEventArgs(3, 1));
             Assert.Equal(new[] { "Record inserted successfully." }, Call(form, "btnSave_Click"));
 
             var row = Vehicle(mud);
@@ -128,6 +132,8 @@ namespace DigitalMalkhana.Tests
             Ui.Get<TextBox>(form, "txtFIRNo").Text = fir;
             Assert.Empty(Call(form, "txtFIRNo_KeyDown"));
             Assert.Equal(mud, Ui.Get<TextBox>(form, "txtMudNo").Text);
+            // Photos are required, so the loaded record gets one for the update.
+            Capture(form);
             Ui.Get<TextBox>(form, "txtColour").Text = "Red";
             Ui.Get<ComboBox>(form, "cbStatus").Text = "Nilami";
             Assert.Equal(new[] { "Record update successfully." }, Call(form, "btnModify_Click"));
@@ -148,6 +154,14 @@ namespace DigitalMalkhana.Tests
             Fill(form, mud);
             Capture(form);
             Call(form, "btnSave_Click");
+            Ui.Get<TextBox>(form, "txtMudNo").Text = mud;
+            Call(form, "txtMudNo_KeyDown");
+            // A mud no. that is not found leaves nothing to delete, not the record loaded before.
+            Ui.Get<TextBox>(form, "txtMudNo").Text = Unique("ARTO");
+            Assert.Equal(new[] { "No record found with this Mud No" }, Call(form, "txtMudNo_KeyDown"));
+            Assert.False(Ui.Get<Button>(form, "btnDelete").Visible);
+            Assert.Equal(new[] { "Please select a recored for delete... " }, Call(form, "btnDelete_Click"));
+            Assert.Equal(false, Vehicle(mud)["IsDelete"]);
             Ui.Get<TextBox>(form, "txtMudNo").Text = mud;
             Call(form, "txtMudNo_KeyDown");
 
@@ -210,6 +224,11 @@ namespace DigitalMalkhana.Tests
 
             Capture(form);
             Call(form, "btnSave_Click");
+            // The next record on the same screen needs its own photo.
+            string next = Unique("SZ");
+            Fill(form, next, "F-2");
+            Assert.Equal(new[] { "Please Upload The Image!, Image Field Can Not Be Blank." }, Call(form, "btnSave_Click"));
+            Assert.Empty(Db.Query("select Id from SeizedVehicle where MudNo = @m", ("@m", next)).Rows);
             form = Open("gunaBtnSeizureVehicle_Click");
             Ui.Get<TextBox>(form, "txtMudNo").Text = mud;
             Call(form, "txtMudNo_KeyDown");
@@ -217,6 +236,35 @@ namespace DigitalMalkhana.Tests
             Ui.Get<TextBox>(form, "txtColour").Text = "Blue";
             Assert.Equal(new[] { "Please Upload The Image!, Image Field Can Not Be Blank." }, Call(form, "btnModify_Click"));
             Assert.Equal("Black", Vehicle(mud)["VehicleColor"]);
+        }
+
+        [Fact]
+        public void CameraShowsLiveFramesAndCloseCameraTurnsItOff()
+        {
+            var form = Open();
+            var pic = Ui.Get<PictureBox>(form, "pic");
+            bool check = Control.CheckForIllegalCrossThreadCalls;
+            // As under a debugger on Windows: a control used from another thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Ui.Call(form, "btnOpenCamera_Click");
+                var shown = pic.Image;
+                for (int frame = 0; frame < 3; frame++)
+                {
+                    for (int i = 0; i < 50 && pic.Image == shown; i++) Ui.Pump(100);
+                    Assert.NotSame(shown, pic.Image);
+                    shown = pic.Image;
+                }
+                Ui.Call(form, "btnCloseCamera_Click");
+            }
+            finally { Control.CheckForIllegalCrossThreadCalls = check; }
+
+            // Closed at once, while the device is still opening.
+            Ui.Call(form, "btnOpenCamera_Click");
+            Ui.Call(form, "btnCloseCamera_Click");
+            Ui.Get<Thread>(form, "camera").Join();
+            Assert.False((bool)Ui.Call(Ui.Get<object>(form, "capture"), "IsOpened"));
         }
 
         [Fact]
