@@ -81,7 +81,7 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                SqlConnection con = new SqlConnection(ConnectionString);
+                using SqlConnection con = new SqlConnection(ConnectionString);
                 SqlCommand cmd = new SqlCommand("sp_Summons", con);
                 cmd.CommandType = CommandType.StoredProcedure;
 
@@ -245,7 +245,7 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                SqlConnection con = new SqlConnection(ConnectionString);
+                using SqlConnection con = new SqlConnection(ConnectionString);
                 SqlCommand cmd = new SqlCommand("sp_Summons", con);
                 cmd.CommandType = CommandType.StoredProcedure;
 
@@ -328,7 +328,7 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                SqlConnection con = new SqlConnection(ConnectionString);
+                using SqlConnection con = new SqlConnection(ConnectionString);
                 SqlCommand cmd = new SqlCommand("sp_Summons", con);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.AddWithValue("@Id", SummonEntryId);
@@ -601,8 +601,9 @@ namespace DigitalMalkhana.WFA
         private void FrmSummonEntry_KeyDown(object sender, KeyEventArgs e)
         {
             // The form sees these keys before the focused control because KeyPreview is true.
-            // Modifiers must be exactly Control, so Ctrl+Shift+S does nothing.
-            if (e.Modifiers == Keys.Control && e.KeyCode == Keys.S)
+            // Modifiers must be exactly Control, so Ctrl+Shift+S does nothing. Ctrl+S saves only
+            // while Save is shown, so it adds no summons where the lookup hid Save.
+            if (e.Modifiers == Keys.Control && e.KeyCode == Keys.S && btnSave.Visible)
             {
                 // The handlers do not read sender or e, so null arguments are enough.
                 this.btnSave_Click(null, null);

@@ -155,11 +155,13 @@ namespace DigitalMalkhana.Tests
                 Lookup(form, releasedGd);
                 Assert.Equal(new[] { "Summon Restricted, This mud record has been released!!!" }, d.Messages);
                 Assert.False(Ui.Get<Button>(form, "btnSave").Visible || Ui.Get<Button>(form, "btnModify").Visible || Ui.Get<Button>(form, "btnDelete").Visible);
+                Ui.Call(form, "FrmSummonEntry_KeyDown", null, new KeyEventArgs(Keys.Control | Keys.S));   // saves nothing
                 d.Messages.Clear();
                 Lookup(form, movedGd);
                 Assert.Equal(new[] { "Summon Restricted, This mud record is out of station (In Movement)!!!" }, d.Messages);
                 Assert.False(Ui.Get<Button>(form, "btnSave").Visible);
             }
+            Assert.Equal(0, Convert.ToInt32(Db.Scalar("select count(*) from Summon where EntryId = @e and IsSeizedGoods = 0", ("@e", released))));
         }
 
         [Fact]
