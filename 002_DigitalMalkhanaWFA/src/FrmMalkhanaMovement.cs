@@ -151,8 +151,7 @@ namespace DigitalMalkhana.WFA
             }
 
             // Turns off the check that throws when a control is used from another thread. The
-            // device callbacks, the preview threads and the camera thread all assign picture box
-            // images directly.
+            // device callbacks and the preview threads assign picture box images directly.
             Control.CheckForIllegalCrossThreadCalls = false;
             picFinger.Image = Properties.Resources.fingerprint;
             // The device object is created here. OnMFS100Attached calls Init once the scanner is
@@ -552,9 +551,9 @@ namespace DigitalMalkhana.WFA
                 // Folder layout is StartupPath\UserData\\Movement\<type
                 // folder>\[FIR]\<MudNo>\Id_<movement id>\. Example: entry type Id 1, FIR
                 // "12/2023", MudNo "M-5" and movement 7 give
-                // ...\Movement\Malkhana\12_2023\M_5\Id_7\. Ids 5, 6 and 9 have no FIR level. The
-                // type folder names here must match those used when saving, or saved files are not
-                // found.
+                // ...\Movement\Malkhana\12_2023\M_5\Id_7\. Ids 5, 6, 9 and 11 have no FIR level.
+                // The type folder names here must match those used when saving, or saved files are
+                // not found.
                 string datafolder = Application.StartupPath + "\\UserData\\\\Movement";
 
                 if (Convert.ToInt32(cbEntryType.SelectedValue) == 1)
@@ -604,7 +603,7 @@ namespace DigitalMalkhana.WFA
                 }
                 else if (Convert.ToInt32(cbEntryType.SelectedValue) == 11)
                 {
-                    datafolder = datafolder + "\\UnclaimedEntry\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
+                    datafolder = datafolder + "\\UnclaimedEntry\\";
                 }
                 datafolder = datafolder + Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_") + "\\" + "Id_" + MovementId.ToString() + "\\";
                 FindPhotoDetails(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_"), datafolder);
@@ -932,10 +931,10 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Runs on every checkbox change. Clears photo, finger and file grid, then enables
-        /// btnMoveMud if any box is checked. In return mode only the clicked box loads its
-        /// movement. If that left the grid empty, the second pass loads each checked box in turn,
-        /// so the last checked one ends up on screen.
+        /// Runs on every checkbox change. Clears photo, finger and file grid with their save flags,
+        /// then enables btnMoveMud if any box is checked. In return mode only the clicked box loads
+        /// its movement. If that left the grid empty, the second pass loads each checked box in
+        /// turn, so the last checked one ends up on screen.
         /// </summary>
         private void MudCheckedValid(Object sender, System.EventArgs e)
         {
@@ -944,6 +943,9 @@ namespace DigitalMalkhana.WFA
             picPhoto.Image = Properties.Resources.No_Image_Available;
             picFinger.Image = Properties.Resources.fingerprint;
             gvFileDetails.Rows.Clear();
+            isUpdateImage = false;
+            isUpdateDocument = false;
+            isFingerUpdated = false;
             // The loop casts every control in panelMudDetails to CheckBox, so the panel must hold
             // only checkboxes when it runs.
             foreach (CheckBox chk in panelMudDetails.Controls)
@@ -1000,10 +1002,10 @@ namespace DigitalMalkhana.WFA
 
         #region CaptureCameraCallback
         /// <summary>
-        /// Runs on its own thread. Each frame becomes a new Bitmap, and the previous picture is
-        /// disposed first, so one frame is held at a time. When the second button click clears
-        /// isCameraRunning the loop ends and the last frame stays in picPhoto. That frame is what
-        /// SavePhoto writes.
+        /// Runs on its own thread. Each frame becomes a new Bitmap, which the UI thread shows after
+        /// disposing the previous picture, so one frame is held at a time. When the second button
+        /// click clears isCameraRunning the loop ends and the last frame stays in picPhoto. That
+        /// frame is what SavePhoto writes.
         /// </summary>
         private void CaptureCameraCallback()
         {
@@ -1019,12 +1021,15 @@ namespace DigitalMalkhana.WFA
                         capture.Read(frame);
                         image = BitmapConverter.ToBitmap(frame);
 
-                        if (picPhoto.Image != null)
+                        picPhoto.Invoke(new Action(() =>
                         {
-                            picPhoto.Image.Dispose();
-                        }
+                            if (picPhoto.Image != null)
+                            {
+                                picPhoto.Image.Dispose();
+                            }
 
-                        picPhoto.Image = image;
+                            picPhoto.Image = image;
+                        }));
                     }
                 }
             }
@@ -1082,8 +1087,9 @@ namespace DigitalMalkhana.WFA
             ClearRecord();
         }
         /// <summary>
-        /// Resets controls only. MovementId, EntryId, IsSeizedGoods and the isUpdateImage,
-        /// isUpdateDocument and isFingerUpdated flags keep their values.
+        /// Resets controls, and the isUpdateImage, isUpdateDocument and isFingerUpdated flags with
+        /// the photo, finger and documents they stand for. MovementId, EntryId and IsSeizedGoods
+        /// keep their values.
         /// </summary>
         private void ClearRecord()
         {
@@ -1112,6 +1118,7 @@ namespace DigitalMalkhana.WFA
             dtpReturnTime.Value = DateTime.Now;
 
             picFinger.Image = Properties.Resources.fingerprint;
+            isFingerUpdated = false;
             btnCloseCamera.Visible = false;
             lblReturnBack.Visible = false;
             dtReturnDate.Visible = false;
@@ -1119,6 +1126,8 @@ namespace DigitalMalkhana.WFA
             lblReceivedBy.Visible = false;
             txtReceivedBy.Visible = false;
             picPhoto.Image = Properties.Resources.No_Image_Available;
+            isUpdateImage = false;
+            isUpdateDocument = false;
             lblGivenBy.Enabled = true;
             txtGivenBy.Enabled = true;
             lblTrackingBy.Enabled = true;
@@ -1198,15 +1207,14 @@ namespace DigitalMalkhana.WFA
                 // capture click, which releases the device and keeps the current frame.
                 if (btnOpenCamera.Text.Equals("Start Camera") || btnOpenCamera.Text.Equals("स्टार्ट कैमरा"))
                 {
+                    // isCameraRunning is set before the thread starts, which reads it once the
+                    // camera is open.
+                    isCameraRunning = true;
                     CaptureCamera();
                     if (FrmMDI.GlobalLanguageId == 0)
                         btnOpenCamera.Text = "Capture";
                     else
                         btnOpenCamera.Text = "खिंचे";
-
-                    // isCameraRunning is set after the thread starts; the thread reads it only
-                    // after opening the camera.
-                    isCameraRunning = true;
                 }
                 else
                 {
@@ -1418,13 +1426,15 @@ namespace DigitalMalkhana.WFA
                         {
                             EntryId = Convert.ToInt32(chk.Name);
                             MovementId = FindMalkhanaDetails(chk.Text);
-                            SaveMovementRecord(chk.Text);
+                            if (!SaveMovementRecord(chk.Text))
+                                return;
                         }
                     }
                 }
                 else
                 {
-                    SaveMovementRecord(txtMudNo.Text);
+                    if (!SaveMovementRecord(txtMudNo.Text))
+                        return;
                 }
                 // MovementId 0 means no earlier movement was found, so the message says inserted.
                 // For FIR entry types it reflects the last checked box.
@@ -1446,8 +1456,9 @@ namespace DigitalMalkhana.WFA
         /// Saves a move (insert) or a return (update), chosen by the button text.
         /// chkIsReturn_CheckedChanged sets that text in English or Hindi, so both spellings must
         /// match those set there. Files are written only after the database returns a positive id.
+        /// Returns false when it showed a message instead of saving, so the caller keeps the form.
         /// </summary>
-        private void SaveMovementRecord(string MudNo)
+        private bool SaveMovementRecord(string MudNo)
         {
             if (btnMoveMud.Text == "Move Mud" || btnMoveMud.Text == "मूव मद")
             {
@@ -1561,12 +1572,13 @@ namespace DigitalMalkhana.WFA
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
+                        return false;
                     }
                 }
                 else
                 {
                     MessageBox.Show("Please fill proper details!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return false;
                 }
             }
             else if (btnMoveMud.Text == "Return Mud" || btnMoveMud.Text == "रिटर्न मद")
@@ -1655,7 +1667,7 @@ namespace DigitalMalkhana.WFA
                             }
                             else if (Convert.ToInt32(cbEntryType.SelectedValue) == 11)
                             {
-                                datafolder = datafolder + "\\UnclaimedEntry\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
+                                datafolder = datafolder + "\\UnclaimedEntry\\";
                             }
                             string Mudfolder = datafolder + Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_") + "\\" + "Id_" + id.ToString() + "\\";
                             SavePhoto(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_"), Mudfolder);
@@ -1667,14 +1679,16 @@ namespace DigitalMalkhana.WFA
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        return;
+                        return false;
                     }
                 }
                 else
                 {
                     MessageBox.Show("Please fill proper details!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return false;
                 }
             }
+            return true;
         }
         /// <summary>
         /// Rewrites one movement's documents folder from the file grid. Files are first copied into
@@ -1746,7 +1760,7 @@ namespace DigitalMalkhana.WFA
                             if (cell.Value.ToString() != "")
                             {
                                 FileInfo fileInfo = new FileInfo(cell.Value.ToString());
-                                if (fileInfo.Extension.Contains("pdf"))
+                                if (fileInfo.Extension.ToLower().Contains("pdf"))
                                 {
                                     file = MudNo + "_" + i.ToString() + ".pdf";
                                     // File.Copy without overwrite throws if the target exists. The
@@ -2010,7 +2024,7 @@ namespace DigitalMalkhana.WFA
         /// <summary>
         /// Each selected file gets a grid row. isUpdateDocument makes SaveDocuments rewrite the
         /// whole documents folder from the grid on the next save. A file whose extension contains
-        /// "pdf" gets the PDF icon.
+        /// "pdf", in any case, gets the PDF icon.
         /// </summary>
         private void btnDocumentBrowse_Click(object sender, EventArgs e)
         {
@@ -2026,7 +2040,7 @@ namespace DigitalMalkhana.WFA
                     isUpdateDocument = true;
                     FileInfo fileInfo = new FileInfo(file);
 
-                    if (fileInfo.Extension.Contains("pdf"))
+                    if (fileInfo.Extension.ToLower().Contains("pdf"))
                     {
                         pb.Image = Properties.Resources.pdfIcon;
                     }
@@ -2139,10 +2153,7 @@ namespace DigitalMalkhana.WFA
             if (e.ColumnIndex == 3)
             {
                 gvFileDetails.Rows.RemoveAt(e.RowIndex);
-                isUpdateImage = true;
-                picPhoto.Image.Dispose();
-                picPhoto.Image = Properties.Resources.No_Image_Available;
-                picPhoto.Refresh();
+                isUpdateDocument = true;
             }
             if (e.ColumnIndex == 1)
             {

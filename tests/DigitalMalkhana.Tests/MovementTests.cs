@@ -299,6 +299,80 @@ namespace DigitalMalkhana.Tests
         }
 
         [Fact]
+        public void AFailedSaveKeepsTheFormAndEachMoveTakesItsOwnPhotoAndFinger()
+        {
+            string fir = Unique("F") + "/2024", mud = Unique("U"), nextMud = Unique("U");
+            Goods(11, fir, mud, "Gold");
+            int nextId = Goods(11, fir, nextMud, "Silver");
+            using (var form = Open())
+            using (var dialogs = new Dialogs())
+            {
+                Type(form, 11);
+                Find(form, "txtMudNo", mud);
+                Fill(form, "");
+                Browse(form, "btnBrowse_Click", Jpeg(320, 240));
+                Finger(form);
+                Ui.Call(form, "btnMoveMud_Click");
+                Assert.Equal(new[] { "Please fill proper details!" }, dialogs.Messages);
+                Assert.Equal(mud, Ui.Get<TextBox>(form, "txtMudNo").Text);
+                Ui.Get<TextBox>(form, "txtGivenBy").Text = "HC Verma";
+                Ui.Call(form, "btnMoveMud_Click");
+
+                // The next item gets neither the photo nor the finger image of the last one.
+                Find(form, "txtMudNo", nextMud);
+                Fill(form, "SI Rana");
+                Ui.Call(form, "btnMoveMud_Click");
+                Assert.Equal("Please Upload The Image!, Image Field Can Not Be Blank.", dialogs.Messages.Last());
+                Browse(form, "btnBrowse_Click", Jpeg(200, 100));
+                Ui.Call(form, "btnMoveMud_Click");
+                Assert.Equal(2, dialogs.Messages.Count(m => m == "Record inserted successfully."));
+                Assert.False(File.Exists(Folder("UnclaimedEntry", "", nextMud, (int)Movement(nextId, true)["Id"]) + "Finger/" + Safe(nextMud) + ".jpg"));
+
+                // An unclaimed entry with a FIR no. is found again with its photo and finger image.
+                Ui.Get<CheckBox>(form, "chkIsReturn").Checked = true;
+                Find(form, "txtMudNo", mud);
+                Assert.Equal("HC Verma", Ui.Get<TextBox>(form, "txtGivenBy").Text);
+                Assert.Equal(new Size(320, 240), Ui.Get<PictureBox>(form, "picPhoto").Image.Size);
+                Assert.Equal(new Size(256, 360), Ui.Get<PictureBox>(form, "picFinger").Image.Size);
+            }
+        }
+
+        [Fact]
+        public void CameraPhotoOutlivesADeletedDocumentRowAndAnUpperCasePdfStaysAPdf()
+        {
+            string fir = Unique("F"), mud = Unique("M");
+            int goodsId = Goods(2, fir, mud, "Knife");
+            string pdf = Path.Combine(Path.GetTempPath(), Unique("Order") + ".PDF");
+            File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
+            using (var form = Open())
+            using (var dialogs = new Dialogs())
+            {
+                Type(form, 2);
+                Find(form, "txtFIRNo", fir);
+                Tick(form, mud);
+                Fill(form, "HC Verma");
+                Ui.Call(form, "btnOpenCamera_Click");
+                Ui.Pump(1500);
+                // The frame on screen stays whole while the UI thread is busy and the camera runs on.
+                Image shown = Ui.Get<PictureBox>(form, "picPhoto").Image;
+                System.Threading.Thread.Sleep(500);
+                Assert.Equal(640, shown.Width);
+                Ui.Call(form, "btnOpenCamera_Click");
+                Ui.Pump(200);
+                Browse(form, "btnDocumentBrowse_Click", pdf);
+                Browse(form, "btnDocumentBrowse_Click", Jpeg(100, 50));
+                Ui.Call(form, "gvFileDetails_CellContentClick", null, new DataGridViewCellEventArgs(3, 1));
+                Ui.Call(form, "btnMoveMud_Click");
+                Assert.Equal(new[] { "Record inserted successfully." }, dialogs.Messages);
+
+                string folder = Folder("FSL", fir, mud, (int)Movement(goodsId, true)["Id"]);
+                using (var photo = Image.FromFile(folder + "Photo/" + Safe(mud) + ".jpg"))
+                    Assert.Equal(new Size(640, 480), photo.Size);
+                Assert.Equal(new[] { Safe(mud) + "_1.pdf" }, Directory.GetFiles(folder + "Documents").Select(Path.GetFileName));
+            }
+        }
+
+        [Fact]
         public void EntryTypesAskForFirNoOrMudNo()
         {
             using (var form = Open())
