@@ -249,6 +249,9 @@ namespace DigitalMalkhana.Tests
             Assert.Equal("True True True", string.Join(" ", Db.Query("select IsSync, IsSync2, IsSync3 from EntryType where Id = @n", ("@n", id)).Rows[0].ItemArray));
             foreach (string connection in new[] { FrmMDI.OnlineServerDbConnection, FrmMDI.OnlineServerDbConnection1 })
                 Assert.Equal("Test entry", Query(connection, "select Name from EntryType where Id = @n", ("@n", id)).Rows.Cast<DataRow>().Single()[0]);
+            // The screens list every entry type, so the test's own goes again.
+            foreach (string connection in new[] { FrmMDI.LocalServerDbConnection, FrmMDI.OnlineServerDbConnection, FrmMDI.OnlineServerDbConnection1 })
+                Query(connection, "delete from EntryType where Id = @n", ("@n", id));
         }
 
         [Fact]
