@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts and stops the program's database services:
 #   MariaDB (own data folder in .run/, loopback only) holding the three catalogs of App.config,
-#   loaded from 002_DigitalMalkhanaWFA/Database/*.sql, and stubs/SqlServerStandIn, the stand-in
+#   loaded from DigitalMalkhana.WFA/Database/*.sql, and stubs/SqlServerStandIn, the stand-in
 #   for SQL Server that the program's System.Data.SqlClient talks to.
 # Usage: scripts/services.sh start [--fresh]|stop
 #   start loads the files into the catalogs (tables are created when missing, so data stays);
@@ -68,7 +68,7 @@ start_db() {
 load_db() {
     local files=() f c
     shopt -s nullglob
-    files=("$ROOT"/002_DigitalMalkhanaWFA/Database/*.sql)
+    files=("$ROOT"/DigitalMalkhana.WFA/Database/*.sql)
     shopt -u nullglob
     for c in "${CATALOGS[@]}"; do
         [ "$FRESH" = 1 ] && sql -e "DROP DATABASE IF EXISTS \`$c\`;"

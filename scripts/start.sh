@@ -5,13 +5,13 @@ set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 cd "$root"
 bash scripts/install.sh mupdf
-dotnet build 002_DigitalMalkhanaWFA/DigitalMalkhana.WFA.csproj -nologo -v q
+dotnet build DigitalMalkhana.WFA/DigitalMalkhana.WFA.csproj -nologo -v q
 bash scripts/services.sh start
 trap 'bash scripts/services.sh stop' EXIT
 export MONO_IOMAP=all
 # The screens read and write dates day first, as in India.
 export LANG=en_IN.UTF-8
-exe=002_DigitalMalkhanaWFA/bin/Debug/net48/DigitalMalkhana.WFA.exe
+exe=DigitalMalkhana.WFA/bin/Debug/net48/DigitalMalkhana.WFA.exe
 if [ -n "${DISPLAY:-}" ]; then
     mono "$exe"
 else
