@@ -263,30 +263,30 @@ namespace DigitalMalkhana.WFA
                         cn.Open();
                         // The message box is modal, so reading waits until the user closes it.
                         MessageBox.Show("MS Access Connection Established, Fetching Malkhana Release Records!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        DataTable dtEmployes = new DataTable();
+                        DataTable dtReceiver = new DataTable();
                         OleDbDataAdapter da = new OleDbDataAdapter();
                         da.SelectCommand = cmd;
-                        da.Fill(dtEmployes);
+                        da.Fill(dtReceiver);
 
                         progressBar.Visible = true;
                         progressBar.Value = 0;
                         // The maximum equals the row count and Value rises by one per row, so the
                         // bar ends exactly full without exceeding its maximum.
-                        progressBar.Maximum = dtEmployes.Rows.Count;
-                        for (int i = 0; i < dtEmployes.Rows.Count; i++)
+                        progressBar.Maximum = dtReceiver.Rows.Count;
+                        for (int i = 0; i < dtReceiver.Rows.Count; i++)
                         {
-                            ImportedRelease importedMalkhana = new ImportedRelease();
+                            ImportedRelease importedRelease = new ImportedRelease();
 
-                            importedMalkhana.MudNo = dtEmployes.Rows[i]["Mud_Number"].ToString();
-                            importedMalkhana.FIRNo = dtEmployes.Rows[i]["FIR"].ToString(); 
+                            importedRelease.MudNo = dtReceiver.Rows[i]["Mud_Number"].ToString();
+                            importedRelease.FIRNo = dtReceiver.Rows[i]["FIR"].ToString(); 
 
-                            importedMalkhana.Status = dtEmployes.Rows[i]["Status"].ToString();
-                            importedMalkhana.ReceiverName = dtEmployes.Rows[i]["RName"].ToString();
-                            importedMalkhana.ReceiverFatherName = dtEmployes.Rows[i]["RFName"].ToString();
-                            importedMalkhana.ReceiverAddress = dtEmployes.Rows[i]["RAdd"].ToString();
-                            importedMalkhana.ReceiverMobile = dtEmployes.Rows[i]["RMobile"].ToString();
+                            importedRelease.Status = dtReceiver.Rows[i]["Status"].ToString();
+                            importedRelease.ReceiverName = dtReceiver.Rows[i]["RName"].ToString();
+                            importedRelease.ReceiverFatherName = dtReceiver.Rows[i]["RFName"].ToString();
+                            importedRelease.ReceiverAddress = dtReceiver.Rows[i]["RAdd"].ToString();
+                            importedRelease.ReceiverMobile = dtReceiver.Rows[i]["RMobile"].ToString();
 
-                            importedReleaseData.Add(importedMalkhana);
+                            importedReleaseData.Add(importedRelease);
                             this.progressBar.Value += 1;
                         }
                         cn.Close();
@@ -309,42 +309,42 @@ namespace DigitalMalkhana.WFA
                 {
                     cn.Open();
                     MessageBox.Show("MS Access Connection Established, Fetching Malkhana Records!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    DataTable dtEmployes = new DataTable();
+                    DataTable dtMalkhana = new DataTable();
                     OleDbDataAdapter da = new OleDbDataAdapter();
                     da.SelectCommand = cmd;
-                    da.Fill(dtEmployes);
+                    da.Fill(dtMalkhana);
 
                     progressBar.Visible = true;
                     progressBar.Value = 0;
-                    progressBar.Maximum = dtEmployes.Rows.Count;
-                    for (int i = 0; i < dtEmployes.Rows.Count; i++)
+                    progressBar.Maximum = dtMalkhana.Rows.Count;
+                    for (int i = 0; i < dtMalkhana.Rows.Count; i++)
                     {
                         ImportedMalkhana importedMalkhana = new ImportedMalkhana();
 
                         // Older files spell the column either Mud_No or Mud_no, and whichever
                         // exists is read. The same applies to Fir_No below.
-                        if (dtEmployes.Columns.Contains("Mud_No"))
+                        if (dtMalkhana.Columns.Contains("Mud_No"))
                         {
-                            importedMalkhana.MudNo = dtEmployes.Rows[i]["Mud_No"].ToString();
+                            importedMalkhana.MudNo = dtMalkhana.Rows[i]["Mud_No"].ToString();
                         }
                         else
                         {
-                            importedMalkhana.MudNo = dtEmployes.Rows[i]["Mud_no"].ToString();
+                            importedMalkhana.MudNo = dtMalkhana.Rows[i]["Mud_no"].ToString();
                         }
 
-                        if (dtEmployes.Columns.Contains("Fir_No"))
+                        if (dtMalkhana.Columns.Contains("Fir_No"))
                         {
-                            importedMalkhana.FIRNo = dtEmployes.Rows[i]["Fir_No"].ToString();
+                            importedMalkhana.FIRNo = dtMalkhana.Rows[i]["Fir_No"].ToString();
                         }
                         else
                         {
-                            importedMalkhana.FIRNo = dtEmployes.Rows[i]["Fir_no"].ToString();
+                            importedMalkhana.FIRNo = dtMalkhana.Rows[i]["Fir_no"].ToString();
                         }
 
                         // DBNull.ToString() returns an empty string, so a blank cell skips parsing
                         // and leaves the date at its 1800-01-01 default, which is stored as it
                         // is.
-                        if (dtEmployes.Rows[i]["Date_Seizure"].ToString() != null && dtEmployes.Rows[i]["Date_Seizure"].ToString() != "")
+                        if (dtMalkhana.Rows[i]["Date_Seizure"].ToString() != null && dtMalkhana.Rows[i]["Date_Seizure"].ToString() != "")
                         {
                             try
                             {
@@ -352,30 +352,30 @@ namespace DigitalMalkhana.WFA
                                 // becomes 1800-01-01, which lies inside the SQL range and is
                                 // stored as it is, like a blank cell. "01/01/1800" reads the
                                 // same whether the culture puts day or month first.
-                                importedMalkhana.SeizureDate = DateTime.Parse(dtEmployes.Rows[i]["Date_Seizure"].ToString());
+                                importedMalkhana.SeizureDate = DateTime.Parse(dtMalkhana.Rows[i]["Date_Seizure"].ToString());
                             }
                             catch
                             {
                                 importedMalkhana.SeizureDate = DateTime.Parse("01/01/1800");
                             }
                         }
-                        importedMalkhana.IoName = dtEmployes.Rows[i]["IO_Name"].ToString();
-                        importedMalkhana.UnderSectionOne = dtEmployes.Rows[i]["US1"].ToString();
-                        importedMalkhana.CaseTypeOne = dtEmployes.Rows[i]["Case_Type1"].ToString();
-                        importedMalkhana.UnderSectionTwo = dtEmployes.Rows[i]["US2"].ToString();
-                        importedMalkhana.CaseTypeTwo = dtEmployes.Rows[i]["Case_Type2"].ToString();
-                        importedMalkhana.UnderSectionThree = dtEmployes.Rows[i]["US3"].ToString();
-                        importedMalkhana.CaseTypeThree = dtEmployes.Rows[i]["Case_Type3"].ToString();
-                        importedMalkhana.Description = dtEmployes.Rows[i]["Mud_Desc"].ToString();
-                        importedMalkhana.Status = dtEmployes.Rows[i]["Mud_Status"].ToString();
-                        importedMalkhana.Court = dtEmployes.Rows[i]["Court"].ToString();
+                        importedMalkhana.IoName = dtMalkhana.Rows[i]["IO_Name"].ToString();
+                        importedMalkhana.UnderSectionOne = dtMalkhana.Rows[i]["US1"].ToString();
+                        importedMalkhana.CaseTypeOne = dtMalkhana.Rows[i]["Case_Type1"].ToString();
+                        importedMalkhana.UnderSectionTwo = dtMalkhana.Rows[i]["US2"].ToString();
+                        importedMalkhana.CaseTypeTwo = dtMalkhana.Rows[i]["Case_Type2"].ToString();
+                        importedMalkhana.UnderSectionThree = dtMalkhana.Rows[i]["US3"].ToString();
+                        importedMalkhana.CaseTypeThree = dtMalkhana.Rows[i]["Case_Type3"].ToString();
+                        importedMalkhana.Description = dtMalkhana.Rows[i]["Mud_Desc"].ToString();
+                        importedMalkhana.Status = dtMalkhana.Rows[i]["Mud_Status"].ToString();
+                        importedMalkhana.Court = dtMalkhana.Rows[i]["Court"].ToString();
 
-                        importedMalkhana.PoliceStation = dtEmployes.Rows[i]["PS"].ToString();
-                        importedMalkhana.Location = dtEmployes.Rows[i]["Location"].ToString();
-                        importedMalkhana.Year = dtEmployes.Rows[i]["MudYear"].ToString();
+                        importedMalkhana.PoliceStation = dtMalkhana.Rows[i]["PS"].ToString();
+                        importedMalkhana.Location = dtMalkhana.Rows[i]["Location"].ToString();
+                        importedMalkhana.Year = dtMalkhana.Rows[i]["MudYear"].ToString();
                         // Compared in upper case, so "yes" and "Yes" also count. Any other text,
                         // including a blank cell, means not decided.
-                        if (dtEmployes.Rows[i]["CaseDecideYesNo"].ToString().ToUpper() == "YES")
+                        if (dtMalkhana.Rows[i]["CaseDecideYesNo"].ToString().ToUpper() == "YES")
                         {
                             importedMalkhana.IsCaseDecided = true;
                         }
@@ -383,24 +383,24 @@ namespace DigitalMalkhana.WFA
                         {
                             importedMalkhana.IsCaseDecided = false;
                         }
-                        if (dtEmployes.Rows[i]["DateCaseDecide"].ToString() != null && dtEmployes.Rows[i]["DateCaseDecide"].ToString() != "")
+                        if (dtMalkhana.Rows[i]["DateCaseDecide"].ToString() != null && dtMalkhana.Rows[i]["DateCaseDecide"].ToString() != "")
                         {
                             try
                             {
-                                importedMalkhana.CaseDecidedDate = DateTime.Parse(dtEmployes.Rows[i]["DateCaseDecide"].ToString());
+                                importedMalkhana.CaseDecidedDate = DateTime.Parse(dtMalkhana.Rows[i]["DateCaseDecide"].ToString());
                             }
                             catch 
                             {
                                 importedMalkhana.CaseDecidedDate = DateTime.Parse("01/01/1800");
                             }
                         }
-                        importedMalkhana.Owner = dtEmployes.Rows[i]["Owner"].ToString();
+                        importedMalkhana.Owner = dtMalkhana.Rows[i]["Owner"].ToString();
 
                         // CCTNS_SL_NO is optional; without it the serial number is an empty
                         // string.
-                        if (dtEmployes.Columns.Contains("CCTNS_SL_NO"))
+                        if (dtMalkhana.Columns.Contains("CCTNS_SL_NO"))
                         {
-                            importedMalkhana.CCTNSSlNo = dtEmployes.Rows[i]["CCTNS_SL_NO"].ToString();
+                            importedMalkhana.CCTNSSlNo = dtMalkhana.Rows[i]["CCTNS_SL_NO"].ToString();
                         }
                         else
                         {
@@ -410,13 +410,13 @@ namespace DigitalMalkhana.WFA
                         // Without a Mud_Date column the date is fixed at 1800-01-01. With the
                         // column present but blank, it keeps the same 1800-01-01 default. MudDate
                         // feeds the CreateDate column; the duplicate check sends the seizure date.
-                        if (dtEmployes.Columns.Contains("Mud_Date"))
+                        if (dtMalkhana.Columns.Contains("Mud_Date"))
                         {
-                            if (dtEmployes.Rows[i]["Mud_Date"].ToString() != null && dtEmployes.Rows[i]["Mud_Date"].ToString() != "")
+                            if (dtMalkhana.Rows[i]["Mud_Date"].ToString() != null && dtMalkhana.Rows[i]["Mud_Date"].ToString() != "")
                             {
                                 try
                                 {
-                                    importedMalkhana.MudDate = DateTime.Parse(dtEmployes.Rows[i]["Mud_Date"].ToString());
+                                    importedMalkhana.MudDate = DateTime.Parse(dtMalkhana.Rows[i]["Mud_Date"].ToString());
                                 }
                                 catch { 
 
@@ -440,62 +440,62 @@ namespace DigitalMalkhana.WFA
                 using (OleDbCommand cmd = new OleDbCommand(@"select * from Deleted_malkhana", cn))
                 {
                     cn.Open();
-                    DataTable dtEmployes = new DataTable();
+                    DataTable dtDeletedMalkhana = new DataTable();
                     OleDbDataAdapter da = new OleDbDataAdapter();
                     da.SelectCommand = cmd;
-                    da.Fill(dtEmployes);
+                    da.Fill(dtDeletedMalkhana);
                     // The bar keeps counting from the first table instead of being reset. Its
                     // maximum grows by this table's row count, so it ends full after both tables.
-                    progressBar.Maximum += dtEmployes.Rows.Count;
-                    for (int i = 0; i < dtEmployes.Rows.Count; i++)
+                    progressBar.Maximum += dtDeletedMalkhana.Rows.Count;
+                    for (int i = 0; i < dtDeletedMalkhana.Rows.Count; i++)
                     {
                         ImportedMalkhana importedMalkhana = new ImportedMalkhana();
 
-                        if (dtEmployes.Columns.Contains("Mud_No"))
+                        if (dtDeletedMalkhana.Columns.Contains("Mud_No"))
                         {
-                            importedMalkhana.MudNo = dtEmployes.Rows[i]["Mud_No"].ToString();
+                            importedMalkhana.MudNo = dtDeletedMalkhana.Rows[i]["Mud_No"].ToString();
                         }
                         else
                         {
-                            importedMalkhana.MudNo = dtEmployes.Rows[i]["Mud_no"].ToString();
+                            importedMalkhana.MudNo = dtDeletedMalkhana.Rows[i]["Mud_no"].ToString();
                         }
 
-                        if (dtEmployes.Columns.Contains("Fir_No"))
+                        if (dtDeletedMalkhana.Columns.Contains("Fir_No"))
                         {
-                            importedMalkhana.FIRNo = dtEmployes.Rows[i]["Fir_No"].ToString();
+                            importedMalkhana.FIRNo = dtDeletedMalkhana.Rows[i]["Fir_No"].ToString();
                         }
                         else
                         {
-                            importedMalkhana.FIRNo = dtEmployes.Rows[i]["Fir_no"].ToString();
+                            importedMalkhana.FIRNo = dtDeletedMalkhana.Rows[i]["Fir_no"].ToString();
                         }
 
-                        if (dtEmployes.Rows[i]["Date_Seizure"].ToString() != null && dtEmployes.Rows[i]["Date_Seizure"].ToString() != "")
+                        if (dtDeletedMalkhana.Rows[i]["Date_Seizure"].ToString() != null && dtDeletedMalkhana.Rows[i]["Date_Seizure"].ToString() != "")
                         {
                             try
                             {
-                                importedMalkhana.SeizureDate = DateTime.Parse(dtEmployes.Rows[i]["Date_Seizure"].ToString());
+                                importedMalkhana.SeizureDate = DateTime.Parse(dtDeletedMalkhana.Rows[i]["Date_Seizure"].ToString());
                             }
                             catch
                             {
                                 importedMalkhana.SeizureDate = DateTime.Parse("01/01/1800");
                             }
                         }
-                        importedMalkhana.IoName = dtEmployes.Rows[i]["IO_Name"].ToString();
-                        importedMalkhana.UnderSectionOne = dtEmployes.Rows[i]["US1"].ToString();
-                        importedMalkhana.CaseTypeOne = dtEmployes.Rows[i]["Case_Type1"].ToString();
-                        importedMalkhana.UnderSectionTwo = dtEmployes.Rows[i]["US2"].ToString();
-                        importedMalkhana.CaseTypeTwo = dtEmployes.Rows[i]["Case_Type2"].ToString();
-                        importedMalkhana.UnderSectionThree = dtEmployes.Rows[i]["US3"].ToString();
-                        importedMalkhana.CaseTypeThree = dtEmployes.Rows[i]["Case_Type3"].ToString();
-                        importedMalkhana.Description = dtEmployes.Rows[i]["Mud_Desc"].ToString();
-                        importedMalkhana.Status = dtEmployes.Rows[i]["Mud_Status"].ToString();
-                        importedMalkhana.Court = dtEmployes.Rows[i]["Court"].ToString();
+                        importedMalkhana.IoName = dtDeletedMalkhana.Rows[i]["IO_Name"].ToString();
+                        importedMalkhana.UnderSectionOne = dtDeletedMalkhana.Rows[i]["US1"].ToString();
+                        importedMalkhana.CaseTypeOne = dtDeletedMalkhana.Rows[i]["Case_Type1"].ToString();
+                        importedMalkhana.UnderSectionTwo = dtDeletedMalkhana.Rows[i]["US2"].ToString();
+                        importedMalkhana.CaseTypeTwo = dtDeletedMalkhana.Rows[i]["Case_Type2"].ToString();
+                        importedMalkhana.UnderSectionThree = dtDeletedMalkhana.Rows[i]["US3"].ToString();
+                        importedMalkhana.CaseTypeThree = dtDeletedMalkhana.Rows[i]["Case_Type3"].ToString();
+                        importedMalkhana.Description = dtDeletedMalkhana.Rows[i]["Mud_Desc"].ToString();
+                        importedMalkhana.Status = dtDeletedMalkhana.Rows[i]["Mud_Status"].ToString();
+                        importedMalkhana.Court = dtDeletedMalkhana.Rows[i]["Court"].ToString();
 
-                        if (dtEmployes.Rows[i]["Date_Dest_order"].ToString() != null && dtEmployes.Rows[i]["Date_Dest_order"].ToString() != "")
+                        if (dtDeletedMalkhana.Rows[i]["Date_Dest_order"].ToString() != null && dtDeletedMalkhana.Rows[i]["Date_Dest_order"].ToString() != "")
                         {
                             try
                             {
-                                importedMalkhana.DestOrderDate = DateTime.Parse(dtEmployes.Rows[i]["Date_Dest_order"].ToString());
+                                importedMalkhana.DestOrderDate = DateTime.Parse(dtDeletedMalkhana.Rows[i]["Date_Dest_order"].ToString());
                             }
                             catch 
                             {
@@ -503,21 +503,21 @@ namespace DigitalMalkhana.WFA
                             }
                         }
 
-                        if (dtEmployes.Rows[i]["Date_Dest"].ToString() != null && dtEmployes.Rows[i]["Date_Dest"].ToString() != "")
+                        if (dtDeletedMalkhana.Rows[i]["Date_Dest"].ToString() != null && dtDeletedMalkhana.Rows[i]["Date_Dest"].ToString() != "")
                         {
                             try
                             {
-                                importedMalkhana.DestDate = DateTime.Parse(dtEmployes.Rows[i]["Date_Dest"].ToString());
+                                importedMalkhana.DestDate = DateTime.Parse(dtDeletedMalkhana.Rows[i]["Date_Dest"].ToString());
                             }
                             catch 
                             {
                                 importedMalkhana.DestDate = DateTime.Parse("01/01/1800");
                             }
                         }
-                        importedMalkhana.PoliceStation = dtEmployes.Rows[i]["PS"].ToString();
-                        importedMalkhana.Location = dtEmployes.Rows[i]["Location"].ToString();
-                        importedMalkhana.Year = dtEmployes.Rows[i]["MudYear"].ToString();
-                        if (dtEmployes.Rows[i]["CaseDecideYesNo"].ToString().ToUpper() == "YES")
+                        importedMalkhana.PoliceStation = dtDeletedMalkhana.Rows[i]["PS"].ToString();
+                        importedMalkhana.Location = dtDeletedMalkhana.Rows[i]["Location"].ToString();
+                        importedMalkhana.Year = dtDeletedMalkhana.Rows[i]["MudYear"].ToString();
+                        if (dtDeletedMalkhana.Rows[i]["CaseDecideYesNo"].ToString().ToUpper() == "YES")
                         {
                             importedMalkhana.IsCaseDecided = true;
                         }
@@ -525,33 +525,33 @@ namespace DigitalMalkhana.WFA
                         {
                             importedMalkhana.IsCaseDecided = false;
                         }
-                        if (dtEmployes.Rows[i]["DateCaseDecide"].ToString() != null && dtEmployes.Rows[i]["DateCaseDecide"].ToString() != "")
+                        if (dtDeletedMalkhana.Rows[i]["DateCaseDecide"].ToString() != null && dtDeletedMalkhana.Rows[i]["DateCaseDecide"].ToString() != "")
                         {
                             try
                             {
-                                importedMalkhana.CaseDecidedDate = DateTime.Parse(dtEmployes.Rows[i]["DateCaseDecide"].ToString());
+                                importedMalkhana.CaseDecidedDate = DateTime.Parse(dtDeletedMalkhana.Rows[i]["DateCaseDecide"].ToString());
                             }
                             catch 
                             {
                                 importedMalkhana.CaseDecidedDate = DateTime.Parse("01/01/1800");
                             }
                         }
-                        importedMalkhana.Owner = dtEmployes.Rows[i]["Owner"].ToString();
-                        if (dtEmployes.Columns.Contains("CCTNS_SL_NO"))
+                        importedMalkhana.Owner = dtDeletedMalkhana.Rows[i]["Owner"].ToString();
+                        if (dtDeletedMalkhana.Columns.Contains("CCTNS_SL_NO"))
                         {
-                            importedMalkhana.CCTNSSlNo = dtEmployes.Rows[i]["CCTNS_SL_NO"].ToString();
+                            importedMalkhana.CCTNSSlNo = dtDeletedMalkhana.Rows[i]["CCTNS_SL_NO"].ToString();
                         }
                         else
                         {
                             importedMalkhana.CCTNSSlNo = "";
                         }
-                        if (dtEmployes.Columns.Contains("Mud_Date"))
+                        if (dtDeletedMalkhana.Columns.Contains("Mud_Date"))
                         {
-                            if (dtEmployes.Rows[i]["Mud_Date"].ToString() != null && dtEmployes.Rows[i]["Mud_Date"].ToString() != "")
+                            if (dtDeletedMalkhana.Rows[i]["Mud_Date"].ToString() != null && dtDeletedMalkhana.Rows[i]["Mud_Date"].ToString() != "")
                             {
                                 try
                                 {
-                                    importedMalkhana.MudDate = DateTime.Parse(dtEmployes.Rows[i]["Mud_Date"].ToString());
+                                    importedMalkhana.MudDate = DateTime.Parse(dtDeletedMalkhana.Rows[i]["Mud_Date"].ToString());
                                 }
                                 catch
                                 {
@@ -589,38 +589,38 @@ namespace DigitalMalkhana.WFA
                 {
                     cn.Open();
                     MessageBox.Show("MS Access Connection Established, Fetching Movement Records!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    DataTable dtEmployes = new DataTable();
+                    DataTable dtMovement = new DataTable();
                     OleDbDataAdapter da = new OleDbDataAdapter();
                     da.SelectCommand = cmd;
-                    da.Fill(dtEmployes);
+                    da.Fill(dtMovement);
 
                     progressBar.Visible = true;
                     progressBar.Value = 0;
-                    progressBar.Maximum = dtEmployes.Rows.Count;
+                    progressBar.Maximum = dtMovement.Rows.Count;
 
-                    var columns = dtEmployes.Columns;
+                    var columns = dtMovement.Columns;
 
-                    for (int i = 0; i < dtEmployes.Rows.Count; i++)
+                    for (int i = 0; i < dtMovement.Rows.Count; i++)
                     {
                         ImportedMovement importedMovement = new ImportedMovement();
-                        if (dtEmployes.Rows[i]["MovementDate"].ToString() != null && dtEmployes.Rows[i]["MovementDate"].ToString() != "")
+                        if (dtMovement.Rows[i]["MovementDate"].ToString() != null && dtMovement.Rows[i]["MovementDate"].ToString() != "")
                         {
                             try
                             {
-                                importedMovement.MoveDate = DateTime.Parse(dtEmployes.Rows[i]["MovementDate"].ToString());
+                                importedMovement.MoveDate = DateTime.Parse(dtMovement.Rows[i]["MovementDate"].ToString());
                             }
                             catch 
                             {
                                 importedMovement.MoveDate = DateTime.Parse("01/01/1800");
                             }
                         }
-                        importedMovement.Purpose = dtEmployes.Rows[i]["Purpose"].ToString();
-                        importedMovement.RoadCertNo = dtEmployes.Rows[i]["RCNo"].ToString();
-                        if (dtEmployes.Rows[i]["DateRec"].ToString() != null && dtEmployes.Rows[i]["DateRec"].ToString() != "")
+                        importedMovement.Purpose = dtMovement.Rows[i]["Purpose"].ToString();
+                        importedMovement.RoadCertNo = dtMovement.Rows[i]["RCNo"].ToString();
+                        if (dtMovement.Rows[i]["DateRec"].ToString() != null && dtMovement.Rows[i]["DateRec"].ToString() != "")
                         {
                             try
                             {
-                                importedMovement.ReturnDate = DateTime.Parse(dtEmployes.Rows[i]["DateRec"].ToString());
+                                importedMovement.ReturnDate = DateTime.Parse(dtMovement.Rows[i]["DateRec"].ToString());
                             }
                             catch 
                             {
@@ -630,11 +630,11 @@ namespace DigitalMalkhana.WFA
 
                         if (columns.Contains("Mud_No"))
                         {
-                            importedMovement.MudNo = dtEmployes.Rows[i]["Mud_No"].ToString();
+                            importedMovement.MudNo = dtMovement.Rows[i]["Mud_No"].ToString();
                         }
                         else if (columns.Contains("Mud_no"))
                         {
-                            importedMovement.MudNo = dtEmployes.Rows[i]["Mud_no"].ToString();
+                            importedMovement.MudNo = dtMovement.Rows[i]["Mud_no"].ToString();
                         }
                         else
                         {
@@ -643,11 +643,11 @@ namespace DigitalMalkhana.WFA
 
                         if (columns.Contains("Fir_No"))
                         {
-                            importedMovement.FIRNo = dtEmployes.Rows[i]["Fir_No"].ToString();
+                            importedMovement.FIRNo = dtMovement.Rows[i]["Fir_No"].ToString();
                         }
                         else if (columns.Contains("Fir_no"))
                         {
-                            importedMovement.FIRNo = dtEmployes.Rows[i]["Fir_no"].ToString();
+                            importedMovement.FIRNo = dtMovement.Rows[i]["Fir_no"].ToString();
                         }
                         else
                         {
@@ -657,7 +657,7 @@ namespace DigitalMalkhana.WFA
 
                         if (columns.Contains("CCTNS_SL_NO"))
                         {
-                            importedMovement.CCTNSSlNo = dtEmployes.Rows[i]["CCTNS_SL_NO"].ToString();
+                            importedMovement.CCTNSSlNo = dtMovement.Rows[i]["CCTNS_SL_NO"].ToString();
                         }
                         else
                         {
@@ -1201,16 +1201,15 @@ namespace DigitalMalkhana.WFA
                                         }
 
                                         cn.Open();
-                                        // maxMalkhanaId holds the number of rows affected, which
-                                        // is 1 for this single-row insert, not an Id. The photo
-                                        // copy runs only when the insert affected a row.
-                                        int maxMalkhanaId = cmd.ExecuteNonQuery();
+                                        // The photo copy runs only when the insert affected a
+                                        // row.
+                                        int rowsAffected = cmd.ExecuteNonQuery();
                                         cn.Close();
 
                                         //move file to folder
                                         try
                                         {
-                                            if (maxMalkhanaId != 0)
+                                            if (rowsAffected != 0)
                                             {
 
                                                 // Photos are looked up as <MudNo>A.jpg through
@@ -1338,33 +1337,33 @@ namespace DigitalMalkhana.WFA
                     progressBar.Value = 0;
                     for (int i = 0; i < importedMovementData.Count; i++)
                     {
-                        ImportedMovement importedMalkhana = importedMovementData[i];
-                        if (importedMalkhana != null)
+                        ImportedMovement importedMovement = importedMovementData[i];
+                        if (importedMovement != null)
                         {
                             // A movement counts as already present when FIRNo, MudNo and Purpose
                             // match; the dates are not compared.
                             SqlCommand sqlCommand = new SqlCommand("SELECT Id FROM ImportedMovement WHERE FIRNo = @FIRNo AND MudNo=@MudNo AND Purpose=@Purpose", cn);
-                            sqlCommand.Parameters.AddWithValue("@FIRNo", importedMalkhana.FIRNo);
-                            sqlCommand.Parameters.AddWithValue("@MudNo", importedMalkhana.MudNo);
-                            sqlCommand.Parameters.AddWithValue("@Purpose", importedMalkhana.Purpose);
+                            sqlCommand.Parameters.AddWithValue("@FIRNo", importedMovement.FIRNo);
+                            sqlCommand.Parameters.AddWithValue("@MudNo", importedMovement.MudNo);
+                            sqlCommand.Parameters.AddWithValue("@Purpose", importedMovement.Purpose);
 
                             cn.Open();
-                            int count = Convert.ToInt32(sqlCommand.ExecuteScalar());
+                            int existingMovementId = Convert.ToInt32(sqlCommand.ExecuteScalar());
                             cn.Close();
-                            if (count == 0)
+                            if (existingMovementId == 0)
                             {
                                 string insert_Query = "INSERT INTO ImportedMovement (FIRNo, MovDate, Purpose, RoadCertNo, ReturnDate, MudNo, CCTNSSlNo) VALUES (@FIRNo, @MovDate, @Purpose, @RoadCertNo, @ReturnDate, @MudNo, @CCTNSSlNo) ";
                                 using (SqlCommand cmd = new SqlCommand(insert_Query, cn))
                                 {
-                                    cmd.Parameters.Add("@FIRNo", SqlDbType.NVarChar, 50).Value = importedMalkhana.FIRNo;
+                                    cmd.Parameters.Add("@FIRNo", SqlDbType.NVarChar, 50).Value = importedMovement.FIRNo;
                                     // Movement dates are inserted without the range check used for
                                     // seized goods.
-                                    cmd.Parameters.Add("@MovDate", SqlDbType.DateTime).Value = importedMalkhana.MoveDate;
-                                    cmd.Parameters.Add("@Purpose", SqlDbType.NVarChar, 1000).Value = importedMalkhana.Purpose;
-                                    cmd.Parameters.Add("@RoadCertNo", SqlDbType.NVarChar, 50).Value = importedMalkhana.RoadCertNo;
-                                    cmd.Parameters.Add("@ReturnDate", SqlDbType.DateTime).Value = importedMalkhana.ReturnDate;
-                                    cmd.Parameters.Add("@MudNo", SqlDbType.NVarChar, 50).Value = importedMalkhana.MudNo;
-                                    cmd.Parameters.Add("@CCTNSSlNo", SqlDbType.NVarChar, 50).Value = importedMalkhana.CCTNSSlNo;
+                                    cmd.Parameters.Add("@MovDate", SqlDbType.DateTime).Value = importedMovement.MoveDate;
+                                    cmd.Parameters.Add("@Purpose", SqlDbType.NVarChar, 1000).Value = importedMovement.Purpose;
+                                    cmd.Parameters.Add("@RoadCertNo", SqlDbType.NVarChar, 50).Value = importedMovement.RoadCertNo;
+                                    cmd.Parameters.Add("@ReturnDate", SqlDbType.DateTime).Value = importedMovement.ReturnDate;
+                                    cmd.Parameters.Add("@MudNo", SqlDbType.NVarChar, 50).Value = importedMovement.MudNo;
+                                    cmd.Parameters.Add("@CCTNSSlNo", SqlDbType.NVarChar, 50).Value = importedMovement.CCTNSSlNo;
 
                                     cn.Open();
                                     cmd.ExecuteNonQuery();
@@ -1385,33 +1384,33 @@ namespace DigitalMalkhana.WFA
                     progressBar.Value = 0;
                     for (int i = 0; i < importedReleaseData.Count; i++)
                     {
-                        ImportedRelease importedMalkhana = importedReleaseData[i];
-                        if (importedMalkhana != null)
+                        ImportedRelease importedRelease = importedReleaseData[i];
+                        if (importedRelease != null)
                         {
                             // A release counts as already present when FIRNo, MudNo and
                             // ReceiverName match.
                             SqlCommand sqlCommand = new SqlCommand("SELECT Id FROM ImportedRelease WHERE FIRNo = @FIRNo AND MudNo=@MudNo AND ReceiverName=@ReceiverName", cn);
-                            sqlCommand.Parameters.AddWithValue("@FIRNo", importedMalkhana.FIRNo);
-                            sqlCommand.Parameters.AddWithValue("@MudNo", importedMalkhana.MudNo);
-                            sqlCommand.Parameters.AddWithValue("@ReceiverName", importedMalkhana.ReceiverName);
+                            sqlCommand.Parameters.AddWithValue("@FIRNo", importedRelease.FIRNo);
+                            sqlCommand.Parameters.AddWithValue("@MudNo", importedRelease.MudNo);
+                            sqlCommand.Parameters.AddWithValue("@ReceiverName", importedRelease.ReceiverName);
 
                             cn.Open();
-                            int count = Convert.ToInt32(sqlCommand.ExecuteScalar());
+                            int existingReleaseId = Convert.ToInt32(sqlCommand.ExecuteScalar());
                             cn.Close();
-                            if (count == 0)
+                            if (existingReleaseId == 0)
                             {
                                 string insert_Query = "INSERT INTO ImportedRelease (MudNo, FIRNo, Status, ReleaseDate, ReceiverName," +
                                     "ReceiverFatherName, ReceiverAddress, ReceiverMobile) VALUES (@MudNo, @FIRNo, @Status, @ReleaseDate, @ReceiverName, @ReceiverFatherName, @ReceiverAddress, @ReceiverMobile) ";
                                 using (SqlCommand cmd = new SqlCommand(insert_Query, cn))
                                 {
-                                    cmd.Parameters.Add("@MudNo", SqlDbType.NVarChar, 50).Value = importedMalkhana.MudNo;
-                                    cmd.Parameters.Add("@FIRNo", SqlDbType.NVarChar, 50).Value = importedMalkhana.FIRNo;
-                                    cmd.Parameters.Add("@Status", SqlDbType.NVarChar, 50).Value = importedMalkhana.Status;
-                                    cmd.Parameters.Add("@ReleaseDate", SqlDbType.DateTime).Value = importedMalkhana.ReleaseDate;
-                                    cmd.Parameters.Add("@ReceiverName", SqlDbType.NVarChar, 50).Value = importedMalkhana.ReceiverName;
-                                    cmd.Parameters.Add("@ReceiverFatherName", SqlDbType.NVarChar, 50).Value = importedMalkhana.ReceiverFatherName;
-                                    cmd.Parameters.Add("@ReceiverAddress", SqlDbType.NVarChar, 100).Value = importedMalkhana.ReceiverAddress;
-                                    cmd.Parameters.Add("@ReceiverMobile", SqlDbType.NVarChar, 50).Value = importedMalkhana.ReceiverMobile;
+                                    cmd.Parameters.Add("@MudNo", SqlDbType.NVarChar, 50).Value = importedRelease.MudNo;
+                                    cmd.Parameters.Add("@FIRNo", SqlDbType.NVarChar, 50).Value = importedRelease.FIRNo;
+                                    cmd.Parameters.Add("@Status", SqlDbType.NVarChar, 50).Value = importedRelease.Status;
+                                    cmd.Parameters.Add("@ReleaseDate", SqlDbType.DateTime).Value = importedRelease.ReleaseDate;
+                                    cmd.Parameters.Add("@ReceiverName", SqlDbType.NVarChar, 50).Value = importedRelease.ReceiverName;
+                                    cmd.Parameters.Add("@ReceiverFatherName", SqlDbType.NVarChar, 50).Value = importedRelease.ReceiverFatherName;
+                                    cmd.Parameters.Add("@ReceiverAddress", SqlDbType.NVarChar, 100).Value = importedRelease.ReceiverAddress;
+                                    cmd.Parameters.Add("@ReceiverMobile", SqlDbType.NVarChar, 50).Value = importedRelease.ReceiverMobile;
 
                                     cn.Open();
                                     cmd.ExecuteNonQuery();
@@ -1480,11 +1479,11 @@ namespace DigitalMalkhana.WFA
                                         cmd.Parameters.Add("@PoliceStation", SqlDbType.NVarChar, 50).Value = "";
                                     }
                                     cn.Open();
-                                    int maxSeizedVehicleId = cmd.ExecuteNonQuery();
+                                    int rowsAffected = cmd.ExecuteNonQuery();
                                     cn.Close();
                                     // The photo is copied only when the insert affected a row and
                                     // the vehicle has a PhotoPath that exists on disk.
-                                    if (maxSeizedVehicleId != 0)
+                                    if (rowsAffected != 0)
                                     {
                                         if (importedVehicle.PhotoPath != null && importedVehicle.PhotoPath != "")
                                         {
