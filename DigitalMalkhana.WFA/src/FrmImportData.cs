@@ -123,8 +123,7 @@ namespace DigitalMalkhana.WFA
                         // GetExtension keeps the leading dot and returns an empty string for a
                         // name without one. That empty result is what routes JSON-lines exports.
                         this.extension = System.IO.Path.GetExtension(OfdAccessDb.FileName);
-                        var filepath = System.IO.Path.GetFullPath(this.OfdAccessDb.FileName);
-                        txtBrowse.Text = filepath;
+                        txtBrowse.Text = System.IO.Path.GetFullPath(this.OfdAccessDb.FileName);
 
                         // "xls" matches both .xls and .xlsx. The entry-type boxes are shown only
                         // for Excel, because only the Excel path uses them to choose between the
@@ -236,7 +235,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error Occured", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error Occured", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -703,7 +702,7 @@ namespace DigitalMalkhana.WFA
                         // Each line must hold one complete JSON object. An empty line deserializes
                         // to null, and the member access below then throws, ending the import in
                         // the caller's error box.
-                        Malkhana malkhana = JsonConvert.DeserializeObject<Malkhana>(data[i].ToString());
+                        Malkhana malkhana = JsonConvert.DeserializeObject<Malkhana>(data[i]);
 
                         ImportedMalkhana importedMalkhana = new ImportedMalkhana();
                         importedMalkhana.MudNo = malkhana.mud_no;
@@ -797,7 +796,7 @@ namespace DigitalMalkhana.WFA
                 {
                     for (int i = 0; i < data.Length; i++)
                     {
-                        Movement movement = JsonConvert.DeserializeObject<Movement>(data[i].ToString());
+                        Movement movement = JsonConvert.DeserializeObject<Movement>(data[i]);
 
                         ImportedMovement importedMovement = new ImportedMovement();
                         importedMovement.FIRNo = movement.fir_no;
@@ -1165,7 +1164,7 @@ namespace DigitalMalkhana.WFA
                                         // as empty strings when missing, never as NULL.
                                         if (importedMalkhana.EntryPerson != null)
                                         {
-                                            cmd.Parameters.Add("@EntryPerson", SqlDbType.NVarChar, 50).Value = importedMalkhana.EntryPerson ?? (object)DBNull.Value;
+                                            cmd.Parameters.Add("@EntryPerson", SqlDbType.NVarChar, 50).Value = importedMalkhana.EntryPerson;
                                         }
                                         else
                                         {
