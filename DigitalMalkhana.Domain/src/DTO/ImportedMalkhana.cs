@@ -37,7 +37,7 @@ namespace DigitalMalkhana.Domain.DTO
         public DateTime CaseDecidedDate { get; set; } = Convert.ToDateTime("01/01/1800");
         public string? Owner { get; set; }
         /// <summary>
-        /// This is held as a DateTime here but copied into the text field MudDate on FSL.
+        /// The import stores this as the CreateDate of the SeizedGoods row.
         /// </summary>
         public DateTime MudDate { get; set; } = Convert.ToDateTime("01/01/1800");
         public string? CCTNSSlNo { get; set; }

@@ -15,7 +15,8 @@ namespace DigitalMalkhana.Domain.DTO
         public string? ReceiverAddress { get; set; }
         public string? ReceiverMobile { get; set; }
         /// <summary>
-        /// The default is the 1800 placeholder, which stands for no release date in the sheet.
+        /// The default is the 1800 placeholder. Releases come from the Access Receiver table and
+        /// the import sets no ReleaseDate, so every imported release is saved with this value.
         /// </summary>
         public DateTime ReleaseDate { get; set; } = Convert.ToDateTime("01/01/1800");
     }

@@ -30,8 +30,8 @@ namespace DigitalMalkhana.Domain.DTO
         public string? PhotoPath { get; set; }
         public string? PoliceStation { get; set; }
         /// <summary>
-        /// CreateDate is set separately from SeizureDate, so the two values can differ by a tick if
-        /// they fall on either side of a second.
+        /// CreateDate is set separately from SeizureDate and both are cut to whole seconds, so the
+        /// two values can differ by one second if they fall on either side of a second.
         /// </summary>
         public DateTime CreateDate { get; set; } = Convert.ToDateTime(DateTime.Now.ToString());
     }
