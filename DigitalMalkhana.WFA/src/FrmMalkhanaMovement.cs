@@ -556,52 +556,52 @@ namespace DigitalMalkhana.WFA
                 // not found.
                 string datafolder = Application.StartupPath + "\\UserData\\\\Movement";
 
-                if (Convert.ToInt32(cbEntryType.SelectedValue) == 1)
+                if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Malkhana)
                 {
                     // Each run of characters other than ASCII letters and digits becomes one
                     // underscore, so "12/2023" and "12-2023" share a folder.
                     datafolder = datafolder + "\\Malkhana\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 2)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.FSL)
                 {
                     datafolder = datafolder + "\\FSL\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 3)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Kurki)
                 {
                     datafolder = datafolder + "\\Kurki\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 4)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Others)
                 {
                     datafolder = datafolder + "\\Others\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
 
                 // This chain starts with if rather than else if; the Ids are exclusive, so at most
                 // one branch of either chain applies.
-                if (Convert.ToInt32(cbEntryType.SelectedValue) == 5)
+                if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.MVAct)
                 {
                     datafolder = datafolder + "\\MVActSeizure\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 6)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.ARTO)
                 {
                     datafolder = datafolder + "\\ARTOSeizure\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 7)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                 {
                     datafolder = datafolder + "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 8)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
                 {
                     datafolder = datafolder + "\\ExciseVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 9)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
                 {
                     datafolder = datafolder + "\\UnClaimedVehicle\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 10)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                 {
                     datafolder = datafolder + "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 11)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                 {
                     datafolder = datafolder + "\\UnclaimedEntry\\";
                 }
@@ -1466,7 +1466,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Ids 1–4 and 11 mark seized goods. This is the same split FindCaseProperty
                     // uses between sp_SeizedGoods and sp_SeizedVehicles.
-                    if (Convert.ToInt32(cbEntryType.SelectedValue) < 5 || Convert.ToInt32(cbEntryType.SelectedValue) == 11)
+                    if (Convert.ToInt32(cbEntryType.SelectedValue) < 5 || Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                     {
                         IsSeizedGoods = 1;
                     }
@@ -1515,48 +1515,48 @@ namespace DigitalMalkhana.WFA
                         {
                             string datafolder = Application.StartupPath + "\\UserData\\\\Movement";
 
-                            if (Convert.ToInt32(cbEntryType.SelectedValue) == 1)
+                            if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Malkhana)
                             {
                                 datafolder = datafolder + "\\Malkhana\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 2)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.FSL)
                             {
                                 datafolder = datafolder + "\\FSL\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 3)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Kurki)
                             {
                                 datafolder = datafolder + "\\Kurki\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 4)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Others)
                             {
                                 datafolder = datafolder + "\\Others\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
 
-                            if (Convert.ToInt32(cbEntryType.SelectedValue) == 5)
+                            if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.MVAct)
                             {
                                 datafolder = datafolder + "\\MVActSeizure\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 6)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.ARTO)
                             {
                                 datafolder = datafolder + "\\ARTOSeizure\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 7)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                             {
                                 datafolder = datafolder + "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 8)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
                             {
                                 datafolder = datafolder + "\\ExciseVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 9)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
                             {
                                 datafolder = datafolder + "\\UnClaimedVehicle\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 10)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                             {
                                 datafolder = datafolder + "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 11)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                             {
                                 datafolder = datafolder + "\\UnclaimedEntry\\";
                             }
@@ -1624,48 +1624,48 @@ namespace DigitalMalkhana.WFA
                         {
                             string datafolder = Application.StartupPath + "\\UserData\\\\Movement";
 
-                            if (Convert.ToInt32(cbEntryType.SelectedValue) == 1)
+                            if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Malkhana)
                             {
                                 datafolder = datafolder + "\\Malkhana\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 2)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.FSL)
                             {
                                 datafolder = datafolder + "\\FSL\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 3)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Kurki)
                             {
                                 datafolder = datafolder + "\\Kurki\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 4)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Others)
                             {
                                 datafolder = datafolder + "\\Others\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
 
-                            if (Convert.ToInt32(cbEntryType.SelectedValue) == 5)
+                            if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.MVAct)
                             {
                                 datafolder = datafolder + "\\MVActSeizure\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 6)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.ARTO)
                             {
                                 datafolder = datafolder + "\\ARTOSeizure\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 7)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                             {
                                 datafolder = datafolder + "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 8)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
                             {
                                 datafolder = datafolder + "\\ExciseVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 9)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
                             {
                                 datafolder = datafolder + "\\UnClaimedVehicle\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 10)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                             {
                                 datafolder = datafolder + "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 11)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                             {
                                 datafolder = datafolder + "\\UnclaimedEntry\\";
                             }

@@ -85,7 +85,7 @@ namespace DigitalMalkhana.WFA
         {
             ClearRecord();
             int entryTypeId = Convert.ToInt32(cbEntryType.SelectedValue);
-            bool hasFIRNo = !(entryTypeId == 5 || entryTypeId == 6 || entryTypeId == 9 || entryTypeId == 11);
+            bool hasFIRNo = !(entryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct || entryTypeId == (int)VEHICLE_ENTRY_TYPE.ARTO || entryTypeId == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle || entryTypeId == (int)MALKHANA_ENTRY_TYPE.Unclaimed);
             lblFIRNo.Visible = hasFIRNo;
             txtFIRNo.Visible = hasFIRNo;
             if (hasFIRNo)
@@ -146,7 +146,7 @@ namespace DigitalMalkhana.WFA
             if (dataTable.Rows.Count > 0)
             {
                 EntryId = (int)dataTable.Rows[0]["id"];
-                IsSeizedGoods = (entryTypeId < 5 || entryTypeId == 11) ? 1 : 0;
+                IsSeizedGoods = (entryTypeId < 5 || entryTypeId == (int)MALKHANA_ENTRY_TYPE.Unclaimed) ? 1 : 0;
                 UserFunction userFunction = new UserFunction();
                 int releaseId = userFunction.GetReleaseDetails(mudNo, txtFIRNo.Text, entryTypeId);
                 if (releaseId > 0)
