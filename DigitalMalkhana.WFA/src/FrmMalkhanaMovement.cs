@@ -41,7 +41,7 @@ namespace DigitalMalkhana.WFA
         VideoCapture capture;
         Mat frame;
         Bitmap image;
-        Thread camera;
+        Thread cameraThread;
 
         #endregion
 
@@ -82,7 +82,7 @@ namespace DigitalMalkhana.WFA
             lblTitle.ForeColor = FrmMDI.BaseColor;
             gvFileDetails.Rows.Clear();
 
-            DataGridViewTextBoxColumn ColumnControlId = new DataGridViewTextBoxColumn
+            DataGridViewTextBoxColumn snColumn = new DataGridViewTextBoxColumn
             {
                 HeaderText = "SN"
             };
@@ -111,7 +111,7 @@ namespace DigitalMalkhana.WFA
             };
 
 
-            gvFileDetails.Columns.Add(ColumnControlId);
+            gvFileDetails.Columns.Add(snColumn);
             gvFileDetails.Columns.Add(Picture);
             gvFileDetails.Columns.Add(txtFileName);
             gvFileDetails.Columns.Add(btnDeleteColumn);
@@ -395,11 +395,11 @@ namespace DigitalMalkhana.WFA
         #region OnPreview
         /// <summary>
         /// Each preview frame starts a new thread that only sets picFinger.Image, and exceptions
-        /// there are dropped. The local camera hides the camera field used by the photo camera.
+        /// there are dropped. previewThread is separate from the photo camera's cameraThread.
         /// </summary>
         private void OnPreview(MANTRA.FingerData fingerprintData)
         {
-            Thread camera = new Thread(() =>
+            Thread previewThread = new Thread(() =>
             {
                 try
                 {
@@ -415,7 +415,7 @@ namespace DigitalMalkhana.WFA
                 }
             });
 
-            camera.Start();
+            previewThread.Start();
         }
         #endregion
         #region OnDeviceDetached
@@ -887,7 +887,7 @@ namespace DigitalMalkhana.WFA
                                     Font = new System.Drawing.Font("Arial", 10, FontStyle.Bold),
                                     Location = new System.Drawing.Point(i * 80, 10)
                                 };
-                                checkbox.CheckedChanged += new EventHandler(MudCheckedValid);
+                                checkbox.CheckedChanged += new EventHandler(MudCheckBox_CheckedChanged);
 
                                 panelMudDetails.Controls.Add(checkbox);
                             }
@@ -911,7 +911,7 @@ namespace DigitalMalkhana.WFA
                                     Font = new System.Drawing.Font("Arial", 10, FontStyle.Bold),
                                     Location = new System.Drawing.Point(i * 80, 10)
                                 };
-                                checkbox.CheckedChanged += new EventHandler(MudCheckedValid);
+                                checkbox.CheckedChanged += new EventHandler(MudCheckBox_CheckedChanged);
 
                                 panelMudDetails.Controls.Add(checkbox);
                             }
@@ -936,7 +936,7 @@ namespace DigitalMalkhana.WFA
         /// its movement. If that left the grid empty, the second pass loads each checked box in
         /// turn, so the last checked one ends up on screen.
         /// </summary>
-        private void MudCheckedValid(Object sender, System.EventArgs e)
+        private void MudCheckBox_CheckedChanged(Object sender, System.EventArgs e)
         {
             btnMoveMud.Enabled = false;
             btnMoveMud.BackColor = Color.FromArgb(211, 211, 211);
@@ -995,8 +995,8 @@ namespace DigitalMalkhana.WFA
         #region CaptureCamera
         private void CaptureCamera()
         {
-            camera = new Thread(new ThreadStart(CaptureCameraCallback));
-            camera.Start();
+            cameraThread = new Thread(new ThreadStart(CaptureCameraCallback));
+            cameraThread.Start();
         }
         #endregion
 
@@ -1781,11 +1781,11 @@ namespace DigitalMalkhana.WFA
                     }
                     //Delete files in the main folder and move the temporary files there
                     //Files delete from main
-                    DirectoryInfo di1 = new DirectoryInfo(filePath);
+                    DirectoryInfo directory = new DirectoryInfo(filePath);
                     // GetFiles lists files only, so the Temporary subfolder and its copies survive
                     // this delete pass.
-                    FileInfo[] Filess = di1.GetFiles();
-                    foreach (FileInfo file in Filess)
+                    FileInfo[] directoryFiles = directory.GetFiles();
+                    foreach (FileInfo file in directoryFiles)
                     {
                         string name = file.Name;
                         if (File.Exists(Path.Combine(filePath, name)))
@@ -1803,9 +1803,9 @@ namespace DigitalMalkhana.WFA
                         }
                     }
                     //Files Move to main folder
-                    di1 = new DirectoryInfo(tempPath);
-                    Filess = di1.GetFiles();
-                    foreach (FileInfo file in Filess)
+                    directory = new DirectoryInfo(tempPath);
+                    directoryFiles = directory.GetFiles();
+                    foreach (FileInfo file in directoryFiles)
                     {
                         string name = file.Name;
                         if (File.Exists(Path.Combine(tempPath, name)))
