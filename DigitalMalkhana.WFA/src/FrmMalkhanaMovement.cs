@@ -325,7 +325,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // Compares display text, so the label depends on the exact names sp_Transactions
@@ -476,7 +476,7 @@ namespace DigitalMalkhana.WFA
 
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -660,7 +660,7 @@ namespace DigitalMalkhana.WFA
                     }
                     // The row takes pb's current image, so the branch above must run before this
                     // call.
-                    AddInFileGrid(Path.Combine(filePath, fileName).ToString());
+                    AddInFileGrid(Path.Combine(filePath, fileName));
                 }
             }
         }
@@ -925,7 +925,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -989,8 +989,8 @@ namespace DigitalMalkhana.WFA
         /// </summary>
         private void btnPZoomIn_Click(object sender, EventArgs e)
         {
-            picPhoto.Width = Convert.ToInt32(picPhoto.Width + 50);
-            picPhoto.Height = Convert.ToInt32(picPhoto.Height + 50);
+            picPhoto.Width = picPhoto.Width + 50;
+            picPhoto.Height = picPhoto.Height + 50;
         }
         #region CaptureCamera
         private void CaptureCamera()
@@ -1040,8 +1040,8 @@ namespace DigitalMalkhana.WFA
         #endregion
         private void btnPZoomOut_Click(object sender, EventArgs e)
         {
-            picPhoto.Width = Convert.ToInt32(picPhoto.Width - 50);
-            picPhoto.Height = Convert.ToInt32(picPhoto.Height - 50);
+            picPhoto.Width = picPhoto.Width - 50;
+            picPhoto.Height = picPhoto.Height - 50;
         }
         /// <summary>
         /// RotateFlip changes the image object itself, so the rotation is also in what SavePhoto
@@ -1061,13 +1061,13 @@ namespace DigitalMalkhana.WFA
         }
         private void btnFzoomin_Click(object sender, EventArgs e)
         {
-            picFinger.Width = Convert.ToInt32(picFinger.Width + 50);
-            picFinger.Height = Convert.ToInt32(picFinger.Height + 50);
+            picFinger.Width = picFinger.Width + 50;
+            picFinger.Height = picFinger.Height + 50;
         }
         private void btnFzoomout_Click(object sender, EventArgs e)
         {
-            picFinger.Width = Convert.ToInt32(picFinger.Width - 50);
-            picFinger.Height = Convert.ToInt32(picFinger.Height - 50);
+            picFinger.Width = picFinger.Width - 50;
+            picFinger.Height = picFinger.Height - 50;
         }
         private void btnFRotateRight_Click(object sender, EventArgs e)
         {
@@ -1151,7 +1151,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -1228,7 +1228,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -1261,7 +1261,6 @@ namespace DigitalMalkhana.WFA
                             picPhoto.Image = new Bitmap(file);
                         }
                         btnCloseCamera.Visible = true;
-                        string f1 = Path.GetFullPath(file);
                     }
                 }
 
@@ -1281,11 +1280,10 @@ namespace DigitalMalkhana.WFA
         private void AddInFileGrid(string filePath)
         {
             #region Update File In Grid
-            Image image = pb.Image;
             UserFunction userFunction = new UserFunction();
             DataGridViewRow gvRow = new DataGridViewRow();
             gvRow.Cells.Add(new DataGridViewTextBoxCell() { Value = (gvFileDetails.Rows.Count + 1).ToString() });
-            gvRow.Cells.Add(new DataGridViewImageCell() { Value = userFunction.ImageFixedSize(image, 180, 180) });
+            gvRow.Cells.Add(new DataGridViewImageCell() { Value = userFunction.ImageFixedSize(pb.Image, 180, 180) });
             gvRow.Cells.Add(new DataGridViewTextBoxCell() { Value = filePath });
             gvFileDetails.Rows.Add(gvRow);
             gvFileDetails.RowTemplate.Resizable = DataGridViewTriState.True;
@@ -1564,14 +1562,14 @@ namespace DigitalMalkhana.WFA
                             // has its own folder. Example: MudNo "M-5" and id 12 give
                             // ...\M_5\Id_12\.
                             string Mudfolder = datafolder + Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_") + "\\" + "Id_" + id.ToString() + "\\";
-                            SavePhoto(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_").ToString(), Mudfolder);
-                            SaveDocuments(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_").ToString(), Mudfolder);
-                            SaveFinger(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_").ToString(), Mudfolder);
+                            SavePhoto(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_"), Mudfolder);
+                            SaveDocuments(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_"), Mudfolder);
+                            SaveFinger(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_"), Mudfolder);
                         }
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                 }
@@ -1678,7 +1676,7 @@ namespace DigitalMalkhana.WFA
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                 }
@@ -1845,7 +1843,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -1880,7 +1878,7 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                int ret = mfs100Movement.StopCapture();
+                mfs100Movement.StopCapture();
             }
             catch (Exception ex)
             {
@@ -1952,7 +1950,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -2015,7 +2013,7 @@ namespace DigitalMalkhana.WFA
 
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
