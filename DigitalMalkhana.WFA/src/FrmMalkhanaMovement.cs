@@ -41,7 +41,7 @@ namespace DigitalMalkhana.WFA
         VideoCapture capture;
         Mat frame;
         Bitmap image;
-        Thread camera;
+        Thread cameraThread;
 
         #endregion
 
@@ -82,7 +82,7 @@ namespace DigitalMalkhana.WFA
             lblTitle.ForeColor = FrmMDI.BaseColor;
             gvFileDetails.Rows.Clear();
 
-            DataGridViewTextBoxColumn ColumnControlId = new DataGridViewTextBoxColumn
+            DataGridViewTextBoxColumn snColumn = new DataGridViewTextBoxColumn
             {
                 HeaderText = "SN"
             };
@@ -111,7 +111,7 @@ namespace DigitalMalkhana.WFA
             };
 
 
-            gvFileDetails.Columns.Add(ColumnControlId);
+            gvFileDetails.Columns.Add(snColumn);
             gvFileDetails.Columns.Add(Picture);
             gvFileDetails.Columns.Add(txtFileName);
             gvFileDetails.Columns.Add(btnDeleteColumn);
@@ -325,7 +325,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             // Compares display text, so the label depends on the exact names sp_Transactions
@@ -395,11 +395,11 @@ namespace DigitalMalkhana.WFA
         #region OnPreview
         /// <summary>
         /// Each preview frame starts a new thread that only sets picFinger.Image, and exceptions
-        /// there are dropped. The local camera hides the camera field used by the photo camera.
+        /// there are dropped. previewThread is separate from the photo camera's cameraThread.
         /// </summary>
         private void OnPreview(MANTRA.FingerData fingerprintData)
         {
-            Thread camera = new Thread(() =>
+            Thread previewThread = new Thread(() =>
             {
                 try
                 {
@@ -415,7 +415,7 @@ namespace DigitalMalkhana.WFA
                 }
             });
 
-            camera.Start();
+            previewThread.Start();
         }
         #endregion
         #region OnDeviceDetached
@@ -476,7 +476,7 @@ namespace DigitalMalkhana.WFA
 
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }
@@ -556,52 +556,52 @@ namespace DigitalMalkhana.WFA
                 // not found.
                 string datafolder = Application.StartupPath + "\\UserData\\\\Movement";
 
-                if (Convert.ToInt32(cbEntryType.SelectedValue) == 1)
+                if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Malkhana)
                 {
                     // Each run of characters other than ASCII letters and digits becomes one
                     // underscore, so "12/2023" and "12-2023" share a folder.
                     datafolder = datafolder + "\\Malkhana\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 2)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.FSL)
                 {
                     datafolder = datafolder + "\\FSL\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 3)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Kurki)
                 {
                     datafolder = datafolder + "\\Kurki\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 4)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Others)
                 {
                     datafolder = datafolder + "\\Others\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
 
                 // This chain starts with if rather than else if; the Ids are exclusive, so at most
                 // one branch of either chain applies.
-                if (Convert.ToInt32(cbEntryType.SelectedValue) == 5)
+                if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.MVAct)
                 {
                     datafolder = datafolder + "\\MVActSeizure\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 6)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.ARTO)
                 {
                     datafolder = datafolder + "\\ARTOSeizure\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 7)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                 {
                     datafolder = datafolder + "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 8)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
                 {
                     datafolder = datafolder + "\\ExciseVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 9)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
                 {
                     datafolder = datafolder + "\\UnClaimedVehicle\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 10)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                 {
                     datafolder = datafolder + "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
-                else if (Convert.ToInt32(cbEntryType.SelectedValue) == 11)
+                else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                 {
                     datafolder = datafolder + "\\UnclaimedEntry\\";
                 }
@@ -660,7 +660,7 @@ namespace DigitalMalkhana.WFA
                     }
                     // The row takes pb's current image, so the branch above must run before this
                     // call.
-                    AddInFileGrid(Path.Combine(filePath, fileName).ToString());
+                    AddInFileGrid(Path.Combine(filePath, fileName));
                 }
             }
         }
@@ -887,7 +887,7 @@ namespace DigitalMalkhana.WFA
                                     Font = new System.Drawing.Font("Arial", 10, FontStyle.Bold),
                                     Location = new System.Drawing.Point(i * 80, 10)
                                 };
-                                checkbox.CheckedChanged += new EventHandler(MudCheckedValid);
+                                checkbox.CheckedChanged += new EventHandler(MudCheckBox_CheckedChanged);
 
                                 panelMudDetails.Controls.Add(checkbox);
                             }
@@ -911,7 +911,7 @@ namespace DigitalMalkhana.WFA
                                     Font = new System.Drawing.Font("Arial", 10, FontStyle.Bold),
                                     Location = new System.Drawing.Point(i * 80, 10)
                                 };
-                                checkbox.CheckedChanged += new EventHandler(MudCheckedValid);
+                                checkbox.CheckedChanged += new EventHandler(MudCheckBox_CheckedChanged);
 
                                 panelMudDetails.Controls.Add(checkbox);
                             }
@@ -925,7 +925,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -936,7 +936,7 @@ namespace DigitalMalkhana.WFA
         /// its movement. If that left the grid empty, the second pass loads each checked box in
         /// turn, so the last checked one ends up on screen.
         /// </summary>
-        private void MudCheckedValid(Object sender, System.EventArgs e)
+        private void MudCheckBox_CheckedChanged(Object sender, System.EventArgs e)
         {
             btnMoveMud.Enabled = false;
             btnMoveMud.BackColor = Color.FromArgb(211, 211, 211);
@@ -989,14 +989,14 @@ namespace DigitalMalkhana.WFA
         /// </summary>
         private void btnPZoomIn_Click(object sender, EventArgs e)
         {
-            picPhoto.Width = Convert.ToInt32(picPhoto.Width + 50);
-            picPhoto.Height = Convert.ToInt32(picPhoto.Height + 50);
+            picPhoto.Width = picPhoto.Width + 50;
+            picPhoto.Height = picPhoto.Height + 50;
         }
         #region CaptureCamera
         private void CaptureCamera()
         {
-            camera = new Thread(new ThreadStart(CaptureCameraCallback));
-            camera.Start();
+            cameraThread = new Thread(new ThreadStart(CaptureCameraCallback));
+            cameraThread.Start();
         }
         #endregion
 
@@ -1040,8 +1040,8 @@ namespace DigitalMalkhana.WFA
         #endregion
         private void btnPZoomOut_Click(object sender, EventArgs e)
         {
-            picPhoto.Width = Convert.ToInt32(picPhoto.Width - 50);
-            picPhoto.Height = Convert.ToInt32(picPhoto.Height - 50);
+            picPhoto.Width = picPhoto.Width - 50;
+            picPhoto.Height = picPhoto.Height - 50;
         }
         /// <summary>
         /// RotateFlip changes the image object itself, so the rotation is also in what SavePhoto
@@ -1061,13 +1061,13 @@ namespace DigitalMalkhana.WFA
         }
         private void btnFzoomin_Click(object sender, EventArgs e)
         {
-            picFinger.Width = Convert.ToInt32(picFinger.Width + 50);
-            picFinger.Height = Convert.ToInt32(picFinger.Height + 50);
+            picFinger.Width = picFinger.Width + 50;
+            picFinger.Height = picFinger.Height + 50;
         }
         private void btnFzoomout_Click(object sender, EventArgs e)
         {
-            picFinger.Width = Convert.ToInt32(picFinger.Width - 50);
-            picFinger.Height = Convert.ToInt32(picFinger.Height - 50);
+            picFinger.Width = picFinger.Width - 50;
+            picFinger.Height = picFinger.Height - 50;
         }
         private void btnFRotateRight_Click(object sender, EventArgs e)
         {
@@ -1151,7 +1151,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -1228,7 +1228,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -1261,7 +1261,6 @@ namespace DigitalMalkhana.WFA
                             picPhoto.Image = new Bitmap(file);
                         }
                         btnCloseCamera.Visible = true;
-                        string f1 = Path.GetFullPath(file);
                     }
                 }
 
@@ -1281,11 +1280,10 @@ namespace DigitalMalkhana.WFA
         private void AddInFileGrid(string filePath)
         {
             #region Update File In Grid
-            Image image = pb.Image;
             UserFunction userFunction = new UserFunction();
             DataGridViewRow gvRow = new DataGridViewRow();
             gvRow.Cells.Add(new DataGridViewTextBoxCell() { Value = (gvFileDetails.Rows.Count + 1).ToString() });
-            gvRow.Cells.Add(new DataGridViewImageCell() { Value = userFunction.ImageFixedSize(image, 180, 180) });
+            gvRow.Cells.Add(new DataGridViewImageCell() { Value = userFunction.ImageFixedSize(pb.Image, 180, 180) });
             gvRow.Cells.Add(new DataGridViewTextBoxCell() { Value = filePath });
             gvFileDetails.Rows.Add(gvRow);
             gvFileDetails.RowTemplate.Resizable = DataGridViewTriState.True;
@@ -1466,7 +1464,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Ids 1–4 and 11 mark seized goods. This is the same split FindCaseProperty
                     // uses between sp_SeizedGoods and sp_SeizedVehicles.
-                    if (Convert.ToInt32(cbEntryType.SelectedValue) < 5 || Convert.ToInt32(cbEntryType.SelectedValue) == 11)
+                    if (Convert.ToInt32(cbEntryType.SelectedValue) < 5 || Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                     {
                         IsSeizedGoods = 1;
                     }
@@ -1515,48 +1513,48 @@ namespace DigitalMalkhana.WFA
                         {
                             string datafolder = Application.StartupPath + "\\UserData\\\\Movement";
 
-                            if (Convert.ToInt32(cbEntryType.SelectedValue) == 1)
+                            if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Malkhana)
                             {
                                 datafolder = datafolder + "\\Malkhana\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 2)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.FSL)
                             {
                                 datafolder = datafolder + "\\FSL\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 3)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Kurki)
                             {
                                 datafolder = datafolder + "\\Kurki\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 4)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Others)
                             {
                                 datafolder = datafolder + "\\Others\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
 
-                            if (Convert.ToInt32(cbEntryType.SelectedValue) == 5)
+                            if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.MVAct)
                             {
                                 datafolder = datafolder + "\\MVActSeizure\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 6)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.ARTO)
                             {
                                 datafolder = datafolder + "\\ARTOSeizure\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 7)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                             {
                                 datafolder = datafolder + "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 8)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
                             {
                                 datafolder = datafolder + "\\ExciseVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 9)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
                             {
                                 datafolder = datafolder + "\\UnClaimedVehicle\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 10)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                             {
                                 datafolder = datafolder + "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 11)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                             {
                                 datafolder = datafolder + "\\UnclaimedEntry\\";
                             }
@@ -1564,14 +1562,14 @@ namespace DigitalMalkhana.WFA
                             // has its own folder. Example: MudNo "M-5" and id 12 give
                             // ...\M_5\Id_12\.
                             string Mudfolder = datafolder + Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_") + "\\" + "Id_" + id.ToString() + "\\";
-                            SavePhoto(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_").ToString(), Mudfolder);
-                            SaveDocuments(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_").ToString(), Mudfolder);
-                            SaveFinger(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_").ToString(), Mudfolder);
+                            SavePhoto(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_"), Mudfolder);
+                            SaveDocuments(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_"), Mudfolder);
+                            SaveFinger(Regex.Replace(MudNo, "[^0-9a-zA-Z]+", "_"), Mudfolder);
                         }
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                 }
@@ -1624,48 +1622,48 @@ namespace DigitalMalkhana.WFA
                         {
                             string datafolder = Application.StartupPath + "\\UserData\\\\Movement";
 
-                            if (Convert.ToInt32(cbEntryType.SelectedValue) == 1)
+                            if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Malkhana)
                             {
                                 datafolder = datafolder + "\\Malkhana\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 2)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.FSL)
                             {
                                 datafolder = datafolder + "\\FSL\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 3)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Kurki)
                             {
                                 datafolder = datafolder + "\\Kurki\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 4)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Others)
                             {
                                 datafolder = datafolder + "\\Others\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
 
-                            if (Convert.ToInt32(cbEntryType.SelectedValue) == 5)
+                            if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.MVAct)
                             {
                                 datafolder = datafolder + "\\MVActSeizure\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 6)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.ARTO)
                             {
                                 datafolder = datafolder + "\\ARTOSeizure\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 7)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                             {
                                 datafolder = datafolder + "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 8)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
                             {
                                 datafolder = datafolder + "\\ExciseVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 9)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
                             {
                                 datafolder = datafolder + "\\UnClaimedVehicle\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 10)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                             {
                                 datafolder = datafolder + "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, "[^0-9a-zA-Z]+", "_") + "\\";
                             }
-                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == 11)
+                            else if (Convert.ToInt32(cbEntryType.SelectedValue) == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                             {
                                 datafolder = datafolder + "\\UnclaimedEntry\\";
                             }
@@ -1678,7 +1676,7 @@ namespace DigitalMalkhana.WFA
                     }
                     catch (Exception ex)
                     {
-                        MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                 }
@@ -1781,11 +1779,11 @@ namespace DigitalMalkhana.WFA
                     }
                     //Delete files in the main folder and move the temporary files there
                     //Files delete from main
-                    DirectoryInfo di1 = new DirectoryInfo(filePath);
+                    DirectoryInfo directory = new DirectoryInfo(filePath);
                     // GetFiles lists files only, so the Temporary subfolder and its copies survive
                     // this delete pass.
-                    FileInfo[] Filess = di1.GetFiles();
-                    foreach (FileInfo file in Filess)
+                    FileInfo[] directoryFiles = directory.GetFiles();
+                    foreach (FileInfo file in directoryFiles)
                     {
                         string name = file.Name;
                         if (File.Exists(Path.Combine(filePath, name)))
@@ -1803,9 +1801,9 @@ namespace DigitalMalkhana.WFA
                         }
                     }
                     //Files Move to main folder
-                    di1 = new DirectoryInfo(tempPath);
-                    Filess = di1.GetFiles();
-                    foreach (FileInfo file in Filess)
+                    directory = new DirectoryInfo(tempPath);
+                    directoryFiles = directory.GetFiles();
+                    foreach (FileInfo file in directoryFiles)
                     {
                         string name = file.Name;
                         if (File.Exists(Path.Combine(tempPath, name)))
@@ -1845,7 +1843,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -1880,7 +1878,7 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                int ret = mfs100Movement.StopCapture();
+                mfs100Movement.StopCapture();
             }
             catch (Exception ex)
             {
@@ -1952,7 +1950,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -2015,7 +2013,7 @@ namespace DigitalMalkhana.WFA
 
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
             }

@@ -85,7 +85,7 @@ namespace DigitalMalkhana.WFA
         {
             ClearRecord();
             int entryTypeId = Convert.ToInt32(cbEntryType.SelectedValue);
-            bool hasFIRNo = !(entryTypeId == 5 || entryTypeId == 6 || entryTypeId == 9 || entryTypeId == 11);
+            bool hasFIRNo = !(entryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct || entryTypeId == (int)VEHICLE_ENTRY_TYPE.ARTO || entryTypeId == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle || entryTypeId == (int)MALKHANA_ENTRY_TYPE.Unclaimed);
             lblFIRNo.Visible = hasFIRNo;
             txtFIRNo.Visible = hasFIRNo;
             if (hasFIRNo)
@@ -113,7 +113,7 @@ namespace DigitalMalkhana.WFA
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -146,7 +146,7 @@ namespace DigitalMalkhana.WFA
             if (dataTable.Rows.Count > 0)
             {
                 EntryId = (int)dataTable.Rows[0]["id"];
-                IsSeizedGoods = (entryTypeId < 5 || entryTypeId == 11) ? 1 : 0;
+                IsSeizedGoods = (entryTypeId < 5 || entryTypeId == (int)MALKHANA_ENTRY_TYPE.Unclaimed) ? 1 : 0;
                 UserFunction userFunction = new UserFunction();
                 int releaseId = userFunction.GetReleaseDetails(mudNo, txtFIRNo.Text, entryTypeId);
                 if (releaseId > 0)
@@ -243,7 +243,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -320,7 +320,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
