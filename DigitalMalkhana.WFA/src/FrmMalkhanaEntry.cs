@@ -431,13 +431,13 @@ namespace DigitalMalkhana.WFA
                     btnPrint.Visible = true;
 
                     UserFunction objUserFunction = new UserFunction();
-                    int IsReleased = objUserFunction.GetReleaseDetails(txtMudNo.Text, txtFIRNo.Text, EntryTypeId);
-                    int IsMovement = objUserFunction.GetMovementDetails(txtMudNo.Text, txtFIRNo.Text, EntryTypeId);
+                    int releaseId = objUserFunction.GetReleaseDetails(txtMudNo.Text, txtFIRNo.Text, EntryTypeId);
+                    int movementId = objUserFunction.GetMovementDetails(txtMudNo.Text, txtFIRNo.Text, EntryTypeId);
                     // A released record, or one in movement, is read-only here: Save, Modify and
                     // Delete are hidden while Print stays.
-                    if (IsReleased > 0 || IsMovement > 0)
+                    if (releaseId > 0 || movementId > 0)
                     {
-                        if (IsReleased > 0)
+                        if (releaseId > 0)
                             MessageBox.Show("Modification Restricted, This mud record has been released!!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         else
                             MessageBox.Show("Modification Restricted, This mud record is out of station (In Movement)!!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);

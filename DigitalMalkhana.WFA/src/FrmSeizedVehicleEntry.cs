@@ -42,8 +42,8 @@ namespace DigitalMalkhana.WFA
             // This is set before LoadCaseTypeOne so the M.V. Act default row is the one prepended,
             // matching the checked button.
             EntryTypeId = 5;
-            DisableExtraColumns();
-            ResetForm();
+            HideExtraFields();
+            ClearMudNo();
             btnModify.Visible = false;
             btnDelete.Visible = false;
             btnPrint.Visible = false;
@@ -137,7 +137,7 @@ namespace DigitalMalkhana.WFA
             cmbPoliceStation.AutoCompleteSource = AutoCompleteSource.CustomSource;
             cmbPoliceStation.AutoCompleteSource = AutoCompleteSource.ListItems;
         }
-        private void DisableExtraColumns()
+        private void HideExtraFields()
         {
             lblFIRNo.Visible = false;
             txtFIRNo.Visible = false;
@@ -148,7 +148,7 @@ namespace DigitalMalkhana.WFA
             lblBanam.Visible = false;
             txtBanam.Visible = false;
         }
-        private void EnableExtraColumns()
+        private void ShowExtraFields()
         {
             lblFIRNo.Visible = true;
             txtFIRNo.Visible = true;
@@ -162,7 +162,7 @@ namespace DigitalMalkhana.WFA
         public void gunaBtnMVActSeizure_Click(object sender, EventArgs e)
         {
             EntryTypeId = 5;
-            DisableExtraColumns();
+            HideExtraFields();
             ClearRecord();
             // GlobalLanguageId 0 is English and 1 is Hindi; any other value leaves the caption
             // unchanged.
@@ -177,14 +177,14 @@ namespace DigitalMalkhana.WFA
             }
             txtGDNo.Text = "NA";
         }
-        private void ResetForm()
+        private void ClearMudNo()
         {
             txtMudNo.Clear();
         }
         public void gunaBtnARTOSeizure_Click(object sender, EventArgs e)
         {
             EntryTypeId = 6;
-            DisableExtraColumns();
+            HideExtraFields();
             ClearRecord();
             switch (FrmMDI.GlobalLanguageId)
             {
@@ -203,7 +203,7 @@ namespace DigitalMalkhana.WFA
             EntryTypeId = 7;
             // All extra fields are shown first, then the one this type does not use is hidden: IPC
             // uses FIR, Vivechak and owner but not Banam.
-            EnableExtraColumns();
+            ShowExtraFields();
             lblBanam.Visible = false;
             txtBanam.Visible = false;
             ClearRecord();
@@ -225,7 +225,7 @@ namespace DigitalMalkhana.WFA
         public void gunaBtnAbkaariVehicle_Click(object sender, EventArgs e)
         {
             EntryTypeId = 8;
-            EnableExtraColumns();
+            ShowExtraFields();
             // Excise uses FIR, Vivechak and Banam but not owner.
             lblVehicleOwner.Visible = false;
             txtVehicleOwner.Visible = false;
@@ -248,7 +248,7 @@ namespace DigitalMalkhana.WFA
         {
             EntryTypeId = 9;
             // Unclaimed has no FIR or owner; only Vivechak and Banam are shown.
-            DisableExtraColumns();
+            HideExtraFields();
             lblVivechak.Visible = true;
             txtVivechak.Visible = true;
             lblBanam.Visible = true;
@@ -268,7 +268,7 @@ namespace DigitalMalkhana.WFA
         public void gunaBtnSeizureVehicle_Click(object sender, EventArgs e)
         {
             EntryTypeId = 10;
-            EnableExtraColumns();
+            ShowExtraFields();
             ClearRecord();
             switch (FrmMDI.GlobalLanguageId)
             {
@@ -293,7 +293,7 @@ namespace DigitalMalkhana.WFA
                 // pic.Image. Its thread is waited for, so the capture is not disposed while it
                 // reads.
                 isCameraRunning = false;
-                camera?.Join();
+                cameraThread?.Join();
                 if (capture.IsDisposed == false)
                 {
                     capture.Dispose();
@@ -364,7 +364,7 @@ namespace DigitalMalkhana.WFA
                     // The thread is stopped and waited for before the capture is released, so
                     // the release never meets a Read in progress.
                     isCameraRunning = false;
-                    camera.Join();
+                    cameraThread.Join();
                     capture.Release();
                     if (FrmMDI.GlobalLanguageId == 0)
                         btnOpenCamera.Text = "Start Camera";
@@ -382,11 +382,11 @@ namespace DigitalMalkhana.WFA
         }
         Mat frame;
         Bitmap image;
-        System.Threading.Thread camera;
+        System.Threading.Thread cameraThread;
         private void CaptureCamera()
         {
-            camera = new System.Threading.Thread(new System.Threading.ThreadStart(CaptureCameraCallback));
-            camera.Start();
+            cameraThread = new System.Threading.Thread(new System.Threading.ThreadStart(CaptureCameraCallback));
+            cameraThread.Start();
         }
         /// <summary>
         /// This runs on its own thread and loops until isCameraRunning is false, handing each
@@ -866,29 +866,29 @@ namespace DigitalMalkhana.WFA
                         for (int cnt = 1; cnt <= gvFileDetails.Rows.Count; cnt++)
                         {
                             string fileName = "";
-                            DataGridViewTextBoxCell GetFileName = gvFileDetails[2, cnt - 1] as DataGridViewTextBoxCell;
-                            if (GetFileName.Value.ToString() != "")
+                            DataGridViewTextBoxCell pathCell = gvFileDetails[2, cnt - 1] as DataGridViewTextBoxCell;
+                            if (pathCell.Value.ToString() != "")
                             {
-                                FileInfo fi = new FileInfo(GetFileName.Value.ToString());
+                                FileInfo fi = new FileInfo(pathCell.Value.ToString());
                                 if (fi.Extension.Contains("pdf"))
                                 {
                                     fileName = Regex.Replace(txtMudNo.Text, @"[^0-9a-zA-Z]+", "_") + "_" + (cnt).ToString() + ".pdf";
-                                    System.IO.File.Copy(GetFileName.Value.ToString(), System.IO.Path.Combine(tempFilePath, fileName));
+                                    System.IO.File.Copy(pathCell.Value.ToString(), System.IO.Path.Combine(tempFilePath, fileName));
                                 }
                                 else
                                 {
                                     // Every non-PDF file gets a ".jpg" name, whatever its source
                                     // extension; the bytes are copied unchanged.
                                     fileName = Regex.Replace(txtMudNo.Text, @"[^0-9a-zA-Z]+", "_") + "_" + (cnt).ToString() + ".jpg";
-                                    System.IO.File.Copy(GetFileName.Value.ToString(), System.IO.Path.Combine(tempFilePath, fileName));
+                                    System.IO.File.Copy(pathCell.Value.ToString(), System.IO.Path.Combine(tempFilePath, fileName));
                                 }
                             }
                             else
                             {
                                 fileName = Regex.Replace(txtMudNo.Text, @"[^0-9a-zA-Z]+", "_") + "_" + (cnt).ToString() + ".jpg";
-                                DataGridViewImageCell GetImage = gvFileDetails[1, cnt - 1] as DataGridViewImageCell;
-                                if (GetImage != null)
-                                    pic.Image = GetImage.Value as Bitmap;
+                                DataGridViewImageCell imageCell = gvFileDetails[1, cnt - 1] as DataGridViewImageCell;
+                                if (imageCell != null)
+                                    pic.Image = imageCell.Value as Bitmap;
                                 pic.Image.Save(Path.Combine(tempFilePath, fileName).Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Jpeg);
                             }
                         }
@@ -1174,16 +1174,16 @@ namespace DigitalMalkhana.WFA
                     UserFunction objUserFunction = new UserFunction();
                     // Release and movement checks use the mudNo and firNo arguments, not the text
                     // boxes, so a mud-only lookup passes an empty FIR.
-                    int IsReleased = objUserFunction.GetReleaseDetails(mudNo, firNo, EntryTypeId);
-                    int IsMovement = objUserFunction.GetMovementDetails(mudNo, firNo, EntryTypeId);
+                    int releaseId = objUserFunction.GetReleaseDetails(mudNo, firNo, EntryTypeId);
+                    int movementId = objUserFunction.GetMovementDetails(mudNo, firNo, EntryTypeId);
                     // A released record, or one in movement, is read-only here: Save, Modify and
                     // Delete are hidden while Print stays. When both apply, the release message is
                     // the one shown.
-                    if (IsReleased > 0 || IsMovement > 0)
+                    if (releaseId > 0 || movementId > 0)
                     {
-                        if (IsReleased > 0)
+                        if (releaseId > 0)
                             MessageBox.Show("Modification Restricted, This mud record has been released!!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        else if (IsMovement > 0)
+                        else if (movementId > 0)
                             MessageBox.Show("Modification Restricted, This mud record is out of station (In Movement)!!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         btnModify.Visible = false;
                         btnDelete.Visible = false;
@@ -1223,7 +1223,7 @@ namespace DigitalMalkhana.WFA
                 // before the capture is disposed. The change mark is dropped, but rows already in
                 // the grid stay.
                 isCameraRunning = false;
-                camera?.Join();
+                cameraThread?.Join();
                 if (capture.IsDisposed == false)
                 {
                     capture.Dispose();
@@ -1257,19 +1257,19 @@ namespace DigitalMalkhana.WFA
             }
             else if (e.ColumnIndex == 1) // Photo (displayed) column 
             {
-                DataGridViewImageCell GetImage = gvFileDetails[1, e.RowIndex] as DataGridViewImageCell;
-                DataGridViewTextBoxCell GetFilePath = gvFileDetails[2, e.RowIndex] as DataGridViewTextBoxCell;
+                DataGridViewImageCell imageCell = gvFileDetails[1, e.RowIndex] as DataGridViewImageCell;
+                DataGridViewTextBoxCell pathCell = gvFileDetails[2, e.RowIndex] as DataGridViewTextBoxCell;
                 // Rows with a file path open in the default program; camera rows have only the
                 // in-memory image.
-                if (GetFilePath.Value.ToString() != "")
+                if (pathCell.Value.ToString() != "")
                 {
-                    FileInfo fi = new FileInfo(GetFilePath.Value.ToString());
-                    OpenLink(GetFilePath.Value.ToString().Replace('\\', Path.DirectorySeparatorChar));
+                    FileInfo fi = new FileInfo(pathCell.Value.ToString());
+                    OpenLink(pathCell.Value.ToString().Replace('\\', Path.DirectorySeparatorChar));
                 }
                 // pic gets a copy: its image is disposed when replaced (row delete, camera), and
                 // the row keeps its own.
-                if (GetImage != null)
-                    pic.Image = (GetImage.Value as Bitmap)?.Clone() as Bitmap;
+                if (imageCell != null)
+                    pic.Image = (imageCell.Value as Bitmap)?.Clone() as Bitmap;
             }
         }
         private void OpenLink(string url)
@@ -1321,33 +1321,33 @@ namespace DigitalMalkhana.WFA
             // Initialize DataGridView (Photo Details)
 
             gvFileDetails.Rows.Clear();
-            DataGridViewTextBoxColumn txtClmn = new DataGridViewTextBoxColumn();
-            txtClmn.HeaderText = "SN";
-            DataGridViewImageColumn img = new DataGridViewImageColumn();
-            img.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            img.HeaderText = "Picture";
-            img.DefaultCellStyle.BackColor = Color.White;
+            DataGridViewTextBoxColumn snColumn = new DataGridViewTextBoxColumn();
+            snColumn.HeaderText = "SN";
+            DataGridViewImageColumn pictureColumn = new DataGridViewImageColumn();
+            pictureColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            pictureColumn.HeaderText = "Picture";
+            pictureColumn.DefaultCellStyle.BackColor = Color.White;
 
-            DataGridViewTextBoxColumn PLink = new DataGridViewTextBoxColumn();
-            PLink.HeaderText = "File Name";
-            PLink.Name = "txtFileName";
+            DataGridViewTextBoxColumn pathColumn = new DataGridViewTextBoxColumn();
+            pathColumn.HeaderText = "File Name";
+            pathColumn.Name = "txtFileName";
 
-            DataGridViewButtonColumn DLink = new DataGridViewButtonColumn();
-            DLink.HeaderText = "Action";
+            DataGridViewButtonColumn deleteColumn = new DataGridViewButtonColumn();
+            deleteColumn.HeaderText = "Action";
             // Every row's button shows the column Text, "Delete".
-            DLink.UseColumnTextForButtonValue = true;
-            DLink.Name = "btnDelete";
-            DLink.Text = "Delete";
+            deleteColumn.UseColumnTextForButtonValue = true;
+            deleteColumn.Name = "btnDelete";
+            deleteColumn.Text = "Delete";
 
             // The path column is hidden but holds the file path that SavePhoto and the click
             // handler read.
-            PLink.Visible = false;
+            pathColumn.Visible = false;
             // Other methods address cells by index 1, 2 and 3, so this column order must not
             // change.
-            gvFileDetails.Columns.Add(txtClmn);
-            gvFileDetails.Columns.Add(img);
-            gvFileDetails.Columns.Add(PLink);
-            gvFileDetails.Columns.Add(DLink);
+            gvFileDetails.Columns.Add(snColumn);
+            gvFileDetails.Columns.Add(pictureColumn);
+            gvFileDetails.Columns.Add(pathColumn);
+            gvFileDetails.Columns.Add(deleteColumn);
             lblTrackingBy.Visible = false;
             txtTrackingBy.Visible = false;
         }

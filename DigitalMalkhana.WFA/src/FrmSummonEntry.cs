@@ -16,7 +16,7 @@ namespace DigitalMalkhana.WFA
         readonly string ConnectionString = System.Configuration.ConfigurationManager.AppSettings["LocalDbConnection"];
 
         int SummonEntryId { get; set; }
-        int SeizedVehicleEnryId { get; set; }
+        int SeizedEntryId { get; set; }
         int EntryTypeId { get; set; }
 
         Control ctrl;
@@ -60,9 +60,9 @@ namespace DigitalMalkhana.WFA
         {
             try
             {
-                // SeizedVehicleEnryId is only set by FindRecord or a grid double-click.
+                // SeizedEntryId is only set by FindRecord or a grid double-click.
                 // ClearRecord sets it back to 0, so a lookup must come before each save.
-                if (txtPoliceStation.Text != string.Empty && txtGDNo.Text != string.Empty && SeizedVehicleEnryId>0)
+                if (txtPoliceStation.Text != string.Empty && txtGDNo.Text != string.Empty && SeizedEntryId>0)
                 {                   
                     SaveRecord();
                 }
@@ -85,7 +85,7 @@ namespace DigitalMalkhana.WFA
                 SqlCommand cmd = new SqlCommand("sp_Summons", con);
                 cmd.CommandType = CommandType.StoredProcedure;
 
-                cmd.Parameters.AddWithValue("@EntryId", SeizedVehicleEnryId);
+                cmd.Parameters.AddWithValue("@EntryId", SeizedEntryId);
                 cmd.Parameters.AddWithValue("@StationName", txtPoliceStation.Text);
                 cmd.Parameters.AddWithValue("@OwnerName", txtVehicleOwner.Text);
                 cmd.Parameters.AddWithValue("@OwnerFatherName", txtFatherName.Text);
@@ -147,7 +147,7 @@ namespace DigitalMalkhana.WFA
             txtUnderSection.Text = "";          
             txtPastDays.Text = "";
             txtUptoReleaseDays.Text = "";
-            SeizedVehicleEnryId = 0;
+            SeizedEntryId = 0;
             SummonEntryId = 0;
             btnSave.Visible = true;
             btnModify.Visible = false;            
@@ -238,10 +238,9 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// The parameter hides the property with the same name. The id passed in from
-        /// btnDelete_Click is what gets deleted.
+        /// The id passed in from btnDelete_Click is what gets deleted.
         /// </summary>
-        private void DeleteRecord(int SummonEntryId)
+        private void DeleteRecord(int summonId)
         {
             try
             {
@@ -249,7 +248,7 @@ namespace DigitalMalkhana.WFA
                 SqlCommand cmd = new SqlCommand("sp_Summons", con);
                 cmd.CommandType = CommandType.StoredProcedure;
 
-                cmd.Parameters.AddWithValue("@Id", SummonEntryId);
+                cmd.Parameters.AddWithValue("@Id", summonId);
                 cmd.Parameters.AddWithValue("@ModifyUser", FrmMDI.GlobalUserId);
                 cmd.Parameters.AddWithValue("@OperationType", (int)OperationType.Delete);
 
@@ -426,7 +425,7 @@ namespace DigitalMalkhana.WFA
                     string firNo = dt.Rows[0]["FIRNo"].ToString();
                     // These casts need Id and SummonId to come back as non-null int. A DBNull or
                     // any other type throws and ends up in the catch below.
-                    SeizedVehicleEnryId = (int)dt.Rows[0]["Id"];
+                    SeizedEntryId = (int)dt.Rows[0]["Id"];
                     SummonEntryId = (int)dt.Rows[0]["SummonId"];
 
                     txtPoliceStation.Text = dt.Rows[0]["StationName"].ToString();
@@ -455,15 +454,15 @@ namespace DigitalMalkhana.WFA
                   // This check runs last so that it overrides the button visibility set above. If
                   // the item is released or in movement, Save, Modify and Delete are all hidden.
                   UserFunction userFunction = new UserFunction();
-                  int isExistRelease= userFunction.GetReleaseDetails(mudNo, firNo,(int)dt.Rows[0]["EntryTypeId"]);
-                  int isExistMovement = userFunction.GetMovementDetails(mudNo, firNo, (int)dt.Rows[0]["EntryTypeId"]);
-                    if (isExistRelease > 0 || isExistMovement>0)
+                  int releaseId= userFunction.GetReleaseDetails(mudNo, firNo,(int)dt.Rows[0]["EntryTypeId"]);
+                  int movementId = userFunction.GetMovementDetails(mudNo, firNo, (int)dt.Rows[0]["EntryTypeId"]);
+                    if (releaseId > 0 || movementId>0)
                     {
                         // Release is tested first, so its message is the one shown when both
                         // release and movement exist.
-                        if (isExistRelease > 0)
+                        if (releaseId > 0)
                             MessageBox.Show("Summon Restricted, This mud record has been released!!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        else if (isExistMovement > 0)
+                        else if (movementId > 0)
                             MessageBox.Show("Summon Restricted, This mud record is out of station (In Movement)!!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         btnModify.Visible = false;
                         btnDelete.Visible = false;
@@ -485,7 +484,7 @@ namespace DigitalMalkhana.WFA
                 DataGridViewRow row = this.dgvSeizedVehicleDetails.Rows[e.RowIndex];
                 // The grid is bound to the lookup DataTable, so these column names must match the
                 // columns returned by sp_Summons.
-                SeizedVehicleEnryId = (int)row.Cells["Id"].Value;
+                SeizedEntryId = (int)row.Cells["Id"].Value;
                 SummonEntryId = (int)row.Cells["SummonId"].Value;
 
                 txtPoliceStation.Text = row.Cells["StationName"].Value.ToString();
@@ -560,7 +559,7 @@ namespace DigitalMalkhana.WFA
             cbEntryType.SelectedIndex = 0;
             EntryTypeId = 5;
             SummonEntryId = 0;
-            SeizedVehicleEnryId = 0;
+            SeizedEntryId = 0;
             txtGDNo.Focus();
             LoadPoliceStation();
         }

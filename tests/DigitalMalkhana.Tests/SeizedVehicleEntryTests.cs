@@ -263,7 +263,7 @@ namespace DigitalMalkhana.Tests
             // Closed at once, while the device is still opening.
             Ui.Call(form, "btnOpenCamera_Click");
             Ui.Call(form, "btnCloseCamera_Click");
-            Ui.Get<Thread>(form, "camera").Join();
+            Ui.Get<Thread>(form, "cameraThread").Join();
             Assert.False((bool)Ui.Call(Ui.Get<object>(form, "capture"), "IsOpened"));
         }
 
