@@ -326,7 +326,7 @@ namespace DigitalMalkhana.WFA
                         }
                         btnCloseCamera.Visible = true;
 
-                        string fullpath = Path.GetFullPath((fileName as string));
+                        string fullpath = Path.GetFullPath(fileName);
                         // SavePhoto later copies from this stored path. A non-empty path marks a
                         // file row, as opposed to a camera capture.
                         AddInFileGrid(fullpath);
@@ -377,7 +377,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         Mat frame;
@@ -435,14 +435,14 @@ namespace DigitalMalkhana.WFA
         private void btnZoomIn_Click(object sender, EventArgs e)
         {
             // Each click grows the picture box by 50 pixels in both directions.
-            pic.Width = Convert.ToInt32(pic.Width + 50);
-            pic.Height = Convert.ToInt32(pic.Height + 50);
+            pic.Width = pic.Width + 50;
+            pic.Height = pic.Height + 50;
         }
         private void btnZoomOut_Click(object sender, EventArgs e)
         {
             // Each click shrinks the picture box by 50 pixels in both directions.
-            pic.Width = Convert.ToInt32(pic.Width - 50);
-            pic.Height = Convert.ToInt32(pic.Height - 50);
+            pic.Width = pic.Width - 50;
+            pic.Height = pic.Height - 50;
         }
         private void btnRotateRight_Click(object sender, EventArgs e)
         {
@@ -528,7 +528,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void PrintRecord()
@@ -577,7 +577,7 @@ namespace DigitalMalkhana.WFA
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         break;
                     case DialogResult.No:
@@ -608,7 +608,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void btnModify_Click(object sender, EventArgs e)
@@ -639,7 +639,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -696,7 +696,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -730,7 +730,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void SaveRecord()
@@ -776,7 +776,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
@@ -948,7 +948,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void FindPhotoDetails()
@@ -1003,7 +1003,7 @@ namespace DigitalMalkhana.WFA
                             pic.Image = Image.FromFile(Path.Combine(photoPath, name).Replace('\\', Path.DirectorySeparatorChar));
                         }
                     }
-                    AddInFileGrid(Path.Combine(photoPath, name).ToString());
+                    AddInFileGrid(Path.Combine(photoPath, name));
                 }
             }
         }
@@ -1072,7 +1072,7 @@ namespace DigitalMalkhana.WFA
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -1211,7 +1211,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1237,7 +1237,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1429,7 +1429,7 @@ namespace DigitalMalkhana.WFA
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

@@ -73,7 +73,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -121,7 +121,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -163,7 +163,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -221,7 +221,7 @@ namespace DigitalMalkhana.WFA
                             }
                             catch (Exception er)
                             {
-                                MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                             break;
                         }
@@ -264,7 +264,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -319,7 +319,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -365,7 +365,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
       
@@ -392,7 +392,7 @@ namespace DigitalMalkhana.WFA
                 }
                 catch (Exception er)
                 {
-                    MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -472,7 +472,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception er)
             {
-                MessageBox.Show(er.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(er.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
