@@ -49,35 +49,35 @@ namespace DigitalMalkhana.WFA
         {
             // The goods register calls these handlers directly, so each one checks its own button.
             gunaBtnMalkhanaEntry.Checked = true;
-            EntryTypeId = 1;
+            EntryTypeId = (int)MALKHANA_ENTRY_TYPE.Malkhana;
             ClearRecord();
             ShowTitle();
         }
         public void gunaBtnFSLEntry_Click(object sender, EventArgs e)
         {
             gunaBtnFSLEntry.Checked = true;
-            EntryTypeId = 2;
+            EntryTypeId = (int)MALKHANA_ENTRY_TYPE.FSL;
             ClearRecord();
             ShowTitle();
         }
         public void gunaBtnKurkiEntry_Click(object sender, EventArgs e)
         {
             gunaBtnKurkiEntry.Checked = true;
-            EntryTypeId = 3;
+            EntryTypeId = (int)MALKHANA_ENTRY_TYPE.Kurki;
             ClearRecord();
             ShowTitle();
         }
         public void gunaBtnOthersEntry_Click(object sender, EventArgs e)
         {
             gunaBtnOthersEntry.Checked = true;
-            EntryTypeId = 4;
+            EntryTypeId = (int)MALKHANA_ENTRY_TYPE.Others;
             ClearRecord();
             ShowTitle();
         }
         public void gunaBtnUnclaimedEntry_Click(object sender, EventArgs e)
         {
             gunaBtnUnclaimedEntry.Checked = true;
-            EntryTypeId = 11;
+            EntryTypeId = (int)MALKHANA_ENTRY_TYPE.Unclaimed;
             ClearRecord();
             ShowTitle();
         }
@@ -90,18 +90,18 @@ namespace DigitalMalkhana.WFA
             switch (FrmMDI.GlobalLanguageId)
             {
                 case 0:
-                    if (EntryTypeId == 1) grpMalkhanaEntry.Text = "Malkhana Entry";
-                    else if (EntryTypeId == 2) grpMalkhanaEntry.Text = "FSL Entry";
-                    else if (EntryTypeId == 3) grpMalkhanaEntry.Text = "Kurki Entry";
-                    else if (EntryTypeId == 4) grpMalkhanaEntry.Text = "Others Entry";
-                    else if (EntryTypeId == 11) grpMalkhanaEntry.Text = "Unclaimed Entry";
+                    if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Malkhana) grpMalkhanaEntry.Text = "Malkhana Entry";
+                    else if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.FSL) grpMalkhanaEntry.Text = "FSL Entry";
+                    else if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Kurki) grpMalkhanaEntry.Text = "Kurki Entry";
+                    else if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Others) grpMalkhanaEntry.Text = "Others Entry";
+                    else if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Unclaimed) grpMalkhanaEntry.Text = "Unclaimed Entry";
                     break;
                 case 1:
-                    if (EntryTypeId == 1) grpMalkhanaEntry.Text = "मालखाना प्रवेश";
-                    else if (EntryTypeId == 2) grpMalkhanaEntry.Text = "ऍफ़ एस एल प्रवेश";
-                    else if (EntryTypeId == 3) grpMalkhanaEntry.Text = "कुर्की प्रवेश";
-                    else if (EntryTypeId == 4) grpMalkhanaEntry.Text = "अन्य प्रवेश";
-                    else if (EntryTypeId == 11) grpMalkhanaEntry.Text = "लावारिस प्रवेश";
+                    if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Malkhana) grpMalkhanaEntry.Text = "मालखाना प्रवेश";
+                    else if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.FSL) grpMalkhanaEntry.Text = "ऍफ़ एस एल प्रवेश";
+                    else if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Kurki) grpMalkhanaEntry.Text = "कुर्की प्रवेश";
+                    else if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Others) grpMalkhanaEntry.Text = "अन्य प्रवेश";
+                    else if (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Unclaimed) grpMalkhanaEntry.Text = "लावारिस प्रवेश";
                     break;
             }
         }
@@ -168,7 +168,7 @@ namespace DigitalMalkhana.WFA
         /// </summary>
         private bool HasRequiredDetails()
         {
-            return txtMudNo.Text != string.Empty && (EntryTypeId == 11 || txtFIRNo.Text != string.Empty);
+            return txtMudNo.Text != string.Empty && (EntryTypeId == (int)MALKHANA_ENTRY_TYPE.Unclaimed || txtFIRNo.Text != string.Empty);
         }
         private void btnSave_Click(object sender, EventArgs e)
         {
@@ -394,11 +394,11 @@ namespace DigitalMalkhana.WFA
                     // filled after it.
                     switch ((int)row["EntryTypeId"])
                     {
-                        case 1: gunaBtnMalkhanaEntry_Click(null, EventArgs.Empty); break;
-                        case 2: gunaBtnFSLEntry_Click(null, EventArgs.Empty); break;
-                        case 3: gunaBtnKurkiEntry_Click(null, EventArgs.Empty); break;
-                        case 4: gunaBtnOthersEntry_Click(null, EventArgs.Empty); break;
-                        case 11: gunaBtnUnclaimedEntry_Click(null, EventArgs.Empty); break;
+                        case (int)MALKHANA_ENTRY_TYPE.Malkhana: gunaBtnMalkhanaEntry_Click(null, EventArgs.Empty); break;
+                        case (int)MALKHANA_ENTRY_TYPE.FSL: gunaBtnFSLEntry_Click(null, EventArgs.Empty); break;
+                        case (int)MALKHANA_ENTRY_TYPE.Kurki: gunaBtnKurkiEntry_Click(null, EventArgs.Empty); break;
+                        case (int)MALKHANA_ENTRY_TYPE.Others: gunaBtnOthersEntry_Click(null, EventArgs.Empty); break;
+                        case (int)MALKHANA_ENTRY_TYPE.Unclaimed: gunaBtnUnclaimedEntry_Click(null, EventArgs.Empty); break;
                     }
                     SeizedGoodsEntryId = (int)row["Id"];
                     txtFIRNo.Text = row["FIRNo"].ToString();

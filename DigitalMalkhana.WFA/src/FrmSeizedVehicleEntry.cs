@@ -41,7 +41,7 @@ namespace DigitalMalkhana.WFA
             gunaBtnMVActSeizure.Checked = true;
             // This is set before LoadCaseTypeOne so the M.V. Act default row is the one prepended,
             // matching the checked button.
-            EntryTypeId = 5;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.MVAct;
             HideExtraFields();
             ClearMudNo();
             btnModify.Visible = false;
@@ -70,19 +70,19 @@ namespace DigitalMalkhana.WFA
             DataRow newRow = dt.NewRow();
             // Row 0 holds the default act for the current entry type. Types 6 and 9 have no
             // branch, so their first row is blank.
-            if (EntryTypeId == 5)
+            if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)
             {
                 newRow["CaseTypeOne"] = "MV ACT";
             }
-            else if (EntryTypeId == 7)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
             {
                 newRow["CaseTypeOne"] = "IPC";
             }
-            else if (EntryTypeId == 8)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
             {
                 newRow["CaseTypeOne"] = "EXCISE";
             }
-            else if (EntryTypeId == 10)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
             {
                 newRow["CaseTypeOne"] = "SEIZED VEHICAL";
             }
@@ -161,7 +161,7 @@ namespace DigitalMalkhana.WFA
         }
         public void gunaBtnMVActSeizure_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 5;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.MVAct;
             HideExtraFields();
             ClearRecord();
             // GlobalLanguageId 0 is English and 1 is Hindi; any other value leaves the caption
@@ -183,7 +183,7 @@ namespace DigitalMalkhana.WFA
         }
         public void gunaBtnARTOSeizure_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 6;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.ARTO;
             HideExtraFields();
             ClearRecord();
             switch (FrmMDI.GlobalLanguageId)
@@ -200,7 +200,7 @@ namespace DigitalMalkhana.WFA
 
         public void gunaBtnIPCVehicle_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 7;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.IPCVehicle;
             // All extra fields are shown first, then the one this type does not use is hidden: IPC
             // uses FIR, Vivechak and owner but not Banam.
             ShowExtraFields();
@@ -224,7 +224,7 @@ namespace DigitalMalkhana.WFA
 
         public void gunaBtnAbkaariVehicle_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 8;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle;
             ShowExtraFields();
             // Excise uses FIR, Vivechak and Banam but not owner.
             lblVehicleOwner.Visible = false;
@@ -246,7 +246,7 @@ namespace DigitalMalkhana.WFA
 
         public void gunaBtnUnclaimedVehicle_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 9;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle;
             // Unclaimed has no FIR or owner; only Vivechak and Banam are shown.
             HideExtraFields();
             lblVivechak.Visible = true;
@@ -267,7 +267,7 @@ namespace DigitalMalkhana.WFA
         }
         public void gunaBtnSeizureVehicle_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 10;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.SeizureVehicle;
             ShowExtraFields();
             ClearRecord();
             switch (FrmMDI.GlobalLanguageId)
@@ -480,12 +480,12 @@ namespace DigitalMalkhana.WFA
             // Types 7, 8 and 10 rebind the act list and blank the section. Type 5 rebinds both
             // lists with their defaults. Types 6 and 9 keep the bound lists and just blank both
             // texts.
-            if (EntryTypeId != 5 && EntryTypeId != 6 && EntryTypeId != 9)
+            if (EntryTypeId != (int)VEHICLE_ENTRY_TYPE.MVAct && EntryTypeId != (int)VEHICLE_ENTRY_TYPE.ARTO && EntryTypeId != (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
             {
                 LoadCaseTypeOne();
                 cbUnderSection.Text = "";
             }
-            else if (EntryTypeId == 5)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)
             {
                 LoadCaseUndersection();
                 LoadCaseTypeOne();
@@ -791,29 +791,29 @@ namespace DigitalMalkhana.WFA
                     // Record files are grouped by entry type, then a FIR folder for types 7, 8 and
                     // 10, then the mud number.
                     string photoPath = Application.StartupPath + "\\UserData";
-                    if (EntryTypeId == 5)
+                    if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)
                     {
                         photoPath += "\\MVActSeizure\\";
                     }
-                    else if (EntryTypeId == 6)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.ARTO)
                     {
                         photoPath += "\\ARTOSeizure\\";
                     }
-                    else if (EntryTypeId == 7)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                     {
                         // Runs of characters other than ASCII letters and digits collapse to one
                         // underscore, so FIR "45/2023 (A)" becomes "45_2023_A_".
                         photoPath += "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
                     }
-                    else if (EntryTypeId == 8)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
                     {
                         photoPath += "\\AbkaariVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
                     }
-                    else if (EntryTypeId == 9)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
                     {
                         photoPath += "\\UnClaimedVehicle\\";
                     }
-                    else if (EntryTypeId == 10)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                     {
                         photoPath += "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
                     }
@@ -954,27 +954,27 @@ namespace DigitalMalkhana.WFA
         private void FindPhotoDetails()
         {
             string photoPath = Application.StartupPath + "\\UserData";
-            if (EntryTypeId == 5)
+            if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)
             {
                 photoPath += "\\MVActSeizure\\";
             }
-            else if (EntryTypeId == 6)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.ARTO)
             {
                 photoPath += "\\ARTOSeizure\\";
             }
-            else if (EntryTypeId == 7)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
             {
                 photoPath += "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
             }
-            else if (EntryTypeId == 8)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
             {
                 photoPath += "\\AbkaariVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
             }
-            else if (EntryTypeId == 9)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
             {
                 photoPath += "\\UnClaimedVehicle\\";
             }
-            else if (EntryTypeId == 10)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
             {
                 photoPath += "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
             }
@@ -1054,9 +1054,9 @@ namespace DigitalMalkhana.WFA
                         }
 
                         // Focus goes to FIR only for the types that show it (7, 8, 10).
-                        if (EntryTypeId == 7 
-                            || EntryTypeId == 8 
-                            || EntryTypeId == 10)
+                        if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle 
+                            || EntryTypeId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle 
+                            || EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                         {
                             txtFIRNo.Focus();
                         }
@@ -1379,7 +1379,7 @@ namespace DigitalMalkhana.WFA
             if (e.KeyCode == Keys.Enter)
             {
                 // Only types 7 and 10 show the owner field.
-                if (EntryTypeId == 7 || EntryTypeId == 10)
+                if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle || EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                     txtVehicleOwner.Focus();
                 else
                     txtResult.Focus();
@@ -1400,9 +1400,9 @@ namespace DigitalMalkhana.WFA
             {
                 // Enter follows only the fields shown for the type. Types 5 and 6 skip to Result,
                 // 7 has no Banam so it goes to Vivechak, and the others go to Banam.
-                if (EntryTypeId == 5 || EntryTypeId == 6)
+                if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct || EntryTypeId == (int)VEHICLE_ENTRY_TYPE.ARTO)
                     txtResult.Focus();
-                else if (EntryTypeId == 7)
+                else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                     txtVivechak.Focus();
                 else
                     txtBanam.Focus();

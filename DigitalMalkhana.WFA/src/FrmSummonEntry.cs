@@ -557,7 +557,7 @@ namespace DigitalMalkhana.WFA
             // and sets EntryTypeId. The next line then assigns EntryTypeId directly, after that
             // handler has run.
             cbEntryType.SelectedIndex = 0;
-            EntryTypeId = 5;
+            EntryTypeId = (int)FormNo.SeizedVehicleDetailsForm;
             SummonEntryId = 0;
             SeizedEntryId = 0;
             txtGDNo.Focus();
