@@ -1245,7 +1245,7 @@ namespace DigitalMalkhana.WFA
         {
             // Column indexes follow the order set in FrmSeizedVehicleEntry_Load: 0 SN, 1 picture,
             // 2 hidden path, 3 Delete button.
-            if (e.ColumnIndex == 3) // close column
+            if (e.ColumnIndex == 3) // Delete column
             {
                 gvFileDetails.Rows.RemoveAt(e.RowIndex);
                 // Removing a row counts as a change, so the next save rewrites the folder without
