@@ -41,9 +41,9 @@ namespace DigitalMalkhana.WFA
             gunaBtnMVActSeizure.Checked = true;
             // This is set before LoadCaseTypeOne so the M.V. Act default row is the one prepended,
             // matching the checked button.
-            EntryTypeId = 5;
-            DisableExtraColumns();
-            ResetForm();
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.MVAct;
+            HideExtraFields();
+            ClearMudNo();
             btnModify.Visible = false;
             btnDelete.Visible = false;
             btnPrint.Visible = false;
@@ -70,19 +70,19 @@ namespace DigitalMalkhana.WFA
             DataRow newRow = dt.NewRow();
             // Row 0 holds the default act for the current entry type. Types 6 and 9 have no
             // branch, so their first row is blank.
-            if (EntryTypeId == 5)
+            if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)
             {
                 newRow["CaseTypeOne"] = "MV ACT";
             }
-            else if (EntryTypeId == 7)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
             {
                 newRow["CaseTypeOne"] = "IPC";
             }
-            else if (EntryTypeId == 8)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
             {
                 newRow["CaseTypeOne"] = "EXCISE";
             }
-            else if (EntryTypeId == 10)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
             {
                 newRow["CaseTypeOne"] = "SEIZED VEHICAL";
             }
@@ -137,7 +137,7 @@ namespace DigitalMalkhana.WFA
             cmbPoliceStation.AutoCompleteSource = AutoCompleteSource.CustomSource;
             cmbPoliceStation.AutoCompleteSource = AutoCompleteSource.ListItems;
         }
-        private void DisableExtraColumns()
+        private void HideExtraFields()
         {
             lblFIRNo.Visible = false;
             txtFIRNo.Visible = false;
@@ -148,7 +148,7 @@ namespace DigitalMalkhana.WFA
             lblBanam.Visible = false;
             txtBanam.Visible = false;
         }
-        private void EnableExtraColumns()
+        private void ShowExtraFields()
         {
             lblFIRNo.Visible = true;
             txtFIRNo.Visible = true;
@@ -161,8 +161,8 @@ namespace DigitalMalkhana.WFA
         }
         public void gunaBtnMVActSeizure_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 5;
-            DisableExtraColumns();
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.MVAct;
+            HideExtraFields();
             ClearRecord();
             // GlobalLanguageId 0 is English and 1 is Hindi; any other value leaves the caption
             // unchanged.
@@ -177,14 +177,14 @@ namespace DigitalMalkhana.WFA
             }
             txtGDNo.Text = "NA";
         }
-        private void ResetForm()
+        private void ClearMudNo()
         {
             txtMudNo.Clear();
         }
         public void gunaBtnARTOSeizure_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 6;
-            DisableExtraColumns();
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.ARTO;
+            HideExtraFields();
             ClearRecord();
             switch (FrmMDI.GlobalLanguageId)
             {
@@ -200,10 +200,10 @@ namespace DigitalMalkhana.WFA
 
         public void gunaBtnIPCVehicle_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 7;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.IPCVehicle;
             // All extra fields are shown first, then the one this type does not use is hidden: IPC
             // uses FIR, Vivechak and owner but not Banam.
-            EnableExtraColumns();
+            ShowExtraFields();
             lblBanam.Visible = false;
             txtBanam.Visible = false;
             ClearRecord();
@@ -224,8 +224,8 @@ namespace DigitalMalkhana.WFA
 
         public void gunaBtnAbkaariVehicle_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 8;
-            EnableExtraColumns();
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle;
+            ShowExtraFields();
             // Excise uses FIR, Vivechak and Banam but not owner.
             lblVehicleOwner.Visible = false;
             txtVehicleOwner.Visible = false;
@@ -246,9 +246,9 @@ namespace DigitalMalkhana.WFA
 
         public void gunaBtnUnclaimedVehicle_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 9;
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle;
             // Unclaimed has no FIR or owner; only Vivechak and Banam are shown.
-            DisableExtraColumns();
+            HideExtraFields();
             lblVivechak.Visible = true;
             txtVivechak.Visible = true;
             lblBanam.Visible = true;
@@ -267,8 +267,8 @@ namespace DigitalMalkhana.WFA
         }
         public void gunaBtnSeizureVehicle_Click(object sender, EventArgs e)
         {
-            EntryTypeId = 10;
-            EnableExtraColumns();
+            EntryTypeId = (int)VEHICLE_ENTRY_TYPE.SeizureVehicle;
+            ShowExtraFields();
             ClearRecord();
             switch (FrmMDI.GlobalLanguageId)
             {
@@ -293,7 +293,7 @@ namespace DigitalMalkhana.WFA
                 // pic.Image. Its thread is waited for, so the capture is not disposed while it
                 // reads.
                 isCameraRunning = false;
-                camera?.Join();
+                cameraThread?.Join();
                 if (capture.IsDisposed == false)
                 {
                     capture.Dispose();
@@ -326,7 +326,7 @@ namespace DigitalMalkhana.WFA
                         }
                         btnCloseCamera.Visible = true;
 
-                        string fullpath = Path.GetFullPath((fileName as string));
+                        string fullpath = Path.GetFullPath(fileName);
                         // SavePhoto later copies from this stored path. A non-empty path marks a
                         // file row, as opposed to a camera capture.
                         AddInFileGrid(fullpath);
@@ -364,7 +364,7 @@ namespace DigitalMalkhana.WFA
                     // The thread is stopped and waited for before the capture is released, so
                     // the release never meets a Read in progress.
                     isCameraRunning = false;
-                    camera.Join();
+                    cameraThread.Join();
                     capture.Release();
                     if (FrmMDI.GlobalLanguageId == 0)
                         btnOpenCamera.Text = "Start Camera";
@@ -377,16 +377,16 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         Mat frame;
         Bitmap image;
-        System.Threading.Thread camera;
+        System.Threading.Thread cameraThread;
         private void CaptureCamera()
         {
-            camera = new System.Threading.Thread(new System.Threading.ThreadStart(CaptureCameraCallback));
-            camera.Start();
+            cameraThread = new System.Threading.Thread(new System.Threading.ThreadStart(CaptureCameraCallback));
+            cameraThread.Start();
         }
         /// <summary>
         /// This runs on its own thread and loops until isCameraRunning is false, handing each
@@ -435,14 +435,14 @@ namespace DigitalMalkhana.WFA
         private void btnZoomIn_Click(object sender, EventArgs e)
         {
             // Each click grows the picture box by 50 pixels in both directions.
-            pic.Width = Convert.ToInt32(pic.Width + 50);
-            pic.Height = Convert.ToInt32(pic.Height + 50);
+            pic.Width = pic.Width + 50;
+            pic.Height = pic.Height + 50;
         }
         private void btnZoomOut_Click(object sender, EventArgs e)
         {
             // Each click shrinks the picture box by 50 pixels in both directions.
-            pic.Width = Convert.ToInt32(pic.Width - 50);
-            pic.Height = Convert.ToInt32(pic.Height - 50);
+            pic.Width = pic.Width - 50;
+            pic.Height = pic.Height - 50;
         }
         private void btnRotateRight_Click(object sender, EventArgs e)
         {
@@ -480,12 +480,12 @@ namespace DigitalMalkhana.WFA
             // Types 7, 8 and 10 rebind the act list and blank the section. Type 5 rebinds both
             // lists with their defaults. Types 6 and 9 keep the bound lists and just blank both
             // texts.
-            if (EntryTypeId != 5 && EntryTypeId != 6 && EntryTypeId != 9)
+            if (EntryTypeId != (int)VEHICLE_ENTRY_TYPE.MVAct && EntryTypeId != (int)VEHICLE_ENTRY_TYPE.ARTO && EntryTypeId != (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
             {
                 LoadCaseTypeOne();
                 cbUnderSection.Text = "";
             }
-            else if (EntryTypeId == 5)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)
             {
                 LoadCaseUndersection();
                 LoadCaseTypeOne();
@@ -528,7 +528,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void PrintRecord()
@@ -577,7 +577,7 @@ namespace DigitalMalkhana.WFA
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         break;
                     case DialogResult.No:
@@ -608,7 +608,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void btnModify_Click(object sender, EventArgs e)
@@ -639,7 +639,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -696,7 +696,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -730,7 +730,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void SaveRecord()
@@ -776,7 +776,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         
@@ -791,29 +791,29 @@ namespace DigitalMalkhana.WFA
                     // Record files are grouped by entry type, then a FIR folder for types 7, 8 and
                     // 10, then the mud number.
                     string photoPath = Application.StartupPath + "\\UserData";
-                    if (EntryTypeId == 5)
+                    if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)
                     {
                         photoPath += "\\MVActSeizure\\";
                     }
-                    else if (EntryTypeId == 6)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.ARTO)
                     {
                         photoPath += "\\ARTOSeizure\\";
                     }
-                    else if (EntryTypeId == 7)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                     {
                         // Runs of characters other than ASCII letters and digits collapse to one
                         // underscore, so FIR "45/2023 (A)" becomes "45_2023_A_".
                         photoPath += "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
                     }
-                    else if (EntryTypeId == 8)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
                     {
                         photoPath += "\\AbkaariVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
                     }
-                    else if (EntryTypeId == 9)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
                     {
                         photoPath += "\\UnClaimedVehicle\\";
                     }
-                    else if (EntryTypeId == 10)
+                    else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                     {
                         photoPath += "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
                     }
@@ -866,29 +866,29 @@ namespace DigitalMalkhana.WFA
                         for (int cnt = 1; cnt <= gvFileDetails.Rows.Count; cnt++)
                         {
                             string fileName = "";
-                            DataGridViewTextBoxCell GetFileName = gvFileDetails[2, cnt - 1] as DataGridViewTextBoxCell;
-                            if (GetFileName.Value.ToString() != "")
+                            DataGridViewTextBoxCell pathCell = gvFileDetails[2, cnt - 1] as DataGridViewTextBoxCell;
+                            if (pathCell.Value.ToString() != "")
                             {
-                                FileInfo fi = new FileInfo(GetFileName.Value.ToString());
+                                FileInfo fi = new FileInfo(pathCell.Value.ToString());
                                 if (fi.Extension.Contains("pdf"))
                                 {
                                     fileName = Regex.Replace(txtMudNo.Text, @"[^0-9a-zA-Z]+", "_") + "_" + (cnt).ToString() + ".pdf";
-                                    System.IO.File.Copy(GetFileName.Value.ToString(), System.IO.Path.Combine(tempFilePath, fileName));
+                                    System.IO.File.Copy(pathCell.Value.ToString(), System.IO.Path.Combine(tempFilePath, fileName));
                                 }
                                 else
                                 {
                                     // Every non-PDF file gets a ".jpg" name, whatever its source
                                     // extension; the bytes are copied unchanged.
                                     fileName = Regex.Replace(txtMudNo.Text, @"[^0-9a-zA-Z]+", "_") + "_" + (cnt).ToString() + ".jpg";
-                                    System.IO.File.Copy(GetFileName.Value.ToString(), System.IO.Path.Combine(tempFilePath, fileName));
+                                    System.IO.File.Copy(pathCell.Value.ToString(), System.IO.Path.Combine(tempFilePath, fileName));
                                 }
                             }
                             else
                             {
                                 fileName = Regex.Replace(txtMudNo.Text, @"[^0-9a-zA-Z]+", "_") + "_" + (cnt).ToString() + ".jpg";
-                                DataGridViewImageCell GetImage = gvFileDetails[1, cnt - 1] as DataGridViewImageCell;
-                                if (GetImage != null)
-                                    pic.Image = GetImage.Value as Bitmap;
+                                DataGridViewImageCell imageCell = gvFileDetails[1, cnt - 1] as DataGridViewImageCell;
+                                if (imageCell != null)
+                                    pic.Image = imageCell.Value as Bitmap;
                                 pic.Image.Save(Path.Combine(tempFilePath, fileName).Replace('\\', Path.DirectorySeparatorChar), System.Drawing.Imaging.ImageFormat.Jpeg);
                             }
                         }
@@ -948,33 +948,33 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void FindPhotoDetails()
         {
             string photoPath = Application.StartupPath + "\\UserData";
-            if (EntryTypeId == 5)
+            if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct)
             {
                 photoPath += "\\MVActSeizure\\";
             }
-            else if (EntryTypeId == 6)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.ARTO)
             {
                 photoPath += "\\ARTOSeizure\\";
             }
-            else if (EntryTypeId == 7)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
             {
                 photoPath += "\\IPCVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
             }
-            else if (EntryTypeId == 8)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle)
             {
                 photoPath += "\\AbkaariVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
             }
-            else if (EntryTypeId == 9)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
             {
                 photoPath += "\\UnClaimedVehicle\\";
             }
-            else if (EntryTypeId == 10)
+            else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
             {
                 photoPath += "\\SeizureVehicle\\" + Regex.Replace(txtFIRNo.Text, @"[^0-9a-zA-Z]+", "_") + "\\";
             }
@@ -1003,7 +1003,7 @@ namespace DigitalMalkhana.WFA
                             pic.Image = Image.FromFile(Path.Combine(photoPath, name).Replace('\\', Path.DirectorySeparatorChar));
                         }
                     }
-                    AddInFileGrid(Path.Combine(photoPath, name).ToString());
+                    AddInFileGrid(Path.Combine(photoPath, name));
                 }
             }
         }
@@ -1054,9 +1054,9 @@ namespace DigitalMalkhana.WFA
                         }
 
                         // Focus goes to FIR only for the types that show it (7, 8, 10).
-                        if (EntryTypeId == 7 
-                            || EntryTypeId == 8 
-                            || EntryTypeId == 10)
+                        if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle 
+                            || EntryTypeId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle 
+                            || EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                         {
                             txtFIRNo.Focus();
                         }
@@ -1072,7 +1072,7 @@ namespace DigitalMalkhana.WFA
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -1174,16 +1174,16 @@ namespace DigitalMalkhana.WFA
                     UserFunction objUserFunction = new UserFunction();
                     // Release and movement checks use the mudNo and firNo arguments, not the text
                     // boxes, so a mud-only lookup passes an empty FIR.
-                    int IsReleased = objUserFunction.GetReleaseDetails(mudNo, firNo, EntryTypeId);
-                    int IsMovement = objUserFunction.GetMovementDetails(mudNo, firNo, EntryTypeId);
+                    int releaseId = objUserFunction.GetReleaseDetails(mudNo, firNo, EntryTypeId);
+                    int movementId = objUserFunction.GetMovementDetails(mudNo, firNo, EntryTypeId);
                     // A released record, or one in movement, is read-only here: Save, Modify and
                     // Delete are hidden while Print stays. When both apply, the release message is
                     // the one shown.
-                    if (IsReleased > 0 || IsMovement > 0)
+                    if (releaseId > 0 || movementId > 0)
                     {
-                        if (IsReleased > 0)
+                        if (releaseId > 0)
                             MessageBox.Show("Modification Restricted, This mud record has been released!!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        else if (IsMovement > 0)
+                        else if (movementId > 0)
                             MessageBox.Show("Modification Restricted, This mud record is out of station (In Movement)!!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         btnModify.Visible = false;
                         btnDelete.Visible = false;
@@ -1211,7 +1211,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1223,7 +1223,7 @@ namespace DigitalMalkhana.WFA
                 // before the capture is disposed. The change mark is dropped, but rows already in
                 // the grid stay.
                 isCameraRunning = false;
-                camera?.Join();
+                cameraThread?.Join();
                 if (capture.IsDisposed == false)
                 {
                     capture.Dispose();
@@ -1237,7 +1237,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1245,7 +1245,7 @@ namespace DigitalMalkhana.WFA
         {
             // Column indexes follow the order set in FrmSeizedVehicleEntry_Load: 0 SN, 1 picture,
             // 2 hidden path, 3 Delete button.
-            if (e.ColumnIndex == 3) // close column
+            if (e.ColumnIndex == 3) // Delete column
             {
                 gvFileDetails.Rows.RemoveAt(e.RowIndex);
                 // Removing a row counts as a change, so the next save rewrites the folder without
@@ -1257,19 +1257,19 @@ namespace DigitalMalkhana.WFA
             }
             else if (e.ColumnIndex == 1) // Photo (displayed) column 
             {
-                DataGridViewImageCell GetImage = gvFileDetails[1, e.RowIndex] as DataGridViewImageCell;
-                DataGridViewTextBoxCell GetFilePath = gvFileDetails[2, e.RowIndex] as DataGridViewTextBoxCell;
+                DataGridViewImageCell imageCell = gvFileDetails[1, e.RowIndex] as DataGridViewImageCell;
+                DataGridViewTextBoxCell pathCell = gvFileDetails[2, e.RowIndex] as DataGridViewTextBoxCell;
                 // Rows with a file path open in the default program; camera rows have only the
                 // in-memory image.
-                if (GetFilePath.Value.ToString() != "")
+                if (pathCell.Value.ToString() != "")
                 {
-                    FileInfo fi = new FileInfo(GetFilePath.Value.ToString());
-                    OpenLink(GetFilePath.Value.ToString().Replace('\\', Path.DirectorySeparatorChar));
+                    FileInfo fi = new FileInfo(pathCell.Value.ToString());
+                    OpenLink(pathCell.Value.ToString().Replace('\\', Path.DirectorySeparatorChar));
                 }
                 // pic gets a copy: its image is disposed when replaced (row delete, camera), and
                 // the row keeps its own.
-                if (GetImage != null)
-                    pic.Image = (GetImage.Value as Bitmap)?.Clone() as Bitmap;
+                if (imageCell != null)
+                    pic.Image = (imageCell.Value as Bitmap)?.Clone() as Bitmap;
             }
         }
         private void OpenLink(string url)
@@ -1321,33 +1321,33 @@ namespace DigitalMalkhana.WFA
             // Initialize DataGridView (Photo Details)
 
             gvFileDetails.Rows.Clear();
-            DataGridViewTextBoxColumn txtClmn = new DataGridViewTextBoxColumn();
-            txtClmn.HeaderText = "SN";
-            DataGridViewImageColumn img = new DataGridViewImageColumn();
-            img.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            img.HeaderText = "Picture";
-            img.DefaultCellStyle.BackColor = Color.White;
+            DataGridViewTextBoxColumn snColumn = new DataGridViewTextBoxColumn();
+            snColumn.HeaderText = "SN";
+            DataGridViewImageColumn pictureColumn = new DataGridViewImageColumn();
+            pictureColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            pictureColumn.HeaderText = "Picture";
+            pictureColumn.DefaultCellStyle.BackColor = Color.White;
 
-            DataGridViewTextBoxColumn PLink = new DataGridViewTextBoxColumn();
-            PLink.HeaderText = "File Name";
-            PLink.Name = "txtFileName";
+            DataGridViewTextBoxColumn pathColumn = new DataGridViewTextBoxColumn();
+            pathColumn.HeaderText = "File Name";
+            pathColumn.Name = "txtFileName";
 
-            DataGridViewButtonColumn DLink = new DataGridViewButtonColumn();
-            DLink.HeaderText = "Action";
+            DataGridViewButtonColumn deleteColumn = new DataGridViewButtonColumn();
+            deleteColumn.HeaderText = "Action";
             // Every row's button shows the column Text, "Delete".
-            DLink.UseColumnTextForButtonValue = true;
-            DLink.Name = "btnDelete";
-            DLink.Text = "Delete";
+            deleteColumn.UseColumnTextForButtonValue = true;
+            deleteColumn.Name = "btnDelete";
+            deleteColumn.Text = "Delete";
 
             // The path column is hidden but holds the file path that SavePhoto and the click
             // handler read.
-            PLink.Visible = false;
+            pathColumn.Visible = false;
             // Other methods address cells by index 1, 2 and 3, so this column order must not
             // change.
-            gvFileDetails.Columns.Add(txtClmn);
-            gvFileDetails.Columns.Add(img);
-            gvFileDetails.Columns.Add(PLink);
-            gvFileDetails.Columns.Add(DLink);
+            gvFileDetails.Columns.Add(snColumn);
+            gvFileDetails.Columns.Add(pictureColumn);
+            gvFileDetails.Columns.Add(pathColumn);
+            gvFileDetails.Columns.Add(deleteColumn);
             lblTrackingBy.Visible = false;
             txtTrackingBy.Visible = false;
         }
@@ -1379,7 +1379,7 @@ namespace DigitalMalkhana.WFA
             if (e.KeyCode == Keys.Enter)
             {
                 // Only types 7 and 10 show the owner field.
-                if (EntryTypeId == 7 || EntryTypeId == 10)
+                if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle || EntryTypeId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
                     txtVehicleOwner.Focus();
                 else
                     txtResult.Focus();
@@ -1400,9 +1400,9 @@ namespace DigitalMalkhana.WFA
             {
                 // Enter follows only the fields shown for the type. Types 5 and 6 skip to Result,
                 // 7 has no Banam so it goes to Vivechak, and the others go to Banam.
-                if (EntryTypeId == 5 || EntryTypeId == 6)
+                if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.MVAct || EntryTypeId == (int)VEHICLE_ENTRY_TYPE.ARTO)
                     txtResult.Focus();
-                else if (EntryTypeId == 7)
+                else if (EntryTypeId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle)
                     txtVivechak.Focus();
                 else
                     txtBanam.Focus();
@@ -1429,7 +1429,7 @@ namespace DigitalMalkhana.WFA
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
