@@ -10,9 +10,9 @@ namespace DigitalMalkhana.WFA
     /// Copies unsynced rows from the local database to the first online database, and to a second
     /// one when its connection string is not empty. Two marking schemes are used. UserType,
     /// BackupInfo, SystemConfiguration, SeizedCash, SeizedGold and seizedAntiqueItem keep a single
-    /// IsSync column, set to 1 or 2 depending on synccount. Users, EntryType, SeizedVehicle,
+    /// IsSync column, set to 1 or 2 depending on secondDbBlockEntered. Users, EntryType, SeizedVehicle,
     /// SeizedGoodsMovement, SeizedGoods, GoodsRelease and Summon also carry IsSync2 and IsSync3,
-    /// one flag per online database, chosen through IssyncDb. synccount, IssyncDb and sqlquery are
+    /// one flag per online database, chosen through CurrentOnlineDb. secondDbBlockEntered, CurrentOnlineDb and whereClause are
     /// instance fields shared by every item and every table, so one instance must not run two sync
     /// methods at the same time.
     /// </summary>
@@ -25,19 +25,19 @@ namespace DigitalMalkhana.WFA
         /// SystemConfiguration, SeizedCash, SeizedGold and seizedAntiqueItem. While it is true they
         /// write IsSync=2 instead of 1.
         /// </summary>
-        bool synccount = false;
+        bool secondDbBlockEntered = false;
         /// <summary>
         /// Holds 1 while the first online database is being written and 2 for the second; it starts
         /// at 0. The per-database updaters read it to choose between IsSync2 and IsSync3. It must
         /// therefore be assigned before the insert whose success triggers the local update.
         /// </summary>
-        int IssyncDb { get; set; }
+        int CurrentOnlineDb { get; set; }
         /// <summary>
         /// Holds the WHERE clause that SeizedVehicle builds for its online delete. Because it is a
         /// field, its value carries over from one item to the next; a record without MudNo builds
         /// no clause, so it runs no delete.
         /// </summary>
-        string sqlquery = "";
+        string whereClause = "";
         #region User Type
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace DigitalMalkhana.WFA
 
             // This block runs even when the first database failed, because that block caught its
             // own exception. Worked case on a fresh instance with both databases set: the first
-            // insert marks the row IsSync=1, then this block sets synccount and its insert marks
+            // insert marks the row IsSync=1, then this block sets secondDbBlockEntered and its insert marks
             // the same row IsSync=2.
             try
             {
@@ -140,7 +140,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Set before the insert is tried, so it stays true even when this insert
                     // fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -166,7 +166,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise. Either value keeps the row out
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise. Either value keeps the row out
         /// of the IsSync=0 selection.
         /// </summary>
         private void UpdateUserTypeIntoOfflineServer(UserTypeVM item)
@@ -176,7 +176,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "update UserType set IsSync=2 where Id=" + item.Id;
                 }
@@ -199,7 +199,7 @@ namespace DigitalMalkhana.WFA
         #region Users Type
         /// <summary>
         /// Same read, map and push flow as UserTypeSync, for the Users table. Each database is
-        /// marked locally through IsSync2 or IsSync3, chosen by IssyncDb.
+        /// marked locally through IsSync2 or IsSync3, chosen by CurrentOnlineDb.
         /// </summary>
         public bool UsersSync()
         {
@@ -276,7 +276,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Must be set before the insert, because the local update called on success
                     // reads it to mark IsSync2.
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     using SqlConnection conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
                     SqlCommand cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
@@ -318,11 +318,11 @@ namespace DigitalMalkhana.WFA
                 {
                     // From here on the local update marks IsSync3. On the next item, the first
                     // database block sets the value back to 1 before its own insert.
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     using SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
-                    // The Users updater does not read synccount. It still carries over to any
+                    // The Users updater does not read secondDbBlockEntered. It still carries over to any
                     // single-column table synced later on this instance.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
                     cmd1.CommandText = "INSERT INTO Users (Name, Mobile, EmailId, Address, Designation, UserTypeId, ISOTemplate, IsSync,IsSync3, IsDelete, CreateUser, CreateDate, ModifyUser, ModifyDate, PoliceStation, Password, LastLoginDate) VALUES (@Name, @Mobile, @EmailId, @Address, @Designation, @UserTypeId, @ISOTemplate, @IsSync, @IsSync3, @IsDelete, @CreateUser, @CreateDate, @ModifyUser, @ModifyDate, @PoliceStation, @Password, @LastLoginDate)";
@@ -362,7 +362,7 @@ namespace DigitalMalkhana.WFA
         /// <summary>
         /// Runs two updates on one open connection. IsSync=1 comes first, so the row leaves the
         /// IsSync=0 selection even if the other database is never reached. Then IsSync2 or IsSync3
-        /// is set according to IssyncDb. When IssyncDb is neither 1 nor 2, the text is not replaced
+        /// is set according to CurrentOnlineDb. When CurrentOnlineDb is neither 1 nor 2, the text is not replaced
         /// and the IsSync=1 update simply runs again.
         /// </summary>
         private void UpdateUsersIntoOfflineServer(UsersVM item)
@@ -375,11 +375,11 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 cmd.CommandText = "update Users set IsSync=1 where Id=" + item.Id;
                 int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "update Users set IsSync2=1 where Id=" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "update Users set IsSync3=1 where Id=" + item.Id;
                 }
@@ -396,7 +396,7 @@ namespace DigitalMalkhana.WFA
         #region EntryType
         /// <summary>
         /// Same flow as UserTypeSync, for EntryType. Here each database is marked locally through
-        /// IssyncDb.
+        /// CurrentOnlineDb.
         /// </summary>
         public bool EntryTypeSync()
         {
@@ -451,7 +451,7 @@ namespace DigitalMalkhana.WFA
             {
                 if (FrmMDI.OnlineServerDbConnection != "")
                 {
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     SqlConnection conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
                     SqlCommand cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
@@ -480,10 +480,10 @@ namespace DigitalMalkhana.WFA
 
             try
             {
-                // synccount and IssyncDb are set before the connection-string check, so both
+                // secondDbBlockEntered and CurrentOnlineDb are set before the connection-string check, so both
                 // change even when no second database is configured.
-                synccount = true;
-                IssyncDb = 2;
+                secondDbBlockEntered = true;
+                CurrentOnlineDb = 2;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     SqlConnection conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
@@ -512,7 +512,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 when IssyncDb is 1 and IsSync3 for any other value.
+        /// Sets IsSync=1 first, then IsSync2 when CurrentOnlineDb is 1 and IsSync3 for any other value.
         /// </summary>
         private void UpdateEntryTypeIntoOfflineServer(EntryTypeVM item)
         {
@@ -524,7 +524,7 @@ namespace DigitalMalkhana.WFA
                 conn.Open();
                 cmd.CommandText = "Update EntryType set IsSync=1 where Id =" + item.Id;
                 int x1 = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update EntryType set IsSync2=1 where Id =" + item.Id;
                 }
@@ -640,16 +640,16 @@ namespace DigitalMalkhana.WFA
                         // each value stays one T-SQL string literal, e.g. 12'A becomes '12''A'.
                         if (item.FIRNo == "" && item.MudNo != "")
                         {
-                            sqlquery = "WHERE Mudno = '" + item.MudNo?.Replace("'", "''") + "' and CCTNSSlNoOrGDNo = '" + item.CCTNSSlNoOrGDNo?.Replace("'", "''") + "'";
+                            whereClause = "WHERE Mudno = '" + item.MudNo?.Replace("'", "''") + "' and CCTNSSlNoOrGDNo = '" + item.CCTNSSlNoOrGDNo?.Replace("'", "''") + "'";
                         }
                         else if (item.FIRNo != "" && item.MudNo != "")
                         {
-                            sqlquery = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
+                            whereClause = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
                         }
                         // The delete and the insert run on separate connections with no
                         // transaction, so a failed insert leaves the online copy removed. The
                         // local row stays IsSync=0 and is retried on the next run.
-                        if (item.MudNo != "") DeleteExistingData1("delete from SeizedVehicle " + sqlquery + " ");
+                        if (item.MudNo != "") DeleteExistingData1("delete from SeizedVehicle " + whereClause + " ");
                     }
                     catch (Exception)
                     {
@@ -661,14 +661,14 @@ namespace DigitalMalkhana.WFA
 
                     // Must be set before the insert, because the local update called on success
                     // reads it.
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     if (item.FIRNo == "" && item.MudNo != "")
                     {
-                        sqlquery = "WHERE Mudno =@MudNo and CCTNSSlNoOrGDNo = @CctnsSlNoOrGDNo";
+                        whereClause = "WHERE Mudno =@MudNo and CCTNSSlNoOrGDNo = @CctnsSlNoOrGDNo";
                     }
                     else if (item.FIRNo != "" && item.MudNo != "")
                     {
-                        sqlquery = "WHERE Firno = @FIRNo and Mudno = @MudNo";
+                        whereClause = "WHERE Firno = @FIRNo and Mudno = @MudNo";
                     }
                     // Records already flagged as sent to the first database get no insert here.
                     if (item.IsSync2 == false)
@@ -728,7 +728,7 @@ namespace DigitalMalkhana.WFA
             {
                 // Set before the connection-string check, so it becomes true even when no second
                 // database is configured. The SeizedVehicle updater does not read it.
-                synccount = true;
+                secondDbBlockEntered = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Unlike the first database, a failed delete here is ignored and the insert
@@ -739,13 +739,13 @@ namespace DigitalMalkhana.WFA
 
                         if (item.FIRNo == "" && item.MudNo != "")
                         {
-                            sqlquery = "WHERE Mudno = '" + item.MudNo?.Replace("'", "''") + "' and CCTNSSlNoOrGDNo = '" + item.CCTNSSlNoOrGDNo?.Replace("'", "''") + "'";
+                            whereClause = "WHERE Mudno = '" + item.MudNo?.Replace("'", "''") + "' and CCTNSSlNoOrGDNo = '" + item.CCTNSSlNoOrGDNo?.Replace("'", "''") + "'";
                         }
                         else if (item.FIRNo != "" && item.MudNo != "")
                         {
-                            sqlquery = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
+                            whereClause = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
                         }
-                        if (item.MudNo != "") DeleteExistingData2("delete from SeizedVehicle " + sqlquery + " ");
+                        if (item.MudNo != "") DeleteExistingData2("delete from SeizedVehicle " + whereClause + " ");
                     }
                     catch (Exception)
                     {
@@ -753,14 +753,14 @@ namespace DigitalMalkhana.WFA
 
 
                     // From here on the local update marks IsSync3.
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     if (item.FIRNo == "" && item.MudNo != "")
                     {
-                        sqlquery = "WHERE Mudno =@MudNo and CCTNSSlNoOrGDNo = @CctnsSlNoOrGDNo";
+                        whereClause = "WHERE Mudno =@MudNo and CCTNSSlNoOrGDNo = @CctnsSlNoOrGDNo";
                     }
                     else if (item.FIRNo != "" && item.MudNo != "")
                     {
-                        sqlquery = "WHERE Firno = @FIRNo and Mudno = @MudNo";
+                        whereClause = "WHERE Firno = @FIRNo and Mudno = @MudNo";
                     }
                     // Records already flagged as sent to the second database get no insert here.
                     if (item.IsSync3 == false)
@@ -812,7 +812,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// IsSync=1 runs first on the open connection, then IsSync2 or IsSync3. If IssyncDb is
+        /// IsSync=1 runs first on the open connection, then IsSync2 or IsSync3. If CurrentOnlineDb is
         /// neither 1 nor 2, the first update simply runs again.
         /// </summary>
         private void UpdateSeizedVehicleIntoOfflineServer(SeizedVehicleVM item)
@@ -825,11 +825,11 @@ namespace DigitalMalkhana.WFA
                 conn.Open();
                 cmd.CommandText = "Update SeizedVehicle set IsSync=1 where Id =" + item.Id;
                 int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedVehicle set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update SeizedVehicle set IsSync3=1 where Id =" + item.Id;
                 }
@@ -926,7 +926,7 @@ namespace DigitalMalkhana.WFA
                     // The delete has no try of its own, so a failure skips the insert and shows
                     // the message.
                     DeleteExistingData1("delete from SeizedGoodsMovement where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     // Records already flagged IsSync2 get no insert, but the delete above has
                     // already run for their entry.
                     if (item.IsSync2 == false)
@@ -984,14 +984,14 @@ namespace DigitalMalkhana.WFA
             {
                 // Set before the connection-string check, so it becomes true even without a second
                 // database. The movement updater does not read it.
-                synccount = true;
+                secondDbBlockEntered = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Removes every row with this EntryId and IsSeizedGoods from the second online
                     // database. A failure here is caught by this block only, after the first
                     // database has already been handled.
                     DeleteExistingData2("delete from SeizedGoodsMovement where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     if (item.IsSync3 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
@@ -1042,7 +1042,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
         /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSeizedGoodsMovementIntoOfflineServer(SeizedGoodsMovementVM item)
@@ -1055,11 +1055,11 @@ namespace DigitalMalkhana.WFA
                 conn.Open();
                 cmd.CommandText = "Update SeizedGoodsMovement set IsSync=1 where Id =" + item.Id;
                 int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedGoodsMovement set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update SeizedGoodsMovement set IsSync3=1 where Id =" + item.Id;
                 }
@@ -1185,7 +1185,7 @@ namespace DigitalMalkhana.WFA
 
                 if (FrmMDI.OnlineServerDbConnection != "")
                 {
-                   IssyncDb = 1;
+                   CurrentOnlineDb = 1;
                     bool val = item.IsSync2;
                     var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
                     var cmd = conn.CreateCommand();
@@ -1257,13 +1257,13 @@ namespace DigitalMalkhana.WFA
             {
                 // Set before the connection-string check, so it becomes true even without a second
                 // database. The SeizedGoods updater does not read it.
-                synccount = true;
+                secondDbBlockEntered = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Unlike the first database, this delete has no try of its own. A failure here
                     // skips the insert into the second database and shows the message.
                     DeleteExistingData2("delete from SeizedGoods where firno = '" + item.FIRNo?.Replace("'", "''") + "' and MudNo = '" + item.MudNo?.Replace("'", "''") + "' ");
-                   IssyncDb = 2;
+                   CurrentOnlineDb = 2;
                     bool val = item.IsSync3;
                     var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     var cmd = conn.CreateCommand();
@@ -1333,7 +1333,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
         /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSeizedGoodsIntoOfflineServer(SeizedGoodsVM item)
@@ -1347,11 +1347,11 @@ namespace DigitalMalkhana.WFA
                 conn.Open();
 
                 int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedGoods set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update SeizedGoods set IsSync3=1 where Id =" + item.Id;
                 }
@@ -1444,7 +1444,7 @@ namespace DigitalMalkhana.WFA
                     // online database, not only an earlier copy of this release. The delete has no
                     // try of its own, so a failure skips the insert.
                     DeleteExistingData1("delete from GoodsRelease where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     // Records already flagged IsSync2 get no insert here.
                     if (item.IsSync2 == false)
                     {
@@ -1492,13 +1492,13 @@ namespace DigitalMalkhana.WFA
             {
                 // Set before the connection-string check, so it becomes true even without a second
                 // database. The GoodsRelease updater does not read it.
-                synccount = true;
+                secondDbBlockEntered = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Removes every release row with this EntryId and IsSeizedGoods from the second
                     // online database. A failure skips the insert there.
                     DeleteExistingData2("delete from GoodsRelease where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     if (item.IsSync3 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
@@ -1543,7 +1543,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
         /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateGoodsReleaseIntoOfflineServer(GoodsReleaseVM item)
@@ -1556,11 +1556,11 @@ namespace DigitalMalkhana.WFA
                 conn.Open();
                 cmd.CommandText = "Update GoodsRelease set IsSync=1 where Id =" + item.Id;
                 int x1 = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update GoodsRelease set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update GoodsRelease set IsSync3=1 where Id =" + item.Id;
                 }
@@ -1659,7 +1659,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Set before the insert is tried, so later single-column updates on this
                     // instance write IsSync=2 even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -1681,7 +1681,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise. Either value keeps the row out
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise. Either value keeps the row out
         /// of the IsSync=0 selection.
         /// </summary>
         private void UpdateBackupInfoIntoOfflineServer(BackupInfoVM item)
@@ -1691,7 +1691,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update BackupInfo Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -1796,7 +1796,7 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Set before the insert is tried, so it stays true even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -1823,7 +1823,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise.
         /// </summary>
         private void UpdateSystemConfigurationIntoOfflineServer(SystemConfigurationVM item)
         {
@@ -1832,7 +1832,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update SystemConfiguration Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -1929,7 +1929,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Must be set before the insert, because the local update called on success
                     // reads it.
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     if (item.IsSync2 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
@@ -1983,9 +1983,9 @@ namespace DigitalMalkhana.WFA
                 {
                     // Set only when a second connection string exists. The Summon updater does not
                     // read it.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     // From here on the local update marks IsSync3.
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     if (item.IsSync3 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
@@ -2034,7 +2034,7 @@ namespace DigitalMalkhana.WFA
             }
         }
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
         /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSummonIntoOfflineServer(SummonVM item)
@@ -2047,11 +2047,11 @@ namespace DigitalMalkhana.WFA
                 conn.Open();
                 cmd.CommandText = "Update Summon set IsSync=1 where Id =" + item.Id;
                 int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update Summon set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update Summon set IsSync3=1 where Id =" + item.Id;
                 }
@@ -2069,7 +2069,7 @@ namespace DigitalMalkhana.WFA
         #region SeizedCash
         /// <summary>
         /// Reads SeizedCash rows and inserts each into every configured online database, marking
-        /// the local IsSync as 1 or 2 through synccount.
+        /// the local IsSync as 1 or 2 through secondDbBlockEntered.
         /// </summary>
         public bool SeizedCashSync()
         {
@@ -2238,7 +2238,7 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Set before the insert is tried, so it stays true even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -2301,7 +2301,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise.
         /// </summary>
         private void UpdateSeizedCashIntoOfflineServer(SeizedCashVM item)
         {
@@ -2310,7 +2310,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update SeizedCash Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -2469,7 +2469,7 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Set before the insert is tried, so it stays true even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -2522,7 +2522,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise.
         /// </summary>
         private void UpdateSeizedGoldIntoOfflineServer(SeizedGoldVM item)
         {
@@ -2531,7 +2531,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update SeizedGold Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -2656,7 +2656,7 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Set before the insert is tried, so it stays true even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -2693,7 +2693,7 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise.
         /// </summary>
         private void UpdateSeizedAntiquesIntoOfflineServer(SeizedAntiquesVM item)
         {
@@ -2702,7 +2702,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update seizedAntiqueItem Set IsSync=2 Where Id=" + item.Id;
                 }
