@@ -115,12 +115,12 @@ namespace DigitalMalkhana.WFA
                 // The online copy is stored with IsSync=1, whatever the local value is.
                 cmd.Parameters.AddWithValue("@IsSync", 1);
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
                 // A failed insert throws before this point, so the local row keeps IsSync=0 and is
                 // picked up again on the next run.
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateUserTypeIntoOfflineServer(item);
                 }
@@ -148,10 +148,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@Name", item.Name);
                     cmd1.Parameters.AddWithValue("@IsSync", 1);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         // The local update runs once per successful database, so with both
                         // databases configured the local row is updated twice.
@@ -185,7 +185,7 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "update UserType set IsSync=1 where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -303,10 +303,10 @@ namespace DigitalMalkhana.WFA
                     cmd.Parameters.AddWithValue("@Password", item.Password);
                     cmd.Parameters.AddWithValue("@LastLoginDate", item.LastLoginDate == DateTime.MinValue ? (object)DBNull.Value : item.LastLoginDate);
                     conn.Open();
-                    int x = cmd.ExecuteNonQuery();
+                    int rowsAffected = cmd.ExecuteNonQuery();
                     conn.Close();
 
-                    if (x > 0)
+                    if (rowsAffected > 0)
                     {
                         // The local row is marked right after the first insert, before the second
                         // database is tried.
@@ -344,10 +344,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@Password", item.Password);
                     cmd1.Parameters.AddWithValue("@LastLoginDate", item.LastLoginDate == DateTime.MinValue ? (object)DBNull.Value : item.LastLoginDate);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateUsersIntoOfflineServer(item);
                     }
@@ -374,7 +374,7 @@ namespace DigitalMalkhana.WFA
                 conn.Open();
                 cmd.CommandType = CommandType.Text;
                 cmd.CommandText = "update Users set IsSync=1 where Id=" + item.Id;
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "update Users set IsSync2=1 where Id=" + item.Id;
@@ -383,7 +383,7 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "update Users set IsSync3=1 where Id=" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -464,10 +464,10 @@ namespace DigitalMalkhana.WFA
                     cmd.Parameters.AddWithValue("@IsActivate", item.IsActivate);
                     cmd.Parameters.AddWithValue("@IsSync", 1);
                     conn.Open();
-                    int x = cmd.ExecuteNonQuery();
+                    int rowsAffected = cmd.ExecuteNonQuery();
                     conn.Close();
 
-                    if (x > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateEntryTypeIntoOfflineServer(item);
                     }
@@ -495,10 +495,10 @@ namespace DigitalMalkhana.WFA
                     cmd.Parameters.AddWithValue("@IsActivate", item.IsActivate);
                     cmd.Parameters.AddWithValue("@IsSync", 1);
                     conn.Open();
-                    int x = cmd.ExecuteNonQuery();
+                    int rowsAffected = cmd.ExecuteNonQuery();
                     conn.Close();
 
-                    if (x > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateEntryTypeIntoOfflineServer(item);
                     }
@@ -523,7 +523,7 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update EntryType set IsSync=1 where Id =" + item.Id;
-                int x1 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update EntryType set IsSync2=1 where Id =" + item.Id;
@@ -532,7 +532,7 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "Update EntryType set IsSync3=1 where Id =" + item.Id;
                 }
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -706,10 +706,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             // Marks IsSync and IsSync2 locally only after the insert reports a
                             // row.
@@ -795,10 +795,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedVehicleIntoOfflineServer(item);
                         }
@@ -824,7 +824,7 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update SeizedVehicle set IsSync=1 where Id =" + item.Id;
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedVehicle set IsSync2=1 where Id =" + item.Id;
@@ -833,7 +833,7 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "Update SeizedVehicle set IsSync3=1 where Id =" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -965,10 +965,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser",item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedGoodsMovementIntoOfflineServer(item);
                         }
@@ -1025,10 +1025,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedGoodsMovementIntoOfflineServer(item);
                         }
@@ -1054,7 +1054,7 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update SeizedGoodsMovement set IsSync=1 where Id =" + item.Id;
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedGoodsMovement set IsSync2=1 where Id =" + item.Id;
@@ -1063,7 +1063,7 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "Update SeizedGoodsMovement set IsSync3=1 where Id =" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -1233,12 +1233,12 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@Gold", item.Gold);
                         cmd.Parameters.AddWithValue("@AntiqueItem", item.AntiqueItem);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
                         // The local row is marked only after the insert reports a row. A failed
                         // insert leaves it at IsSync=0 for the next run.
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedGoodsIntoOfflineServer(item);
                         }
@@ -1311,10 +1311,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@Gold", item.Gold);
                         cmd.Parameters.AddWithValue("@AntiqueItem", item.AntiqueItem);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedGoodsIntoOfflineServer(item);
                         }
@@ -1346,7 +1346,7 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandText = "Update SeizedGoods set IsSync=1 where Id =" + item.Id;
                 conn.Open();
 
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedGoods set IsSync2=1 where Id =" + item.Id;
@@ -1355,7 +1355,7 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "Update SeizedGoods set IsSync3=1 where Id =" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -1471,10 +1471,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                          conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateGoodsReleaseIntoOfflineServer(item);
                         }
@@ -1524,10 +1524,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateGoodsReleaseIntoOfflineServer(item);
                         }
@@ -1555,7 +1555,7 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update GoodsRelease set IsSync=1 where Id =" + item.Id;
-                int x1 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update GoodsRelease set IsSync2=1 where Id =" + item.Id;
@@ -1565,7 +1565,7 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update GoodsRelease set IsSync3=1 where Id =" + item.Id;
                 }
 
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -1640,10 +1640,10 @@ namespace DigitalMalkhana.WFA
                 // the column types.
                 cmd.CommandText = "insert into BackupInfo(BackupDate,CreateUser,IsSync) values ('" + item.BackupDate.ToString("yyyy-MM-dd") + "','" + item.CreateUser.ToString() + "','" + 1 + "')";
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateBackupInfoIntoOfflineServer(item);
                 }
@@ -1665,10 +1665,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.CommandType = CommandType.Text;
                     cmd1.CommandText = "insert into BackupInfo(BackupDate,CreateUser,IsSync) values ('" + item.BackupDate.ToString("yyyy-MM-dd") + "','" + item.CreateUser.ToString() + "','" + 1 + "')";
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateBackupInfoIntoOfflineServer(item);
                     }
@@ -1700,7 +1700,7 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update BackupInfo Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -1778,10 +1778,10 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@EmailAppPassword", item.EmailAppPassword);
                 cmd.Parameters.AddWithValue("@IsSync", 1);
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateSystemConfigurationIntoOfflineServer(item);
                 }
@@ -1807,10 +1807,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@EmailAppPassword", item.EmailAppPassword);
                     cmd1.Parameters.AddWithValue("@IsSync", 1);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateSystemConfigurationIntoOfflineServer(item);
                     }
@@ -1841,7 +1841,7 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update SystemConfiguration Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -1961,10 +1961,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyDate", item.ModifyDate);
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSummonIntoOfflineServer(item);
                         }
@@ -2017,10 +2017,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyDate", item.ModifyDate);
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSummonIntoOfflineServer(item);
                         }
@@ -2046,7 +2046,7 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update Summon set IsSync=1 where Id =" + item.Id;
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update Summon set IsSync2=1 where Id =" + item.Id;
@@ -2055,7 +2055,7 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "Update Summon set IsSync3=1 where Id =" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -2220,10 +2220,10 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                 cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);                
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateSeizedCashIntoOfflineServer(item);
                 }
@@ -2285,10 +2285,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                     cmd1.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateSeizedCashIntoOfflineServer(item);
                     }
@@ -2319,7 +2319,7 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update SeizedCash Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -2451,10 +2451,10 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                 cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateSeizedGoldIntoOfflineServer(item);
                 }
@@ -2506,10 +2506,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                     cmd1.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateSeizedGoldIntoOfflineServer(item);
                     }
@@ -2540,7 +2540,7 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update SeizedGold Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
@@ -2638,10 +2638,10 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                 cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);                
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateSeizedAntiquesIntoOfflineServer(item);
                 }
@@ -2677,10 +2677,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                     cmd1.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateSeizedAntiquesIntoOfflineServer(item);
                     }
@@ -2711,7 +2711,7 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update seizedAntiqueItem Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
