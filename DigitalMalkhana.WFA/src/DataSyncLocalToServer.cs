@@ -2733,7 +2733,6 @@ namespace DigitalMalkhana.WFA
             SqlCommand cmd = conn.CreateCommand();
             cmd.CommandType = CommandType.Text;
             cmd.CommandText = CommandText;
-            var dt = new DataTable();
             conn.Open();
             cmd.ExecuteNonQuery();
             conn.Close();
@@ -2750,7 +2749,6 @@ namespace DigitalMalkhana.WFA
             SqlCommand cmd = conn.CreateCommand();
             cmd.CommandType = CommandType.Text;
             cmd.CommandText = CommandText;
-            var dt = new DataTable();
             conn.Open();
             cmd.ExecuteNonQuery();
             conn.Close();
