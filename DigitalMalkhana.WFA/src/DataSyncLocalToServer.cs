@@ -1102,7 +1102,7 @@ namespace DigitalMalkhana.WFA
                     // "ID" reads the Id column. NULL seized, order, destruction, decided, create
                     // and modify dates all become today's date, so every date sent online holds a
                     // value. Text columns are read with ToString(), which gives an empty string
-                    // for NULL, so the ToString() calls on these fields below never meet null.
+                    // for NULL.
                     SeizedGoodsVM goodsVm = new SeizedGoodsVM
                     {
                         Id = ((int)dt.Rows[i]["ID"]),
@@ -1186,41 +1186,40 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection != "")
                 {
                    CurrentOnlineDb = 1;
-                    bool val = item.IsSync2;
                     var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
                     var cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
                     // Records already flagged IsSync2 get no insert here.
-                    if (val == false)
+                    if (item.IsSync2 == false)
                     {
                         cmd.CommandText =
                             "INSERT INTO SeizedGoods (EntryTypeId,MudNo, FIRNo, SeizedDate, EntryPerson, IOName, UnderSectionOne, CaseTypeOne, UnderSectionTwo, CaseTypeTwo, UnderSectionThree, CaseTypeThree, Description, Status, Court, DestOrderDate, DestDate, CaseProperty, Head, Location, Year, IsCaseDecided, CaseDecidedDate, Owner, CctnsSlNoOrGDNo, Banam, IsSync, IsSync2, IsDelete, CreateDate, CreateUser, ModifyDate, ModifyUser,PoliceStation,Cash,Gold,AntiqueItem) VALUES (@EntryTypeId,@MudNo, @FIRNo, @SeizedDate, @EntryPerson, @IOName, @UnderSectionOne, @CaseTypeOne, @UnderSectionTwo, @CaseTypeTwo, @UnderSectionThree, @CaseTypeThree, @Description, @Status, @Court, @DestOrderDate, @DestDate, @CaseProperty, @Head, @Location, @Year, @IsCaseDecided, @CaseDecidedDate, @Owner, @CctnsSlNoOrGDNo, @Banam, @IsSync, @IsSync2, @IsDelete, @CreateDate, @CreateUser, @ModifyDate, @ModifyUser,@PoliceStation, @cash,@Gold,@AntiqueItem)";
                         cmd.Parameters.AddWithValue("@EntryTypeId", item.EntryTypeId);
-                        cmd.Parameters.AddWithValue("@MudNo", item.MudNo.ToString());
-                        cmd.Parameters.AddWithValue("@FIRNo", item.FIRNo.ToString());
+                        cmd.Parameters.AddWithValue("@MudNo", item.MudNo);
+                        cmd.Parameters.AddWithValue("@FIRNo", item.FIRNo);
                         cmd.Parameters.AddWithValue("@SeizedDate", Convert.ToDateTime(item.SeizedDate));
-                        cmd.Parameters.AddWithValue("@EntryPerson", item.EntryPerson.ToString());
-                        cmd.Parameters.AddWithValue("@IOName", item.IOName.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionOne", item.UnderSectionOne.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeOne", item.CaseTypeOne.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionTwo", item.UnderSectionTwo.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeTwo", item.CaseTypeTwo.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionThree", item.UnderSectionThree.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeThree", item.CaseTypeThree.ToString());
-                        cmd.Parameters.AddWithValue("@Description", item.Description.ToString());
-                        cmd.Parameters.AddWithValue("@Status", item.Status.ToString());
-                        cmd.Parameters.AddWithValue("@Court", item.Court.ToString());
+                        cmd.Parameters.AddWithValue("@EntryPerson", item.EntryPerson);
+                        cmd.Parameters.AddWithValue("@IOName", item.IOName);
+                        cmd.Parameters.AddWithValue("@UnderSectionOne", item.UnderSectionOne);
+                        cmd.Parameters.AddWithValue("@CaseTypeOne", item.CaseTypeOne);
+                        cmd.Parameters.AddWithValue("@UnderSectionTwo", item.UnderSectionTwo);
+                        cmd.Parameters.AddWithValue("@CaseTypeTwo", item.CaseTypeTwo);
+                        cmd.Parameters.AddWithValue("@UnderSectionThree", item.UnderSectionThree);
+                        cmd.Parameters.AddWithValue("@CaseTypeThree", item.CaseTypeThree);
+                        cmd.Parameters.AddWithValue("@Description", item.Description);
+                        cmd.Parameters.AddWithValue("@Status", item.Status);
+                        cmd.Parameters.AddWithValue("@Court", item.Court);
                         cmd.Parameters.AddWithValue("@DestOrderDate", item.DestOrderDate);
                         cmd.Parameters.AddWithValue("@DestDate", item.DestDate);
-                        cmd.Parameters.AddWithValue("@CaseProperty", item.CaseProperty.ToString());
-                        cmd.Parameters.AddWithValue("@Head", item.Head.ToString());
-                        cmd.Parameters.AddWithValue("@Location", item.Location.ToString());
-                        cmd.Parameters.AddWithValue("@Year", item.Year.ToString());
+                        cmd.Parameters.AddWithValue("@CaseProperty", item.CaseProperty);
+                        cmd.Parameters.AddWithValue("@Head", item.Head);
+                        cmd.Parameters.AddWithValue("@Location", item.Location);
+                        cmd.Parameters.AddWithValue("@Year", item.Year);
                         cmd.Parameters.AddWithValue("@IsCaseDecided", item.IsCaseDecided);
                         cmd.Parameters.AddWithValue("@CaseDecidedDate", item.CaseDecidedDate);
-                        cmd.Parameters.AddWithValue("@Owner", item.Owner.ToString());
-                        cmd.Parameters.AddWithValue("@CctnsSlNoOrGDNo", item.CctnsSlNoOrGDNo.ToString());
-                        cmd.Parameters.AddWithValue("@Banam", item.Banam.ToString());
+                        cmd.Parameters.AddWithValue("@Owner", item.Owner);
+                        cmd.Parameters.AddWithValue("@CctnsSlNoOrGDNo", item.CctnsSlNoOrGDNo);
+                        cmd.Parameters.AddWithValue("@Banam", item.Banam);
                         cmd.Parameters.AddWithValue("@IsSync", 1);
                         cmd.Parameters.AddWithValue("@IsSync2", 1);
                         cmd.Parameters.AddWithValue("@IsDelete", item.IsDelete);
@@ -1264,41 +1263,40 @@ namespace DigitalMalkhana.WFA
                     // skips the insert into the second database and shows the message.
                     DeleteExistingData2("delete from SeizedGoods where firno = '" + item.FIRNo?.Replace("'", "''") + "' and MudNo = '" + item.MudNo?.Replace("'", "''") + "' ");
                    CurrentOnlineDb = 2;
-                    bool val = item.IsSync3;
                     var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     var cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
                     // Records already flagged IsSync3 get no insert here.
-                    if (val == false)
+                    if (item.IsSync3 == false)
                     {
                         cmd.CommandText =
                             "INSERT INTO SeizedGoods (EntryTypeId,MudNo, FIRNo, SeizedDate, EntryPerson, IOName, UnderSectionOne, CaseTypeOne, UnderSectionTwo, CaseTypeTwo, UnderSectionThree, CaseTypeThree, Description, Status, Court, DestOrderDate, DestDate, CaseProperty, Head, Location, Year, IsCaseDecided, CaseDecidedDate, Owner, CctnsSlNoOrGDNo, Banam, IsSync, IsSync3, IsDelete, CreateDate, CreateUser, ModifyDate, ModifyUser,PoliceStation,Cash,Gold,AntiqueItem) VALUES (@EntryTypeId,@MudNo, @FIRNo, @SeizedDate, @EntryPerson, @IOName, @UnderSectionOne, @CaseTypeOne, @UnderSectionTwo, @CaseTypeTwo, @UnderSectionThree, @CaseTypeThree, @Description, @Status, @Court, @DestOrderDate, @DestDate, @CaseProperty, @Head, @Location, @Year, @IsCaseDecided, @CaseDecidedDate, @Owner, @CctnsSlNoOrGDNo, @Banam, @IsSync, @IsSync3, @IsDelete, @CreateDate, @CreateUser, @ModifyDate, @ModifyUser,@PoliceStation, @cash,@Gold,@AntiqueItem)";
                         cmd.Parameters.AddWithValue("@EntryTypeId", item.EntryTypeId);
-                        cmd.Parameters.AddWithValue("@MudNo", item.MudNo.ToString());
-                        cmd.Parameters.AddWithValue("@FIRNo", item.FIRNo.ToString());
+                        cmd.Parameters.AddWithValue("@MudNo", item.MudNo);
+                        cmd.Parameters.AddWithValue("@FIRNo", item.FIRNo);
                         cmd.Parameters.AddWithValue("@SeizedDate", Convert.ToDateTime(item.SeizedDate));
-                        cmd.Parameters.AddWithValue("@EntryPerson", item.EntryPerson.ToString());
-                        cmd.Parameters.AddWithValue("@IOName", item.IOName.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionOne", item.UnderSectionOne.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeOne", item.CaseTypeOne.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionTwo", item.UnderSectionTwo.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeTwo", item.CaseTypeTwo.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionThree", item.UnderSectionThree.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeThree", item.CaseTypeThree.ToString());
-                        cmd.Parameters.AddWithValue("@Description", item.Description.ToString());
-                        cmd.Parameters.AddWithValue("@Status", item.Status.ToString());
-                        cmd.Parameters.AddWithValue("@Court", item.Court.ToString());
+                        cmd.Parameters.AddWithValue("@EntryPerson", item.EntryPerson);
+                        cmd.Parameters.AddWithValue("@IOName", item.IOName);
+                        cmd.Parameters.AddWithValue("@UnderSectionOne", item.UnderSectionOne);
+                        cmd.Parameters.AddWithValue("@CaseTypeOne", item.CaseTypeOne);
+                        cmd.Parameters.AddWithValue("@UnderSectionTwo", item.UnderSectionTwo);
+                        cmd.Parameters.AddWithValue("@CaseTypeTwo", item.CaseTypeTwo);
+                        cmd.Parameters.AddWithValue("@UnderSectionThree", item.UnderSectionThree);
+                        cmd.Parameters.AddWithValue("@CaseTypeThree", item.CaseTypeThree);
+                        cmd.Parameters.AddWithValue("@Description", item.Description);
+                        cmd.Parameters.AddWithValue("@Status", item.Status);
+                        cmd.Parameters.AddWithValue("@Court", item.Court);
                         cmd.Parameters.AddWithValue("@DestOrderDate", item.DestOrderDate);
                         cmd.Parameters.AddWithValue("@DestDate", item.DestDate);
-                        cmd.Parameters.AddWithValue("@CaseProperty", item.CaseProperty.ToString());
-                        cmd.Parameters.AddWithValue("@Head", item.Head.ToString());
-                        cmd.Parameters.AddWithValue("@Location", item.Location.ToString());
-                        cmd.Parameters.AddWithValue("@Year", item.Year.ToString());
+                        cmd.Parameters.AddWithValue("@CaseProperty", item.CaseProperty);
+                        cmd.Parameters.AddWithValue("@Head", item.Head);
+                        cmd.Parameters.AddWithValue("@Location", item.Location);
+                        cmd.Parameters.AddWithValue("@Year", item.Year);
                         cmd.Parameters.AddWithValue("@IsCaseDecided", item.IsCaseDecided);
                         cmd.Parameters.AddWithValue("@CaseDecidedDate", item.CaseDecidedDate);
-                        cmd.Parameters.AddWithValue("@Owner", item.Owner.ToString());
-                        cmd.Parameters.AddWithValue("@CctnsSlNoOrGDNo", item.CctnsSlNoOrGDNo.ToString());
-                        cmd.Parameters.AddWithValue("@Banam", item.Banam.ToString());
+                        cmd.Parameters.AddWithValue("@Owner", item.Owner);
+                        cmd.Parameters.AddWithValue("@CctnsSlNoOrGDNo", item.CctnsSlNoOrGDNo);
+                        cmd.Parameters.AddWithValue("@Banam", item.Banam);
                         cmd.Parameters.AddWithValue("@IsSync", 1);
                         cmd.Parameters.AddWithValue("@IsSync3", 1);
                         cmd.Parameters.AddWithValue("@IsDelete", item.IsDelete);
