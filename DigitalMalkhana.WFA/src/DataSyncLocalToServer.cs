@@ -91,7 +91,7 @@ namespace DigitalMalkhana.WFA
                 // MessageBox.Show is modal, so the calling thread waits here until the message is
                 // closed. The same holds for every catch in this class, so each failed item and
                 // database produces its own dialog.
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -127,7 +127,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             // This block runs even when the first database failed, because that block caught its
@@ -161,7 +161,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -190,7 +190,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -256,7 +256,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -388,7 +388,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -435,7 +435,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -475,7 +475,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -507,7 +507,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -537,7 +537,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -615,7 +615,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -720,7 +720,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -807,7 +807,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -838,7 +838,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -909,7 +909,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -977,7 +977,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -1037,7 +1037,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1068,7 +1068,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -1157,7 +1157,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1249,7 +1249,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -1324,7 +1324,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -1358,7 +1358,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1427,7 +1427,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1483,7 +1483,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -1536,7 +1536,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1568,7 +1568,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1617,7 +1617,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1648,7 +1648,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -1674,7 +1674,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1703,7 +1703,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -1753,7 +1753,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1786,7 +1786,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -1816,7 +1816,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1844,7 +1844,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -1915,7 +1915,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1972,7 +1972,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -2028,7 +2028,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -2058,7 +2058,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2158,7 +2158,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -2228,7 +2228,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -2294,7 +2294,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2322,7 +2322,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2400,7 +2400,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -2459,7 +2459,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -2515,7 +2515,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2543,7 +2543,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2604,7 +2604,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -2646,7 +2646,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -2686,7 +2686,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2714,7 +2714,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
