@@ -10,9 +10,9 @@ namespace DigitalMalkhana.WFA
     /// Copies unsynced rows from the local database to the first online database, and to a second
     /// one when its connection string is not empty. Two marking schemes are used. UserType,
     /// BackupInfo, SystemConfiguration, SeizedCash, SeizedGold and seizedAntiqueItem keep a single
-    /// IsSync column, set to 1 or 2 depending on synccount. Users, EntryType, SeizedVehicle,
+    /// IsSync column, set to 1 or 2 depending on secondDbBlockEntered. Users, EntryType, SeizedVehicle,
     /// SeizedGoodsMovement, SeizedGoods, GoodsRelease and Summon also carry IsSync2 and IsSync3,
-    /// one flag per online database, chosen through IssyncDb. synccount, IssyncDb and sqlquery are
+    /// one flag per online database, chosen through CurrentOnlineDb. secondDbBlockEntered, CurrentOnlineDb and whereClause are
     /// instance fields shared by every item and every table, so one instance must not run two sync
     /// methods at the same time.
     /// </summary>
@@ -25,19 +25,19 @@ namespace DigitalMalkhana.WFA
         /// SystemConfiguration, SeizedCash, SeizedGold and seizedAntiqueItem. While it is true they
         /// write IsSync=2 instead of 1.
         /// </summary>
-        bool synccount = false;
+        bool secondDbBlockEntered = false;
         /// <summary>
         /// Holds 1 while the first online database is being written and 2 for the second; it starts
         /// at 0. The per-database updaters read it to choose between IsSync2 and IsSync3. It must
         /// therefore be assigned before the insert whose success triggers the local update.
         /// </summary>
-        int IssyncDb { get; set; }
+        int CurrentOnlineDb { get; set; }
         /// <summary>
         /// Holds the WHERE clause that SeizedVehicle builds for its online delete. Because it is a
         /// field, its value carries over from one item to the next; a record without MudNo builds
         /// no clause, so it runs no delete.
         /// </summary>
-        string sqlquery = "";
+        string whereClause = "";
         #region User Type
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace DigitalMalkhana.WFA
                 // MessageBox.Show is modal, so the calling thread waits here until the message is
                 // closed. The same holds for every catch in this class, so each failed item and
                 // database produces its own dialog.
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -115,24 +115,24 @@ namespace DigitalMalkhana.WFA
                 // The online copy is stored with IsSync=1, whatever the local value is.
                 cmd.Parameters.AddWithValue("@IsSync", 1);
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
                 // A failed insert throws before this point, so the local row keeps IsSync=0 and is
                 // picked up again on the next run.
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateUserTypeIntoOfflineServer(item);
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             // This block runs even when the first database failed, because that block caught its
             // own exception. Worked case on a fresh instance with both databases set: the first
-            // insert marks the row IsSync=1, then this block sets synccount and its insert marks
+            // insert marks the row IsSync=1, then this block sets secondDbBlockEntered and its insert marks
             // the same row IsSync=2.
             try
             {
@@ -140,7 +140,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Set before the insert is tried, so it stays true even when this insert
                     // fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -148,10 +148,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@Name", item.Name);
                     cmd1.Parameters.AddWithValue("@IsSync", 1);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         // The local update runs once per successful database, so with both
                         // databases configured the local row is updated twice.
@@ -161,12 +161,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise. Either value keeps the row out
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise. Either value keeps the row out
         /// of the IsSync=0 selection.
         /// </summary>
         private void UpdateUserTypeIntoOfflineServer(UserTypeVM item)
@@ -176,7 +176,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "update UserType set IsSync=2 where Id=" + item.Id;
                 }
@@ -185,12 +185,12 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "update UserType set IsSync=1 where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -199,7 +199,7 @@ namespace DigitalMalkhana.WFA
         #region Users Type
         /// <summary>
         /// Same read, map and push flow as UserTypeSync, for the Users table. Each database is
-        /// marked locally through IsSync2 or IsSync3, chosen by IssyncDb.
+        /// marked locally through IsSync2 or IsSync3, chosen by CurrentOnlineDb.
         /// </summary>
         public bool UsersSync()
         {
@@ -256,7 +256,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -276,7 +276,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Must be set before the insert, because the local update called on success
                     // reads it to mark IsSync2.
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     using SqlConnection conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
                     SqlCommand cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
@@ -303,10 +303,10 @@ namespace DigitalMalkhana.WFA
                     cmd.Parameters.AddWithValue("@Password", item.Password);
                     cmd.Parameters.AddWithValue("@LastLoginDate", item.LastLoginDate == DateTime.MinValue ? (object)DBNull.Value : item.LastLoginDate);
                     conn.Open();
-                    int x = cmd.ExecuteNonQuery();
+                    int rowsAffected = cmd.ExecuteNonQuery();
                     conn.Close();
 
-                    if (x > 0)
+                    if (rowsAffected > 0)
                     {
                         // The local row is marked right after the first insert, before the second
                         // database is tried.
@@ -318,11 +318,11 @@ namespace DigitalMalkhana.WFA
                 {
                     // From here on the local update marks IsSync3. On the next item, the first
                     // database block sets the value back to 1 before its own insert.
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     using SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
-                    // The Users updater does not read synccount. It still carries over to any
+                    // The Users updater does not read secondDbBlockEntered. It still carries over to any
                     // single-column table synced later on this instance.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
                     cmd1.CommandText = "INSERT INTO Users (Name, Mobile, EmailId, Address, Designation, UserTypeId, ISOTemplate, IsSync,IsSync3, IsDelete, CreateUser, CreateDate, ModifyUser, ModifyDate, PoliceStation, Password, LastLoginDate) VALUES (@Name, @Mobile, @EmailId, @Address, @Designation, @UserTypeId, @ISOTemplate, @IsSync, @IsSync3, @IsDelete, @CreateUser, @CreateDate, @ModifyUser, @ModifyDate, @PoliceStation, @Password, @LastLoginDate)";
@@ -344,10 +344,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@Password", item.Password);
                     cmd1.Parameters.AddWithValue("@LastLoginDate", item.LastLoginDate == DateTime.MinValue ? (object)DBNull.Value : item.LastLoginDate);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateUsersIntoOfflineServer(item);
                     }
@@ -362,7 +362,7 @@ namespace DigitalMalkhana.WFA
         /// <summary>
         /// Runs two updates on one open connection. IsSync=1 comes first, so the row leaves the
         /// IsSync=0 selection even if the other database is never reached. Then IsSync2 or IsSync3
-        /// is set according to IssyncDb. When IssyncDb is neither 1 nor 2, the text is not replaced
+        /// is set according to CurrentOnlineDb. When CurrentOnlineDb is neither 1 nor 2, the text is not replaced
         /// and the IsSync=1 update simply runs again.
         /// </summary>
         private void UpdateUsersIntoOfflineServer(UsersVM item)
@@ -374,21 +374,21 @@ namespace DigitalMalkhana.WFA
                 conn.Open();
                 cmd.CommandType = CommandType.Text;
                 cmd.CommandText = "update Users set IsSync=1 where Id=" + item.Id;
-                int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                cmd.ExecuteNonQuery();
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "update Users set IsSync2=1 where Id=" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "update Users set IsSync3=1 where Id=" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -396,7 +396,7 @@ namespace DigitalMalkhana.WFA
         #region EntryType
         /// <summary>
         /// Same flow as UserTypeSync, for EntryType. Here each database is marked locally through
-        /// IssyncDb.
+        /// CurrentOnlineDb.
         /// </summary>
         public bool EntryTypeSync()
         {
@@ -435,7 +435,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -451,7 +451,7 @@ namespace DigitalMalkhana.WFA
             {
                 if (FrmMDI.OnlineServerDbConnection != "")
                 {
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     SqlConnection conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
                     SqlCommand cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
@@ -464,10 +464,10 @@ namespace DigitalMalkhana.WFA
                     cmd.Parameters.AddWithValue("@IsActivate", item.IsActivate);
                     cmd.Parameters.AddWithValue("@IsSync", 1);
                     conn.Open();
-                    int x = cmd.ExecuteNonQuery();
+                    int rowsAffected = cmd.ExecuteNonQuery();
                     conn.Close();
 
-                    if (x > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateEntryTypeIntoOfflineServer(item);
                     }
@@ -475,15 +475,15 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
             {
-                // synccount and IssyncDb are set before the connection-string check, so both
+                // secondDbBlockEntered and CurrentOnlineDb are set before the connection-string check, so both
                 // change even when no second database is configured.
-                synccount = true;
-                IssyncDb = 2;
+                secondDbBlockEntered = true;
+                CurrentOnlineDb = 2;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     SqlConnection conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
@@ -495,10 +495,10 @@ namespace DigitalMalkhana.WFA
                     cmd.Parameters.AddWithValue("@IsActivate", item.IsActivate);
                     cmd.Parameters.AddWithValue("@IsSync", 1);
                     conn.Open();
-                    int x = cmd.ExecuteNonQuery();
+                    int rowsAffected = cmd.ExecuteNonQuery();
                     conn.Close();
 
-                    if (x > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateEntryTypeIntoOfflineServer(item);
                     }
@@ -507,12 +507,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 when IssyncDb is 1 and IsSync3 for any other value.
+        /// Sets IsSync=1 first, then IsSync2 when CurrentOnlineDb is 1 and IsSync3 for any other value.
         /// </summary>
         private void UpdateEntryTypeIntoOfflineServer(EntryTypeVM item)
         {
@@ -523,8 +523,8 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update EntryType set IsSync=1 where Id =" + item.Id;
-                int x1 = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                cmd.ExecuteNonQuery();
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update EntryType set IsSync2=1 where Id =" + item.Id;
                 }
@@ -532,12 +532,12 @@ namespace DigitalMalkhana.WFA
                 {
                     cmd.CommandText = "Update EntryType set IsSync3=1 where Id =" + item.Id;
                 }
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -615,7 +615,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -640,16 +640,16 @@ namespace DigitalMalkhana.WFA
                         // each value stays one T-SQL string literal, e.g. 12'A becomes '12''A'.
                         if (item.FIRNo == "" && item.MudNo != "")
                         {
-                            sqlquery = "WHERE Mudno = '" + item.MudNo?.Replace("'", "''") + "' and CCTNSSlNoOrGDNo = '" + item.CCTNSSlNoOrGDNo?.Replace("'", "''") + "'";
+                            whereClause = "WHERE Mudno = '" + item.MudNo?.Replace("'", "''") + "' and CCTNSSlNoOrGDNo = '" + item.CCTNSSlNoOrGDNo?.Replace("'", "''") + "'";
                         }
                         else if (item.FIRNo != "" && item.MudNo != "")
                         {
-                            sqlquery = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
+                            whereClause = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
                         }
                         // The delete and the insert run on separate connections with no
                         // transaction, so a failed insert leaves the online copy removed. The
                         // local row stays IsSync=0 and is retried on the next run.
-                        if (item.MudNo != "") DeleteExistingData1("delete from SeizedVehicle " + sqlquery + " ");
+                        if (item.MudNo != "") DeleteExistingData1("delete from SeizedVehicle " + whereClause + " ");
                     }
                     catch (Exception)
                     {
@@ -661,14 +661,14 @@ namespace DigitalMalkhana.WFA
 
                     // Must be set before the insert, because the local update called on success
                     // reads it.
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     if (item.FIRNo == "" && item.MudNo != "")
                     {
-                        sqlquery = "WHERE Mudno =@MudNo and CCTNSSlNoOrGDNo = @CctnsSlNoOrGDNo";
+                        whereClause = "WHERE Mudno =@MudNo and CCTNSSlNoOrGDNo = @CctnsSlNoOrGDNo";
                     }
                     else if (item.FIRNo != "" && item.MudNo != "")
                     {
-                        sqlquery = "WHERE Firno = @FIRNo and Mudno = @MudNo";
+                        whereClause = "WHERE Firno = @FIRNo and Mudno = @MudNo";
                     }
                     // Records already flagged as sent to the first database get no insert here.
                     if (item.IsSync2 == false)
@@ -706,10 +706,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             // Marks IsSync and IsSync2 locally only after the insert reports a
                             // row.
@@ -720,7 +720,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
 
@@ -728,7 +728,7 @@ namespace DigitalMalkhana.WFA
             {
                 // Set before the connection-string check, so it becomes true even when no second
                 // database is configured. The SeizedVehicle updater does not read it.
-                synccount = true;
+                secondDbBlockEntered = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Unlike the first database, a failed delete here is ignored and the insert
@@ -739,13 +739,13 @@ namespace DigitalMalkhana.WFA
 
                         if (item.FIRNo == "" && item.MudNo != "")
                         {
-                            sqlquery = "WHERE Mudno = '" + item.MudNo?.Replace("'", "''") + "' and CCTNSSlNoOrGDNo = '" + item.CCTNSSlNoOrGDNo?.Replace("'", "''") + "'";
+                            whereClause = "WHERE Mudno = '" + item.MudNo?.Replace("'", "''") + "' and CCTNSSlNoOrGDNo = '" + item.CCTNSSlNoOrGDNo?.Replace("'", "''") + "'";
                         }
                         else if (item.FIRNo != "" && item.MudNo != "")
                         {
-                            sqlquery = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
+                            whereClause = "WHERE Firno = '" + item.FIRNo?.Replace("'", "''") + "' and Mudno = '" + item.MudNo?.Replace("'", "''") + "'";
                         }
-                        if (item.MudNo != "") DeleteExistingData2("delete from SeizedVehicle " + sqlquery + " ");
+                        if (item.MudNo != "") DeleteExistingData2("delete from SeizedVehicle " + whereClause + " ");
                     }
                     catch (Exception)
                     {
@@ -753,14 +753,14 @@ namespace DigitalMalkhana.WFA
 
 
                     // From here on the local update marks IsSync3.
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     if (item.FIRNo == "" && item.MudNo != "")
                     {
-                        sqlquery = "WHERE Mudno =@MudNo and CCTNSSlNoOrGDNo = @CctnsSlNoOrGDNo";
+                        whereClause = "WHERE Mudno =@MudNo and CCTNSSlNoOrGDNo = @CctnsSlNoOrGDNo";
                     }
                     else if (item.FIRNo != "" && item.MudNo != "")
                     {
-                        sqlquery = "WHERE Firno = @FIRNo and Mudno = @MudNo";
+                        whereClause = "WHERE Firno = @FIRNo and Mudno = @MudNo";
                     }
                     // Records already flagged as sent to the second database get no insert here.
                     if (item.IsSync3 == false)
@@ -795,10 +795,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedVehicleIntoOfflineServer(item);
                         }
@@ -807,12 +807,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// IsSync=1 runs first on the open connection, then IsSync2 or IsSync3. If IssyncDb is
+        /// IsSync=1 runs first on the open connection, then IsSync2 or IsSync3. If CurrentOnlineDb is
         /// neither 1 nor 2, the first update simply runs again.
         /// </summary>
         private void UpdateSeizedVehicleIntoOfflineServer(SeizedVehicleVM item)
@@ -824,21 +824,21 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update SeizedVehicle set IsSync=1 where Id =" + item.Id;
-                int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                cmd.ExecuteNonQuery();
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedVehicle set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update SeizedVehicle set IsSync3=1 where Id =" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -909,7 +909,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -926,7 +926,7 @@ namespace DigitalMalkhana.WFA
                     // The delete has no try of its own, so a failure skips the insert and shows
                     // the message.
                     DeleteExistingData1("delete from SeizedGoodsMovement where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     // Records already flagged IsSync2 get no insert, but the delete above has
                     // already run for their entry.
                     if (item.IsSync2 == false)
@@ -965,10 +965,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser",item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedGoodsMovementIntoOfflineServer(item);
                         }
@@ -977,21 +977,21 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
             {
                 // Set before the connection-string check, so it becomes true even without a second
                 // database. The movement updater does not read it.
-                synccount = true;
+                secondDbBlockEntered = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Removes every row with this EntryId and IsSeizedGoods from the second online
                     // database. A failure here is caught by this block only, after the first
                     // database has already been handled.
                     DeleteExistingData2("delete from SeizedGoodsMovement where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     if (item.IsSync3 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
@@ -1025,10 +1025,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedGoodsMovementIntoOfflineServer(item);
                         }
@@ -1037,12 +1037,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
         /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSeizedGoodsMovementIntoOfflineServer(SeizedGoodsMovementVM item)
@@ -1054,21 +1054,21 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update SeizedGoodsMovement set IsSync=1 where Id =" + item.Id;
-                int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                cmd.ExecuteNonQuery();
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedGoodsMovement set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update SeizedGoodsMovement set IsSync3=1 where Id =" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -1102,7 +1102,7 @@ namespace DigitalMalkhana.WFA
                     // "ID" reads the Id column. NULL seized, order, destruction, decided, create
                     // and modify dates all become today's date, so every date sent online holds a
                     // value. Text columns are read with ToString(), which gives an empty string
-                    // for NULL, so the ToString() calls on these fields below never meet null.
+                    // for NULL.
                     SeizedGoodsVM goodsVm = new SeizedGoodsVM
                     {
                         Id = ((int)dt.Rows[i]["ID"]),
@@ -1157,7 +1157,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1185,42 +1185,41 @@ namespace DigitalMalkhana.WFA
 
                 if (FrmMDI.OnlineServerDbConnection != "")
                 {
-                   IssyncDb = 1;
-                    bool val = item.IsSync2;
+                   CurrentOnlineDb = 1;
                     var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
                     var cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
                     // Records already flagged IsSync2 get no insert here.
-                    if (val == false)
+                    if (item.IsSync2 == false)
                     {
                         cmd.CommandText =
                             "INSERT INTO SeizedGoods (EntryTypeId,MudNo, FIRNo, SeizedDate, EntryPerson, IOName, UnderSectionOne, CaseTypeOne, UnderSectionTwo, CaseTypeTwo, UnderSectionThree, CaseTypeThree, Description, Status, Court, DestOrderDate, DestDate, CaseProperty, Head, Location, Year, IsCaseDecided, CaseDecidedDate, Owner, CctnsSlNoOrGDNo, Banam, IsSync, IsSync2, IsDelete, CreateDate, CreateUser, ModifyDate, ModifyUser,PoliceStation,Cash,Gold,AntiqueItem) VALUES (@EntryTypeId,@MudNo, @FIRNo, @SeizedDate, @EntryPerson, @IOName, @UnderSectionOne, @CaseTypeOne, @UnderSectionTwo, @CaseTypeTwo, @UnderSectionThree, @CaseTypeThree, @Description, @Status, @Court, @DestOrderDate, @DestDate, @CaseProperty, @Head, @Location, @Year, @IsCaseDecided, @CaseDecidedDate, @Owner, @CctnsSlNoOrGDNo, @Banam, @IsSync, @IsSync2, @IsDelete, @CreateDate, @CreateUser, @ModifyDate, @ModifyUser,@PoliceStation, @cash,@Gold,@AntiqueItem)";
                         cmd.Parameters.AddWithValue("@EntryTypeId", item.EntryTypeId);
-                        cmd.Parameters.AddWithValue("@MudNo", item.MudNo.ToString());
-                        cmd.Parameters.AddWithValue("@FIRNo", item.FIRNo.ToString());
+                        cmd.Parameters.AddWithValue("@MudNo", item.MudNo);
+                        cmd.Parameters.AddWithValue("@FIRNo", item.FIRNo);
                         cmd.Parameters.AddWithValue("@SeizedDate", Convert.ToDateTime(item.SeizedDate));
-                        cmd.Parameters.AddWithValue("@EntryPerson", item.EntryPerson.ToString());
-                        cmd.Parameters.AddWithValue("@IOName", item.IOName.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionOne", item.UnderSectionOne.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeOne", item.CaseTypeOne.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionTwo", item.UnderSectionTwo.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeTwo", item.CaseTypeTwo.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionThree", item.UnderSectionThree.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeThree", item.CaseTypeThree.ToString());
-                        cmd.Parameters.AddWithValue("@Description", item.Description.ToString());
-                        cmd.Parameters.AddWithValue("@Status", item.Status.ToString());
-                        cmd.Parameters.AddWithValue("@Court", item.Court.ToString());
+                        cmd.Parameters.AddWithValue("@EntryPerson", item.EntryPerson);
+                        cmd.Parameters.AddWithValue("@IOName", item.IOName);
+                        cmd.Parameters.AddWithValue("@UnderSectionOne", item.UnderSectionOne);
+                        cmd.Parameters.AddWithValue("@CaseTypeOne", item.CaseTypeOne);
+                        cmd.Parameters.AddWithValue("@UnderSectionTwo", item.UnderSectionTwo);
+                        cmd.Parameters.AddWithValue("@CaseTypeTwo", item.CaseTypeTwo);
+                        cmd.Parameters.AddWithValue("@UnderSectionThree", item.UnderSectionThree);
+                        cmd.Parameters.AddWithValue("@CaseTypeThree", item.CaseTypeThree);
+                        cmd.Parameters.AddWithValue("@Description", item.Description);
+                        cmd.Parameters.AddWithValue("@Status", item.Status);
+                        cmd.Parameters.AddWithValue("@Court", item.Court);
                         cmd.Parameters.AddWithValue("@DestOrderDate", item.DestOrderDate);
                         cmd.Parameters.AddWithValue("@DestDate", item.DestDate);
-                        cmd.Parameters.AddWithValue("@CaseProperty", item.CaseProperty.ToString());
-                        cmd.Parameters.AddWithValue("@Head", item.Head.ToString());
-                        cmd.Parameters.AddWithValue("@Location", item.Location.ToString());
-                        cmd.Parameters.AddWithValue("@Year", item.Year.ToString());
+                        cmd.Parameters.AddWithValue("@CaseProperty", item.CaseProperty);
+                        cmd.Parameters.AddWithValue("@Head", item.Head);
+                        cmd.Parameters.AddWithValue("@Location", item.Location);
+                        cmd.Parameters.AddWithValue("@Year", item.Year);
                         cmd.Parameters.AddWithValue("@IsCaseDecided", item.IsCaseDecided);
                         cmd.Parameters.AddWithValue("@CaseDecidedDate", item.CaseDecidedDate);
-                        cmd.Parameters.AddWithValue("@Owner", item.Owner.ToString());
-                        cmd.Parameters.AddWithValue("@CctnsSlNoOrGDNo", item.CctnsSlNoOrGDNo.ToString());
-                        cmd.Parameters.AddWithValue("@Banam", item.Banam.ToString());
+                        cmd.Parameters.AddWithValue("@Owner", item.Owner);
+                        cmd.Parameters.AddWithValue("@CctnsSlNoOrGDNo", item.CctnsSlNoOrGDNo);
+                        cmd.Parameters.AddWithValue("@Banam", item.Banam);
                         cmd.Parameters.AddWithValue("@IsSync", 1);
                         cmd.Parameters.AddWithValue("@IsSync2", 1);
                         cmd.Parameters.AddWithValue("@IsDelete", item.IsDelete);
@@ -1233,12 +1232,12 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@Gold", item.Gold);
                         cmd.Parameters.AddWithValue("@AntiqueItem", item.AntiqueItem);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
                         // The local row is marked only after the insert reports a row. A failed
                         // insert leaves it at IsSync=0 for the next run.
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedGoodsIntoOfflineServer(item);
                         }
@@ -1250,55 +1249,54 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
             {
                 // Set before the connection-string check, so it becomes true even without a second
                 // database. The SeizedGoods updater does not read it.
-                synccount = true;
+                secondDbBlockEntered = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Unlike the first database, this delete has no try of its own. A failure here
                     // skips the insert into the second database and shows the message.
                     DeleteExistingData2("delete from SeizedGoods where firno = '" + item.FIRNo?.Replace("'", "''") + "' and MudNo = '" + item.MudNo?.Replace("'", "''") + "' ");
-                   IssyncDb = 2;
-                    bool val = item.IsSync3;
+                   CurrentOnlineDb = 2;
                     var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     var cmd = conn.CreateCommand();
                     cmd.CommandType = CommandType.Text;
                     // Records already flagged IsSync3 get no insert here.
-                    if (val == false)
+                    if (item.IsSync3 == false)
                     {
                         cmd.CommandText =
                             "INSERT INTO SeizedGoods (EntryTypeId,MudNo, FIRNo, SeizedDate, EntryPerson, IOName, UnderSectionOne, CaseTypeOne, UnderSectionTwo, CaseTypeTwo, UnderSectionThree, CaseTypeThree, Description, Status, Court, DestOrderDate, DestDate, CaseProperty, Head, Location, Year, IsCaseDecided, CaseDecidedDate, Owner, CctnsSlNoOrGDNo, Banam, IsSync, IsSync3, IsDelete, CreateDate, CreateUser, ModifyDate, ModifyUser,PoliceStation,Cash,Gold,AntiqueItem) VALUES (@EntryTypeId,@MudNo, @FIRNo, @SeizedDate, @EntryPerson, @IOName, @UnderSectionOne, @CaseTypeOne, @UnderSectionTwo, @CaseTypeTwo, @UnderSectionThree, @CaseTypeThree, @Description, @Status, @Court, @DestOrderDate, @DestDate, @CaseProperty, @Head, @Location, @Year, @IsCaseDecided, @CaseDecidedDate, @Owner, @CctnsSlNoOrGDNo, @Banam, @IsSync, @IsSync3, @IsDelete, @CreateDate, @CreateUser, @ModifyDate, @ModifyUser,@PoliceStation, @cash,@Gold,@AntiqueItem)";
                         cmd.Parameters.AddWithValue("@EntryTypeId", item.EntryTypeId);
-                        cmd.Parameters.AddWithValue("@MudNo", item.MudNo.ToString());
-                        cmd.Parameters.AddWithValue("@FIRNo", item.FIRNo.ToString());
+                        cmd.Parameters.AddWithValue("@MudNo", item.MudNo);
+                        cmd.Parameters.AddWithValue("@FIRNo", item.FIRNo);
                         cmd.Parameters.AddWithValue("@SeizedDate", Convert.ToDateTime(item.SeizedDate));
-                        cmd.Parameters.AddWithValue("@EntryPerson", item.EntryPerson.ToString());
-                        cmd.Parameters.AddWithValue("@IOName", item.IOName.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionOne", item.UnderSectionOne.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeOne", item.CaseTypeOne.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionTwo", item.UnderSectionTwo.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeTwo", item.CaseTypeTwo.ToString());
-                        cmd.Parameters.AddWithValue("@UnderSectionThree", item.UnderSectionThree.ToString());
-                        cmd.Parameters.AddWithValue("@CaseTypeThree", item.CaseTypeThree.ToString());
-                        cmd.Parameters.AddWithValue("@Description", item.Description.ToString());
-                        cmd.Parameters.AddWithValue("@Status", item.Status.ToString());
-                        cmd.Parameters.AddWithValue("@Court", item.Court.ToString());
+                        cmd.Parameters.AddWithValue("@EntryPerson", item.EntryPerson);
+                        cmd.Parameters.AddWithValue("@IOName", item.IOName);
+                        cmd.Parameters.AddWithValue("@UnderSectionOne", item.UnderSectionOne);
+                        cmd.Parameters.AddWithValue("@CaseTypeOne", item.CaseTypeOne);
+                        cmd.Parameters.AddWithValue("@UnderSectionTwo", item.UnderSectionTwo);
+                        cmd.Parameters.AddWithValue("@CaseTypeTwo", item.CaseTypeTwo);
+                        cmd.Parameters.AddWithValue("@UnderSectionThree", item.UnderSectionThree);
+                        cmd.Parameters.AddWithValue("@CaseTypeThree", item.CaseTypeThree);
+                        cmd.Parameters.AddWithValue("@Description", item.Description);
+                        cmd.Parameters.AddWithValue("@Status", item.Status);
+                        cmd.Parameters.AddWithValue("@Court", item.Court);
                         cmd.Parameters.AddWithValue("@DestOrderDate", item.DestOrderDate);
                         cmd.Parameters.AddWithValue("@DestDate", item.DestDate);
-                        cmd.Parameters.AddWithValue("@CaseProperty", item.CaseProperty.ToString());
-                        cmd.Parameters.AddWithValue("@Head", item.Head.ToString());
-                        cmd.Parameters.AddWithValue("@Location", item.Location.ToString());
-                        cmd.Parameters.AddWithValue("@Year", item.Year.ToString());
+                        cmd.Parameters.AddWithValue("@CaseProperty", item.CaseProperty);
+                        cmd.Parameters.AddWithValue("@Head", item.Head);
+                        cmd.Parameters.AddWithValue("@Location", item.Location);
+                        cmd.Parameters.AddWithValue("@Year", item.Year);
                         cmd.Parameters.AddWithValue("@IsCaseDecided", item.IsCaseDecided);
                         cmd.Parameters.AddWithValue("@CaseDecidedDate", item.CaseDecidedDate);
-                        cmd.Parameters.AddWithValue("@Owner", item.Owner.ToString());
-                        cmd.Parameters.AddWithValue("@CctnsSlNoOrGDNo", item.CctnsSlNoOrGDNo.ToString());
-                        cmd.Parameters.AddWithValue("@Banam", item.Banam.ToString());
+                        cmd.Parameters.AddWithValue("@Owner", item.Owner);
+                        cmd.Parameters.AddWithValue("@CctnsSlNoOrGDNo", item.CctnsSlNoOrGDNo);
+                        cmd.Parameters.AddWithValue("@Banam", item.Banam);
                         cmd.Parameters.AddWithValue("@IsSync", 1);
                         cmd.Parameters.AddWithValue("@IsSync3", 1);
                         cmd.Parameters.AddWithValue("@IsDelete", item.IsDelete);
@@ -1311,10 +1309,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@Gold", item.Gold);
                         cmd.Parameters.AddWithValue("@AntiqueItem", item.AntiqueItem);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSeizedGoodsIntoOfflineServer(item);
                         }
@@ -1326,14 +1324,14 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
 
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
         /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSeizedGoodsIntoOfflineServer(SeizedGoodsVM item)
@@ -1346,21 +1344,21 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandText = "Update SeizedGoods set IsSync=1 where Id =" + item.Id;
                 conn.Open();
 
-                int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                cmd.ExecuteNonQuery();
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update SeizedGoods set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update SeizedGoods set IsSync3=1 where Id =" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1429,7 +1427,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1444,7 +1442,7 @@ namespace DigitalMalkhana.WFA
                     // online database, not only an earlier copy of this release. The delete has no
                     // try of its own, so a failure skips the insert.
                     DeleteExistingData1("delete from GoodsRelease where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     // Records already flagged IsSync2 get no insert here.
                     if (item.IsSync2 == false)
                     {
@@ -1471,10 +1469,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                          conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateGoodsReleaseIntoOfflineServer(item);
                         }
@@ -1485,20 +1483,20 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
             {
                 // Set before the connection-string check, so it becomes true even without a second
                 // database. The GoodsRelease updater does not read it.
-                synccount = true;
+                secondDbBlockEntered = true;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Removes every release row with this EntryId and IsSeizedGoods from the second
                     // online database. A failure skips the insert there.
                     DeleteExistingData2("delete from GoodsRelease where EntryId = '" + item.EntryId.ToString() + "' and IsSeizedGoods = '" + Convert.ToInt32(item.IsSeizedGoods) + "'");
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     if (item.IsSync3 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
@@ -1524,10 +1522,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateGoodsReleaseIntoOfflineServer(item);
                         }
@@ -1538,12 +1536,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
         /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateGoodsReleaseIntoOfflineServer(GoodsReleaseVM item)
@@ -1555,22 +1553,22 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update GoodsRelease set IsSync=1 where Id =" + item.Id;
-                int x1 = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                cmd.ExecuteNonQuery();
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update GoodsRelease set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update GoodsRelease set IsSync3=1 where Id =" + item.Id;
                 }
 
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1619,7 +1617,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1640,17 +1638,17 @@ namespace DigitalMalkhana.WFA
                 // the column types.
                 cmd.CommandText = "insert into BackupInfo(BackupDate,CreateUser,IsSync) values ('" + item.BackupDate.ToString("yyyy-MM-dd") + "','" + item.CreateUser.ToString() + "','" + 1 + "')";
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateBackupInfoIntoOfflineServer(item);
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -1659,16 +1657,16 @@ namespace DigitalMalkhana.WFA
                 {
                     // Set before the insert is tried, so later single-column updates on this
                     // instance write IsSync=2 even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
                     cmd1.CommandText = "insert into BackupInfo(BackupDate,CreateUser,IsSync) values ('" + item.BackupDate.ToString("yyyy-MM-dd") + "','" + item.CreateUser.ToString() + "','" + 1 + "')";
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateBackupInfoIntoOfflineServer(item);
                     }
@@ -1676,12 +1674,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise. Either value keeps the row out
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise. Either value keeps the row out
         /// of the IsSync=0 selection.
         /// </summary>
         private void UpdateBackupInfoIntoOfflineServer(BackupInfoVM item)
@@ -1691,7 +1689,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update BackupInfo Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -1700,12 +1698,12 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update BackupInfo Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -1755,7 +1753,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1778,17 +1776,17 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@EmailAppPassword", item.EmailAppPassword);
                 cmd.Parameters.AddWithValue("@IsSync", 1);
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateSystemConfigurationIntoOfflineServer(item);
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -1796,7 +1794,7 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Set before the insert is tried, so it stays true even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -1807,10 +1805,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@EmailAppPassword", item.EmailAppPassword);
                     cmd1.Parameters.AddWithValue("@IsSync", 1);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateSystemConfigurationIntoOfflineServer(item);
                     }
@@ -1818,12 +1816,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise.
         /// </summary>
         private void UpdateSystemConfigurationIntoOfflineServer(SystemConfigurationVM item)
         {
@@ -1832,7 +1830,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update SystemConfiguration Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -1841,12 +1839,12 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update SystemConfiguration Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -1917,7 +1915,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -1929,7 +1927,7 @@ namespace DigitalMalkhana.WFA
                 {
                     // Must be set before the insert, because the local update called on success
                     // reads it.
-                    IssyncDb = 1;
+                    CurrentOnlineDb = 1;
                     if (item.IsSync2 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection);
@@ -1961,10 +1959,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyDate", item.ModifyDate);
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSummonIntoOfflineServer(item);
                         }
@@ -1974,7 +1972,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -1983,9 +1981,9 @@ namespace DigitalMalkhana.WFA
                 {
                     // Set only when a second connection string exists. The Summon updater does not
                     // read it.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     // From here on the local update marks IsSync3.
-                    IssyncDb = 2;
+                    CurrentOnlineDb = 2;
                     if (item.IsSync3 == false)
                     {
                         var conn = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
@@ -2017,10 +2015,10 @@ namespace DigitalMalkhana.WFA
                         cmd.Parameters.AddWithValue("@ModifyDate", item.ModifyDate);
                         cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                         conn.Open();
-                        var x = cmd.ExecuteNonQuery();
+                        var rowsAffected = cmd.ExecuteNonQuery();
                         conn.Close();
 
-                        if (x > 0)
+                        if (rowsAffected > 0)
                         {
                             UpdateSummonIntoOfflineServer(item);
                         }
@@ -2030,11 +2028,11 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to IssyncDb. With any other
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
         /// value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSummonIntoOfflineServer(SummonVM item)
@@ -2046,21 +2044,21 @@ namespace DigitalMalkhana.WFA
                 cmd.CommandType = CommandType.Text;
                 conn.Open();
                 cmd.CommandText = "Update Summon set IsSync=1 where Id =" + item.Id;
-                int x = cmd.ExecuteNonQuery();
-                if (IssyncDb == 1)
+                cmd.ExecuteNonQuery();
+                if (CurrentOnlineDb == 1)
                 {
                     cmd.CommandText = "Update Summon set IsSync2=1 where Id =" + item.Id;
                 }
-                else if (IssyncDb == 2)
+                else if (CurrentOnlineDb == 2)
                 {
                     cmd.CommandText = "Update Summon set IsSync3=1 where Id =" + item.Id;
                 }
-                int xy2 = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2069,7 +2067,7 @@ namespace DigitalMalkhana.WFA
         #region SeizedCash
         /// <summary>
         /// Reads SeizedCash rows and inserts each into every configured online database, marking
-        /// the local IsSync as 1 or 2 through synccount.
+        /// the local IsSync as 1 or 2 through secondDbBlockEntered.
         /// </summary>
         public bool SeizedCashSync()
         {
@@ -2160,7 +2158,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -2220,17 +2218,17 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                 cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);                
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateSeizedCashIntoOfflineServer(item);
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -2238,7 +2236,7 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Set before the insert is tried, so it stays true even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -2285,10 +2283,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                     cmd1.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateSeizedCashIntoOfflineServer(item);
                     }
@@ -2296,12 +2294,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise.
         /// </summary>
         private void UpdateSeizedCashIntoOfflineServer(SeizedCashVM item)
         {
@@ -2310,7 +2308,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update SeizedCash Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -2319,12 +2317,12 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update SeizedCash Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2402,7 +2400,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -2451,17 +2449,17 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                 cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateSeizedGoldIntoOfflineServer(item);
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -2469,7 +2467,7 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Set before the insert is tried, so it stays true even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -2506,10 +2504,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                     cmd1.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateSeizedGoldIntoOfflineServer(item);
                     }
@@ -2517,12 +2515,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise.
         /// </summary>
         private void UpdateSeizedGoldIntoOfflineServer(SeizedGoldVM item)
         {
@@ -2531,7 +2529,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update SeizedGold Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -2540,12 +2538,12 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update SeizedGold Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2606,7 +2604,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
                 return false;
             }
         }
@@ -2638,17 +2636,17 @@ namespace DigitalMalkhana.WFA
                 cmd.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                 cmd.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);                
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                int rowsAffected = cmd.ExecuteNonQuery();
                 conn.Close();
 
-                if (x > 0)
+                if (rowsAffected > 0)
                 {
                     UpdateSeizedAntiquesIntoOfflineServer(item);
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
             try
@@ -2656,7 +2654,7 @@ namespace DigitalMalkhana.WFA
                 if (FrmMDI.OnlineServerDbConnection1 != "")
                 {
                     // Set before the insert is tried, so it stays true even if this insert fails.
-                    synccount = true;
+                    secondDbBlockEntered = true;
                     SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -2677,10 +2675,10 @@ namespace DigitalMalkhana.WFA
                     cmd1.Parameters.AddWithValue("@ModifyUser", item.ModifyUser);
                     cmd1.Parameters.AddWithValue("@PoliceStation", item.PoliceStation);
                     conn1.Open();
-                    int x1 = cmd1.ExecuteNonQuery();
+                    int rowsAffected = cmd1.ExecuteNonQuery();
                     conn1.Close();
 
-                    if (x1 > 0)
+                    if (rowsAffected > 0)
                     {
                         UpdateSeizedAntiquesIntoOfflineServer(item);
                     }
@@ -2688,12 +2686,12 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         /// <summary>
-        /// Writes IsSync=2 when synccount is true and 1 otherwise.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise.
         /// </summary>
         private void UpdateSeizedAntiquesIntoOfflineServer(SeizedAntiquesVM item)
         {
@@ -2702,7 +2700,7 @@ namespace DigitalMalkhana.WFA
                 SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
                 SqlCommand cmd = conn.CreateCommand();
                 cmd.CommandType = CommandType.Text;
-                if (synccount == true)
+                if (secondDbBlockEntered == true)
                 {
                     cmd.CommandText = "Update seizedAntiqueItem Set IsSync=2 Where Id=" + item.Id;
                 }
@@ -2711,12 +2709,12 @@ namespace DigitalMalkhana.WFA
                     cmd.CommandText = "Update seizedAntiqueItem Set IsSync=1 Where Id=" + item.Id;
                 }
                 conn.Open();
-                int x = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
                 conn.Close();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2733,7 +2731,6 @@ namespace DigitalMalkhana.WFA
             SqlCommand cmd = conn.CreateCommand();
             cmd.CommandType = CommandType.Text;
             cmd.CommandText = CommandText;
-            var dt = new DataTable();
             conn.Open();
             cmd.ExecuteNonQuery();
             conn.Close();
@@ -2750,7 +2747,6 @@ namespace DigitalMalkhana.WFA
             SqlCommand cmd = conn.CreateCommand();
             cmd.CommandType = CommandType.Text;
             cmd.CommandText = CommandText;
-            var dt = new DataTable();
             conn.Open();
             cmd.ExecuteNonQuery();
             conn.Close();
