@@ -10,11 +10,11 @@ namespace DigitalMalkhana.WFA
     /// Copies unsynced rows from the local database to the first online database, and to a second
     /// one when its connection string is not empty. Two marking schemes are used. UserType,
     /// BackupInfo, SystemConfiguration, SeizedCash, SeizedGold and seizedAntiqueItem keep a single
-    /// IsSync column, set to 1 or 2 depending on secondDbBlockEntered. Users, EntryType, SeizedVehicle,
-    /// SeizedGoodsMovement, SeizedGoods, GoodsRelease and Summon also carry IsSync2 and IsSync3,
-    /// one flag per online database, chosen through CurrentOnlineDb. secondDbBlockEntered, CurrentOnlineDb and whereClause are
-    /// instance fields shared by every item and every table, so one instance must not run two sync
-    /// methods at the same time.
+    /// IsSync column, set to 1 or 2 depending on secondDbBlockEntered. Users, EntryType,
+    /// SeizedVehicle, SeizedGoodsMovement, SeizedGoods, GoodsRelease and Summon also carry IsSync2
+    /// and IsSync3, one flag per online database, chosen through CurrentOnlineDb.
+    /// secondDbBlockEntered, CurrentOnlineDb and whereClause are instance fields shared by every
+    /// item and every table, so one instance must not run two sync methods at the same time.
     /// </summary>
     public class DataSyncLocalToServer
     {
@@ -132,8 +132,8 @@ namespace DigitalMalkhana.WFA
 
             // This block runs even when the first database failed, because that block caught its
             // own exception. Worked case on a fresh instance with both databases set: the first
-            // insert marks the row IsSync=1, then this block sets secondDbBlockEntered and its insert marks
-            // the same row IsSync=2.
+            // insert marks the row IsSync=1, then this block sets secondDbBlockEntered and its
+            // insert marks the same row IsSync=2.
             try
             {
                 if (FrmMDI.OnlineServerDbConnection1 != "")
@@ -166,8 +166,8 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise. Either value keeps the row out
-        /// of the IsSync=0 selection.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise. Either value keeps
+        /// the row out of the IsSync=0 selection.
         /// </summary>
         private void UpdateUserTypeIntoOfflineServer(UserTypeVM item)
         {
@@ -320,8 +320,8 @@ namespace DigitalMalkhana.WFA
                     // database block sets the value back to 1 before its own insert.
                     CurrentOnlineDb = 2;
                     using SqlConnection conn1 = new SqlConnection(FrmMDI.OnlineServerDbConnection1);
-                    // The Users updater does not read secondDbBlockEntered. It still carries over to any
-                    // single-column table synced later on this instance.
+                    // The Users updater does not read secondDbBlockEntered. It still carries over
+                    // to any single-column table synced later on this instance.
                     secondDbBlockEntered = true;
                     SqlCommand cmd1 = conn1.CreateCommand();
                     cmd1.CommandType = CommandType.Text;
@@ -362,8 +362,8 @@ namespace DigitalMalkhana.WFA
         /// <summary>
         /// Runs two updates on one open connection. IsSync=1 comes first, so the row leaves the
         /// IsSync=0 selection even if the other database is never reached. Then IsSync2 or IsSync3
-        /// is set according to CurrentOnlineDb. When CurrentOnlineDb is neither 1 nor 2, the text is not replaced
-        /// and the IsSync=1 update simply runs again.
+        /// is set according to CurrentOnlineDb. When CurrentOnlineDb is neither 1 nor 2, the text
+        /// is not replaced and the IsSync=1 update simply runs again.
         /// </summary>
         private void UpdateUsersIntoOfflineServer(UsersVM item)
         {
@@ -480,8 +480,8 @@ namespace DigitalMalkhana.WFA
 
             try
             {
-                // secondDbBlockEntered and CurrentOnlineDb are set before the connection-string check, so both
-                // change even when no second database is configured.
+                // secondDbBlockEntered and CurrentOnlineDb are set before the connection-string
+                // check, so both change even when no second database is configured.
                 secondDbBlockEntered = true;
                 CurrentOnlineDb = 2;
                 if (FrmMDI.OnlineServerDbConnection1 != "")
@@ -512,7 +512,8 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 when CurrentOnlineDb is 1 and IsSync3 for any other value.
+        /// Sets IsSync=1 first, then IsSync2 when CurrentOnlineDb is 1 and IsSync3 for any other
+        /// value.
         /// </summary>
         private void UpdateEntryTypeIntoOfflineServer(EntryTypeVM item)
         {
@@ -812,8 +813,8 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// IsSync=1 runs first on the open connection, then IsSync2 or IsSync3. If CurrentOnlineDb is
-        /// neither 1 nor 2, the first update simply runs again.
+        /// IsSync=1 runs first on the open connection, then IsSync2 or IsSync3. If CurrentOnlineDb
+        /// is neither 1 nor 2, the first update simply runs again.
         /// </summary>
         private void UpdateSeizedVehicleIntoOfflineServer(SeizedVehicleVM item)
         {
@@ -1042,8 +1043,8 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
-        /// value, the IsSync=1 update runs a second time.
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any
+        /// other value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSeizedGoodsMovementIntoOfflineServer(SeizedGoodsMovementVM item)
         {
@@ -1331,8 +1332,8 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
-        /// value, the IsSync=1 update runs a second time.
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any
+        /// other value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSeizedGoodsIntoOfflineServer(SeizedGoodsVM item)
         {
@@ -1541,8 +1542,8 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
-        /// value, the IsSync=1 update runs a second time.
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any
+        /// other value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateGoodsReleaseIntoOfflineServer(GoodsReleaseVM item)
         {
@@ -1679,8 +1680,8 @@ namespace DigitalMalkhana.WFA
         }
 
         /// <summary>
-        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise. Either value keeps the row out
-        /// of the IsSync=0 selection.
+        /// Writes IsSync=2 when secondDbBlockEntered is true and 1 otherwise. Either value keeps
+        /// the row out of the IsSync=0 selection.
         /// </summary>
         private void UpdateBackupInfoIntoOfflineServer(BackupInfoVM item)
         {
@@ -2032,8 +2033,8 @@ namespace DigitalMalkhana.WFA
             }
         }
         /// <summary>
-        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any other
-        /// value, the IsSync=1 update runs a second time.
+        /// Sets IsSync=1 first, then IsSync2 or IsSync3 according to CurrentOnlineDb. With any
+        /// other value, the IsSync=1 update runs a second time.
         /// </summary>
         private void UpdateSummonIntoOfflineServer(SummonVM item)
         {
