@@ -157,7 +157,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "FrmBarcodeViewer";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmReportViewer_FormClosing);
-            this.Load += new System.EventHandler(this.FrmBarcodeViewer_Load);
+            this.Load += new System.EventHandler(this.FrmReportViewer_Load);
             this.panelBarTitle.ResumeLayout(false);
             this.panelBarTitle.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.btnMaximize)).EndInit();

@@ -83,8 +83,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
         protected override void OnPaint(PaintEventArgs e)
         {
             // The grip square is filled with light grey before the grip glyph is drawn over it.
-            SolidBrush blueBrush = new SolidBrush(Color.FromArgb(244, 244, 244));
-            e.Graphics.FillRectangle(blueBrush, sizeGripRectangle);
+            SolidBrush gripBrush = new SolidBrush(Color.FromArgb(244, 244, 244));
+            e.Graphics.FillRectangle(gripBrush, sizeGripRectangle);
 
             base.OnPaint(e);
             ControlPaint.DrawSizeGrip(e.Graphics, Color.Transparent, sizeGripRectangle);
@@ -116,8 +116,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
             SendMessage(this.Handle, 0x112, 0xf012, 0);
         }
 
-        private int lx, ly;
-        private int sw, sh;
+        private int restoreX, restoreY;
+        private int restoreWidth, restoreHeight;
         /// <summary>
         /// Puts back the size and position saved by the last maximize.
         /// </summary>
@@ -125,8 +125,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
         {
             btnMaximize.Visible = true;
             btnRestore.Visible = false;
-            this.Size = new Size(sw, sh);
-            this.Location = new Point(lx, ly);
+            this.Size = new Size(restoreWidth, restoreHeight);
+            this.Location = new Point(restoreX, restoreY);
         }
 
         private void btnMinimize_Click(object sender, EventArgs e)
@@ -140,10 +140,10 @@ namespace DigitalMalkhana.WFA.ReportViewer
         /// </summary>
         private void btnMaximize_Click(object sender, EventArgs e)
         {
-            lx = this.Location.X;
-            ly = this.Location.Y;
-            sw = this.Size.Width;
-            sh = this.Size.Height;
+            restoreX = this.Location.X;
+            restoreY = this.Location.Y;
+            restoreWidth = this.Size.Width;
+            restoreHeight = this.Size.Height;
             btnMaximize.Visible = false;
             btnRestore.Visible = true;
 
@@ -185,7 +185,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
         /// shows a blank report. Any exception from building, rendering or saving ends in a message
         /// box.
         /// </summary>
-        private void FrmBarcodeViewer_Load(object sender, EventArgs e)
+        private void FrmReportViewer_Load(object sender, EventArgs e)
         {
             try
             {
@@ -255,29 +255,29 @@ namespace DigitalMalkhana.WFA.ReportViewer
         {
             try
             {
-                string projectDirectory = Application.StartupPath + "\\UserData\\Temporary";
+                string tempDirectory = Application.StartupPath + "\\UserData\\Temporary";
                 byte[] bytes = reportViewer.LocalReport.Render("PDF");
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.Filter = "*PDF files (*.pdf)|*.pdf";
                 saveFileDialog.FilterIndex = 2;
                 saveFileDialog.RestoreDirectory = true;
 
-                if (!Directory.Exists(projectDirectory))
+                if (!Directory.Exists(tempDirectory))
                 {
-                    Directory.CreateDirectory(projectDirectory);
+                    Directory.CreateDirectory(tempDirectory);
                 }
 
                 // This changes the working directory of the whole process, and it stays changed
                 // after this window closes.
-                Directory.SetCurrentDirectory(projectDirectory);
-                FileStream fs = new FileStream(projectDirectory + "\\" + fileName, FileMode.Create);
+                Directory.SetCurrentDirectory(tempDirectory);
+                FileStream fs = new FileStream(tempDirectory + "\\" + fileName, FileMode.Create);
                 fs.Write(bytes, 0, bytes.Length);
                 fs.Close();
 
                 UserFunction userFunction = new UserFunction();
                 // The PDF is opened from the temporary folder. This window closes right after, so
                 // the report is not left on screen here.
-                userFunction.OpenLink(Path.Combine(projectDirectory, fileName));
+                userFunction.OpenLink(Path.Combine(tempDirectory, fileName));
                 ClearRecords();
                 this.Close();
             }
@@ -305,19 +305,19 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             foreach (DataRow row in _datatable.Rows)
             {
-                string messageCode = Convert.ToString(row["BarcodeText"]);
+                string barcodeText = Convert.ToString(row["BarcodeText"]);
 
                 // Rows whose BarcodeText is null, DBNull or empty get no image. Convert.ToString
                 // turns DBNull into an empty string.
-                if (messageCode != ""
-                   && messageCode != null
-                   && messageCode != string.Empty)
+                if (barcodeText != ""
+                   && barcodeText != null
+                   && barcodeText != string.Empty)
                 {
                     using (MemoryStream memory = new MemoryStream())
                     {
                         // The width grows with the text at 32 pixels per character, and the height
                         // is fixed at 80. A 5-character code gives a 160 by 80 bitmap.
-                        using (Bitmap bitMap = new Bitmap(messageCode.Length * 32, 80))
+                        using (Bitmap bitMap = new Bitmap(barcodeText.Length * 32, 80))
                         {
                             using (Graphics graphics = Graphics.FromImage(bitMap))
                             {
@@ -328,7 +328,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                                 SolidBrush solidBrushBlack = new SolidBrush(Color.Black);
                                 // The asterisks are the start and stop characters that Code 39
                                 // barcode fonts need to form a scannable code.
-                                graphics.DrawString("*" + messageCode + "*", fontBarcode, solidBrushBlack, pointBarcode);
+                                graphics.DrawString("*" + barcodeText + "*", fontBarcode, solidBrushBlack, pointBarcode);
                             }
                             // The image is saved after the Graphics is disposed, so all drawing is
                             // flushed into the bitmap before it is encoded.
