@@ -257,10 +257,6 @@ namespace DigitalMalkhana.WFA.ReportViewer
             {
                 string tempDirectory = Application.StartupPath + "\\UserData\\Temporary";
                 byte[] bytes = reportViewer.LocalReport.Render("PDF");
-                SaveFileDialog saveFileDialog = new SaveFileDialog();
-                saveFileDialog.Filter = "*PDF files (*.pdf)|*.pdf";
-                saveFileDialog.FilterIndex = 2;
-                saveFileDialog.RestoreDirectory = true;
 
                 if (!Directory.Exists(tempDirectory))
                 {
@@ -334,7 +330,6 @@ namespace DigitalMalkhana.WFA.ReportViewer
                             // flushed into the bitmap before it is encoded.
                             bitMap.Save(memory, ImageFormat.Png);
 
-                            Bitmap objBitmap = (Bitmap)bitMap.Clone();
                             string base64String = Convert.ToBase64String(memory.ToArray());
                             row["BarcodeImage"] = base64String;
                         }
@@ -485,7 +480,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                             // as the photo whatever its type.
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
@@ -589,7 +584,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                         {
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
@@ -768,7 +763,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                         {
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
@@ -853,7 +848,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                         {
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
@@ -937,7 +932,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                         {
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
