@@ -419,19 +419,19 @@ namespace DigitalMalkhana.WFA.ReportViewer
             // entry type outside 1, 2, 3, 4 and 11 leaves the title empty.
             if (FrmMDI.GlobalLanguageId == 1)
             {
-                if (_entryType == 1) formName = "मालखाना प्रवेश";
-                else if (_entryType == 2) formName = "ऍफ़ एस एल प्रवेश";
-                else if (_entryType == 3) formName = "कुर्की प्रवेश ";
-                else if (_entryType == 4) formName = "अन्य प्रवेश";
-                else if (_entryType == 11) formName = "लावारिस प्रवेश";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) formName = "मालखाना प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) formName = "ऍफ़ एस एल प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) formName = "कुर्की प्रवेश ";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) formName = "अन्य प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) formName = "लावारिस प्रवेश";
             }
             else
             {
-                if (_entryType == 1) formName = "Malkhana Entry";
-                else if (_entryType == 2) formName = "FSL Entry";
-                else if (_entryType == 3) formName = "Kurki Entry";
-                else if (_entryType == 4) formName = "Others Entry";
-                else if (_entryType == 11) formName = "Unclaimed Entry";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) formName = "Malkhana Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) formName = "FSL Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) formName = "Kurki Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) formName = "Others Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) formName = "Unclaimed Entry";
             }
 
             if (_datatable.Rows.Count > 0)
@@ -442,14 +442,14 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
                 // An unmatched entry type adds no category folder, so the lookup falls to
                 // UserData\<FIR>\<article>\.
-                if (_entryType == 1) directoryPath += "Malkhana\\";
-                else if (_entryType == 2) directoryPath += "FSL\\";
-                else if (_entryType == 3) directoryPath += "Kurki\\";
-                else if (_entryType == 4) directoryPath += "Others\\";
-                else if (_entryType == 11) directoryPath += "Unclaimed\\";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) directoryPath += "Malkhana\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) directoryPath += "FSL\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) directoryPath += "Kurki\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) directoryPath += "Others\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) directoryPath += "Unclaimed\\";
 
                 // Type 11 folders are keyed by article number alone, without an FIR segment.
-                if (_entryType == 11)
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                 {
                     // Every run of characters other than ASCII letters and digits becomes one
                     // underscore, so "12/2023" becomes "12_2023" and "A-1 / B" becomes "A_1_B". A
@@ -515,11 +515,11 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             string fileName = "MalkhanaEntrySlip.pdf";
 
-            if (_entryType == 1) fileName = "MalkhanaEntrySlip.pdf";
-            else if (_entryType == 2) fileName = "FSLEntrySlip.pdf";
-            else if (_entryType == 3) fileName = "KurkiEntry.pdf";
-            else if (_entryType == 4) fileName = "OthersEntry.pdf";
-            else if (_entryType == 11) fileName = "UnclaimedEntry.pdf";
+            if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) fileName = "MalkhanaEntrySlip.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) fileName = "FSLEntrySlip.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) fileName = "KurkiEntry.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) fileName = "OthersEntry.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) fileName = "UnclaimedEntry.pdf";
 
             downloadFile(fileName);
         }
@@ -535,21 +535,21 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             if (FrmMDI.GlobalLanguageId == 1)
             {
-                if (_entryType == 5) formName = "एम वी एक्ट सीज़ वाहन";
-                else if (_entryType == 6) formName = "ऐ आर टी ओ सीज़";
-                else if (_entryType == 7) formName = "आई० पी० सी० वाहन";
-                else if (_entryType == 8) formName = "अबकारी वाहन";
-                else if (_entryType == 9) formName = "लावारिस वाहन";
-                else if (_entryType == 10) formName = "जब्त वाहन";
+                if (_entryType == (int)VEHICLE_ENTRY_TYPE.MVAct) formName = "एम वी एक्ट सीज़ वाहन";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.ARTO) formName = "ऐ आर टी ओ सीज़";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.IPCVehicle) formName = "आई० पी० सी० वाहन";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle) formName = "अबकारी वाहन";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle) formName = "लावारिस वाहन";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle) formName = "जब्त वाहन";
             }
             else
             {
-                if (_entryType == 5) formName = "M.V.Act Seizure";
-                else if (_entryType == 6) formName = "ARTO Seizure";
-                else if (_entryType == 7) formName = "IPC Vehicle";
-                else if (_entryType == 8) formName = "Excise Vehicle";
-                else if (_entryType == 9) formName = "Unclaimed Vehicle";
-                else if (_entryType == 10) formName = "Seizure Vehicle";
+                if (_entryType == (int)VEHICLE_ENTRY_TYPE.MVAct) formName = "M.V.Act Seizure";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.ARTO) formName = "ARTO Seizure";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.IPCVehicle) formName = "IPC Vehicle";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle) formName = "Excise Vehicle";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle) formName = "Unclaimed Vehicle";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle) formName = "Seizure Vehicle";
             }
 
             if (_datatable.Rows.Count > 0)
@@ -560,12 +560,12 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
                 // Types 5, 6 and 9 have no FIR segment. Types 7, 8 and 10 put the normalized FIR number
                 // between the category folder and the registration folder.
-                if (_entryType == 5) directoryPath += "MVActSeizure\\";
-                else if (_entryType == 6) directoryPath += "ARTOSeizure\\";
-                else if (_entryType == 7) directoryPath += "IPCVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
-                else if (_entryType == 8) directoryPath += "AbkaariVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
-                else if (_entryType == 9) directoryPath += "UnClaimedVehicle\\";
-                else if (_entryType == 10) directoryPath += "SeizureVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
+                if (_entryType == (int)VEHICLE_ENTRY_TYPE.MVAct) directoryPath += "MVActSeizure\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.ARTO) directoryPath += "ARTOSeizure\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.IPCVehicle) directoryPath += "IPCVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle) directoryPath += "AbkaariVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle) directoryPath += "UnClaimedVehicle\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle) directoryPath += "SeizureVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
 
                 // This path has no trailing separator, unlike the other slips. Directory.Exists
                 // and Path.Combine accept it either way.
@@ -617,12 +617,12 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             string fileName = "MVActSlip.pdf";
 
-            if (_entryType == 5) fileName = "MVActSlip.pdf";
-            else if (_entryType == 6) fileName = "ARTOSeizureSlip.pdf";
-            else if (_entryType == 7) fileName = "IPCVehicleSlip.pdf";
-            else if (_entryType == 8) fileName = "ExciseVehicleSlip.pdf";
-            else if (_entryType == 9) fileName = "UnclaimedVehicleSlip.pdf";
-            else if (_entryType == 10) fileName = "SeizureVehicleSlip.pdf";
+            if (_entryType == (int)VEHICLE_ENTRY_TYPE.MVAct) fileName = "MVActSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.ARTO) fileName = "ARTOSeizureSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.IPCVehicle) fileName = "IPCVehicleSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle) fileName = "ExciseVehicleSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle) fileName = "UnclaimedVehicleSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle) fileName = "SeizureVehicleSlip.pdf";
 
             downloadFile(fileName);
         }
@@ -711,20 +711,20 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             if (FrmMDI.GlobalLanguageId == 1)
             {
-                if (_entryType == 1) formName = "मालखाना प्रवेश";
-                else if (_entryType == 2) formName = "ऍफ़ एस एल प्रवेश";
-                else if (_entryType == 3) formName = "कुर्की प्रवेश ";
-                else if (_entryType == 4) formName = "अन्य प्रवेश";
-                else if (_entryType == 11) formName = "लावारिस प्रवेश";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) formName = "मालखाना प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) formName = "ऍफ़ एस एल प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) formName = "कुर्की प्रवेश ";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) formName = "अन्य प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) formName = "लावारिस प्रवेश";
                 else if (_entryType == 12) formName = "जब्त नकद प्रवेश";
             }
             else
             {
-                if (_entryType == 1) formName = "Malkhana Entry";
-                else if (_entryType == 2) formName = "FSL Entry";
-                else if (_entryType == 3) formName = "Kurki Entry";
-                else if (_entryType == 4) formName = "Others Entry";
-                else if (_entryType == 11) formName = "Unclaimed Entry";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) formName = "Malkhana Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) formName = "FSL Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) formName = "Kurki Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) formName = "Others Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) formName = "Unclaimed Entry";
                 else if (_entryType == 12) formName = "Seized Cash Entry";
             }
 
@@ -734,14 +734,14 @@ namespace DigitalMalkhana.WFA.ReportViewer
                 string firNo = _datatable.Rows[0]["FIRNo"].ToString();
                 string directoryPath = Application.StartupPath + "\\UserData\\";
 
-                if (_entryType == 1) directoryPath += "Malkhana\\";
-                else if (_entryType == 2) directoryPath += "FSL\\";
-                else if (_entryType == 3) directoryPath += "Kurki\\";
-                else if (_entryType == 4) directoryPath += "Others\\";
-                else if (_entryType == 11) directoryPath += "Unclaimed\\";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) directoryPath += "Malkhana\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) directoryPath += "FSL\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) directoryPath += "Kurki\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) directoryPath += "Others\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) directoryPath += "Unclaimed\\";
                 else if (_entryType == 12) directoryPath += "SeizedCash\\";
 
-                if (_entryType == 11)
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                 {
                     directoryPath += Regex.Replace(articleNo, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
@@ -796,11 +796,11 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             string fileName = "MalkhanaEntrySlip.pdf";
 
-            if (_entryType == 1) fileName = "MalkhanaEntrySlip.pdf";
-            else if (_entryType == 2) fileName = "FSLEntrySlip.pdf";
-            else if (_entryType == 3) fileName = "KurkiEntry.pdf";
-            else if (_entryType == 4) fileName = "OthersEntry.pdf";
-            else if (_entryType == 11) fileName = "UnclaimedEntry.pdf";
+            if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) fileName = "MalkhanaEntrySlip.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) fileName = "FSLEntrySlip.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) fileName = "KurkiEntry.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) fileName = "OthersEntry.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) fileName = "UnclaimedEntry.pdf";
             else if (_entryType == 12) fileName = "SeizedCashEntry.pdf";
             else if (_entryType == 13) fileName = "SeizedGoldEntry.pdf";
             else if (_entryType == 14) fileName = "SeizedAntiquesEntry.pdf";
@@ -910,7 +910,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
                 directoryPath += "SeizedAntique\\";
 
-                if (_entryType == 11)
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                 {
                     directoryPath += Regex.Replace(articleNo, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
