@@ -70,9 +70,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
             // The grip is a square of tolerance pixels in the bottom-right corner of the client
             // area. With the designer's 905 by 566 client it sits at 893, 554 and is 12 by 12.
             sizeGripRectangle = new Rectangle(this.ClientRectangle.Width - tolerance, this.ClientRectangle.Height - tolerance, tolerance, tolerance);
-            // The grip square is cut out of the container panel's region, so the panel neither
-            // covers the grip the form paints nor takes the mouse there. Hits in that square reach
-            // this form's WndProc and start a resize.
+            // The grip square, in the form's client coordinates, is excluded from the region
+            // given to the container panel.
             region.Exclude(sizeGripRectangle);
 
             this.panelContainer.Region = region;
