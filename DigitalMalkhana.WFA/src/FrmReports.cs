@@ -11,8 +11,7 @@ namespace DigitalMalkhana.WFA
         {
             InitializeComponent();
 
-            DigitalMalkhana.WFA.ReportControls.UC_MalkhanaReport report = new DigitalMalkhana.WFA.ReportControls.UC_MalkhanaReport();
-            addUserControl(report);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_MalkhanaReport());
         }
 
         // Add User Control
@@ -42,62 +41,52 @@ namespace DigitalMalkhana.WFA
         /// </summary>
         public void gunaBtnMalkhanaReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_MalkhanaReport report = new ReportControls.UC_MalkhanaReport();
-            addUserControl(report);
+            addUserControl(new ReportControls.UC_MalkhanaReport());
         }
 
         public void gunaBtnMovementReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_MovementReport movement = new ReportControls.UC_MovementReport();
-            addUserControl(movement);
+            addUserControl(new ReportControls.UC_MovementReport());
         }
 
         public void gunaBtnSeizedVehicleReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_VehicleReport movement = new DigitalMalkhana.WFA.ReportControls.UC_VehicleReport();
-            addUserControl(movement);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_VehicleReport());
         }
 
         public void gunaBtnSummonReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_SummonReport summon = new DigitalMalkhana.WFA.ReportControls.UC_SummonReport();
-            addUserControl(summon);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_SummonReport());
         }
 
         public void gunaBtnMalkhanaReleaseReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_ReleaseReport before_court = new DigitalMalkhana.WFA.ReportControls.UC_ReleaseReport();
-            addUserControl(before_court);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_ReleaseReport());
         }
 
         public void gunaBtnSeizedCashReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_SeizedCash seized_cash = new DigitalMalkhana.WFA.ReportControls.UC_SeizedCash();
-            addUserControl(seized_cash);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_SeizedCash());
         }
 
         private void gunaBtnSeizedGoldReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_SeizedGold seized_gold = new DigitalMalkhana.WFA.ReportControls.UC_SeizedGold();
-            addUserControl(seized_gold);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_SeizedGold());
         }
 
         public void gunaBtnNilamiReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_Nilami nilami = new DigitalMalkhana.WFA.ReportControls.UC_Nilami();
-            addUserControl(nilami);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_Nilami());
         }
 
         public void gunaBtnDestroyReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_Destroy destroy = new DigitalMalkhana.WFA.ReportControls.UC_Destroy();
-            addUserControl(destroy);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_Destroy());
         }
 
         private void gunaBtnAntiquesReport_Click(object sender, EventArgs e)
         {
-            DigitalMalkhana.WFA.ReportControls.UC_AntiquesItem antiques = new DigitalMalkhana.WFA.ReportControls.UC_AntiquesItem();
-            addUserControl(antiques);
+            addUserControl(new DigitalMalkhana.WFA.ReportControls.UC_AntiquesItem());
         }
     }
 }
