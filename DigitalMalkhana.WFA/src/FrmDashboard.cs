@@ -44,7 +44,7 @@ namespace DigitalMalkhana.WFA
             // "All" is already selected when it reads the combo box.
             LoadBarChart();
             LoadPieChart();
-            LoadPieChart2();
+            LoadVehiclePieChart();
             LoadPoliceStation();
             LoadSummaryData();
         }
@@ -53,14 +53,14 @@ namespace DigitalMalkhana.WFA
         {
             // The picker values are turned into text and parsed back with the current culture, so
             // the time of day is kept in the parameters.
-            string ed = dtStartDate.Value.ToString();
-            string td = dtEndDate.Value.ToString();
+            string startDate = dtStartDate.Value.ToString();
+            string endDate = dtEndDate.Value.ToString();
             SqlConnection conn = new SqlConnection(ConnectionString);
             SqlCommand cmd = new SqlCommand("sp_Dashboard", conn);
             cmd.CommandType = CommandType.StoredProcedure;
 
-            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(ed));
-            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(td));
+            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(startDate));
+            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endDate));
             cmd.Parameters.AddWithValue("@OperationType", 1);
 
             // If nothing is selected, @PoliceStation is not added at all. The "All" row sends an
@@ -68,14 +68,14 @@ namespace DigitalMalkhana.WFA
             if (cmbPoliceStation.SelectedItem != null)
             {
                 DataRowView selectedRowView = (DataRowView)cmbPoliceStation.SelectedItem;
-                string ps_id = selectedRowView["PoliceStation"].ToString()!;
-                if (ps_id == "All")
+                string policeStation = selectedRowView["PoliceStation"].ToString()!;
+                if (policeStation == "All")
                 {
                     cmd.Parameters.AddWithValue("@PoliceStation", "");
                 }
                 else
                 {
-                    cmd.Parameters.AddWithValue("@PoliceStation", ps_id);
+                    cmd.Parameters.AddWithValue("@PoliceStation", policeStation);
                 }
             }
                 
@@ -114,7 +114,7 @@ namespace DigitalMalkhana.WFA
         /// Operation 3 takes no date or station parameters, so this pie chart ignores the filters
         /// on the form.
         /// </summary>
-        private void LoadPieChart2()
+        private void LoadVehiclePieChart()
         {
             SqlConnection conn = new SqlConnection(ConnectionString);
             SqlCommand cmd = new SqlCommand("sp_Dashboard", conn);
@@ -382,11 +382,11 @@ namespace DigitalMalkhana.WFA
             conn.Close();
 
             // adding "All" value
-            DataRow dnew = dt.NewRow();
-            dnew["PoliceStation"] = "All";
+            DataRow allRow = dt.NewRow();
+            allRow["PoliceStation"] = "All";
             // "All" is placed at index 0 so that SelectedIndex 0 below selects it. The query and
             // both exports look for this exact text to send an empty station value.
-            dt.Rows.InsertAt(dnew, 0);
+            dt.Rows.InsertAt(allRow, 0);
 
             // Setting DataSource and SelectedIndex can raise SelectedIndexChanged, which reruns
             // LoadSummaryData, so the summary query may run during binding before
@@ -406,14 +406,14 @@ namespace DigitalMalkhana.WFA
             // dt is a form field shared with PrintReport. Clear removes rows but keeps columns, so
             // the columns from an earlier fill stay in place for this fill.
             dt.Clear();
-            string ed = dtStartDate.Value.ToString();
-            string td = dtEndDate.Value.ToString();
+            string startDate = dtStartDate.Value.ToString();
+            string endDate = dtEndDate.Value.ToString();
             SqlConnection conn = new SqlConnection(ConnectionString);
             cmd = new SqlCommand("sp_SeizedGoods", conn);
             cmd.CommandType = CommandType.StoredProcedure;
 
-            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(ed));
-            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(td));
+            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(startDate));
+            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endDate));
 
             // Both status names are sent together as one string value, quotes included.
             cmd.Parameters.AddWithValue("@Status", "'Nilami','Destroy'");
@@ -463,12 +463,12 @@ namespace DigitalMalkhana.WFA
                         // If the chosen name does not end in ".xlsx" (any letter case), the
                         // extension is added. For example, "MalkhanaEntryReport" becomes
                         // "MalkhanaEntryReport.xlsx".
-                        string Path = saveFileDialog1.FileName.ToString();
+                        string filePath = saveFileDialog1.FileName.ToString();
                         //Create WorkBook
                         // Create a spreadsheet document by supplying the filepath.
                         // By default, AutoSave = true, Editable = true, and Type = xlsx.
                         SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.
-                        Create(Path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase) ? Path : Path + ".xlsx", SpreadsheetDocumentType.Workbook);
+                        Create(filePath.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase) ? filePath : filePath + ".xlsx", SpreadsheetDocumentType.Workbook);
 
                         // Add a WorkbookPart to the document.
                         WorkbookPart workbookpart = spreadsheetDocument.AddWorkbookPart();
@@ -551,14 +551,14 @@ namespace DigitalMalkhana.WFA
             // This uses the same shared dt as the Excel export, and runs the same operation 22
             // with the same status and date filters.
             dt.Clear();
-            string ed = dtStartDate.Value.ToString();
-            string td = dtEndDate.Value.ToString();
+            string startDate = dtStartDate.Value.ToString();
+            string endDate = dtEndDate.Value.ToString();
             SqlConnection conn = new SqlConnection(ConnectionString);
             cmd = new SqlCommand("sp_SeizedGoods", conn);
             cmd.CommandType = CommandType.StoredProcedure;
 
-            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(ed));
-            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(td));
+            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(startDate));
+            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endDate));
 
             cmd.Parameters.AddWithValue("@Status", "'Nilami','Destroy'");
 
@@ -612,11 +612,11 @@ namespace DigitalMalkhana.WFA
 
         private void pnlVehicleEntry_DoubleClick(object sender, EventArgs e)
         {
-            var ucMalkhanaReport = new UC_VehicleReport();
+            var ucVehicleReport = new UC_VehicleReport();
             var frmReport = new FrmReports();
             frmReport.Show();
             frmReport.gunaBtnSeizedVehicleReport_Click(sender, e);
-            ucMalkhanaReport.getRecords("", "", dtStartDate.Text, dtEndDate.Text);
+            ucVehicleReport.getRecords("", "", dtStartDate.Text, dtEndDate.Text);
         }
     }
 }
