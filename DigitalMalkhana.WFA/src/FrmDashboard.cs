@@ -348,7 +348,7 @@ namespace DigitalMalkhana.WFA
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -374,7 +374,7 @@ namespace DigitalMalkhana.WFA
             DataTable dt = new DataTable();
             conn.Open();
             cmd.ExecuteNonQuery();
-            // Created SqlDataBaseAdapter which stored data from table 
+            // Created SqlDataAdapter which stored data from table 
             SqlDataAdapter da = new SqlDataAdapter(cmd);
 
             // fill data into DataTable
@@ -463,7 +463,7 @@ namespace DigitalMalkhana.WFA
                         // If the chosen name does not end in ".xlsx" (any letter case), the
                         // extension is added. For example, "MalkhanaEntryReport" becomes
                         // "MalkhanaEntryReport.xlsx".
-                        string filePath = saveFileDialog1.FileName.ToString();
+                        string filePath = saveFileDialog1.FileName;
                         //Create WorkBook
                         // Create a spreadsheet document by supplying the filepath.
                         // By default, AutoSave = true, Editable = true, and Type = xlsx.
