@@ -70,9 +70,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
             // The grip is a square of tolerance pixels in the bottom-right corner of the client
             // area. With the designer's 905 by 566 client it sits at 893, 554 and is 12 by 12.
             sizeGripRectangle = new Rectangle(this.ClientRectangle.Width - tolerance, this.ClientRectangle.Height - tolerance, tolerance, tolerance);
-            // The grip square is cut out of the container panel's region, so the panel neither
-            // covers the grip the form paints nor takes the mouse there. Hits in that square reach
-            // this form's WndProc and start a resize.
+            // The grip square, in the form's client coordinates, is excluded from the region
+            // given to the container panel.
             region.Exclude(sizeGripRectangle);
 
             this.panelContainer.Region = region;
@@ -83,8 +82,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
         protected override void OnPaint(PaintEventArgs e)
         {
             // The grip square is filled with light grey before the grip glyph is drawn over it.
-            SolidBrush blueBrush = new SolidBrush(Color.FromArgb(244, 244, 244));
-            e.Graphics.FillRectangle(blueBrush, sizeGripRectangle);
+            SolidBrush gripBrush = new SolidBrush(Color.FromArgb(244, 244, 244));
+            e.Graphics.FillRectangle(gripBrush, sizeGripRectangle);
 
             base.OnPaint(e);
             ControlPaint.DrawSizeGrip(e.Graphics, Color.Transparent, sizeGripRectangle);
@@ -116,8 +115,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
             SendMessage(this.Handle, 0x112, 0xf012, 0);
         }
 
-        private int lx, ly;
-        private int sw, sh;
+        private int restoreX, restoreY;
+        private int restoreWidth, restoreHeight;
         /// <summary>
         /// Puts back the size and position saved by the last maximize.
         /// </summary>
@@ -125,8 +124,8 @@ namespace DigitalMalkhana.WFA.ReportViewer
         {
             btnMaximize.Visible = true;
             btnRestore.Visible = false;
-            this.Size = new Size(sw, sh);
-            this.Location = new Point(lx, ly);
+            this.Size = new Size(restoreWidth, restoreHeight);
+            this.Location = new Point(restoreX, restoreY);
         }
 
         private void btnMinimize_Click(object sender, EventArgs e)
@@ -140,10 +139,10 @@ namespace DigitalMalkhana.WFA.ReportViewer
         /// </summary>
         private void btnMaximize_Click(object sender, EventArgs e)
         {
-            lx = this.Location.X;
-            ly = this.Location.Y;
-            sw = this.Size.Width;
-            sh = this.Size.Height;
+            restoreX = this.Location.X;
+            restoreY = this.Location.Y;
+            restoreWidth = this.Size.Width;
+            restoreHeight = this.Size.Height;
             btnMaximize.Visible = false;
             btnRestore.Visible = true;
 
@@ -185,7 +184,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
         /// shows a blank report. Any exception from building, rendering or saving ends in a message
         /// box.
         /// </summary>
-        private void FrmBarcodeViewer_Load(object sender, EventArgs e)
+        private void FrmReportViewer_Load(object sender, EventArgs e)
         {
             try
             {
@@ -255,29 +254,25 @@ namespace DigitalMalkhana.WFA.ReportViewer
         {
             try
             {
-                string projectDirectory = Application.StartupPath + "\\UserData\\Temporary";
+                string tempDirectory = Application.StartupPath + "\\UserData\\Temporary";
                 byte[] bytes = reportViewer.LocalReport.Render("PDF");
-                SaveFileDialog saveFileDialog = new SaveFileDialog();
-                saveFileDialog.Filter = "*PDF files (*.pdf)|*.pdf";
-                saveFileDialog.FilterIndex = 2;
-                saveFileDialog.RestoreDirectory = true;
 
-                if (!Directory.Exists(projectDirectory))
+                if (!Directory.Exists(tempDirectory))
                 {
-                    Directory.CreateDirectory(projectDirectory);
+                    Directory.CreateDirectory(tempDirectory);
                 }
 
                 // This changes the working directory of the whole process, and it stays changed
                 // after this window closes.
-                Directory.SetCurrentDirectory(projectDirectory);
-                FileStream fs = new FileStream(projectDirectory + "\\" + fileName, FileMode.Create);
+                Directory.SetCurrentDirectory(tempDirectory);
+                FileStream fs = new FileStream(tempDirectory + "\\" + fileName, FileMode.Create);
                 fs.Write(bytes, 0, bytes.Length);
                 fs.Close();
 
                 UserFunction userFunction = new UserFunction();
                 // The PDF is opened from the temporary folder. This window closes right after, so
                 // the report is not left on screen here.
-                userFunction.OpenLink(Path.Combine(projectDirectory, fileName));
+                userFunction.OpenLink(Path.Combine(tempDirectory, fileName));
                 ClearRecords();
                 this.Close();
             }
@@ -305,19 +300,19 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             foreach (DataRow row in _datatable.Rows)
             {
-                string messageCode = Convert.ToString(row["BarcodeText"]);
+                string barcodeText = Convert.ToString(row["BarcodeText"]);
 
                 // Rows whose BarcodeText is null, DBNull or empty get no image. Convert.ToString
                 // turns DBNull into an empty string.
-                if (messageCode != ""
-                   && messageCode != null
-                   && messageCode != string.Empty)
+                if (barcodeText != ""
+                   && barcodeText != null
+                   && barcodeText != string.Empty)
                 {
                     using (MemoryStream memory = new MemoryStream())
                     {
                         // The width grows with the text at 32 pixels per character, and the height
                         // is fixed at 80. A 5-character code gives a 160 by 80 bitmap.
-                        using (Bitmap bitMap = new Bitmap(messageCode.Length * 32, 80))
+                        using (Bitmap bitMap = new Bitmap(barcodeText.Length * 32, 80))
                         {
                             using (Graphics graphics = Graphics.FromImage(bitMap))
                             {
@@ -328,13 +323,12 @@ namespace DigitalMalkhana.WFA.ReportViewer
                                 SolidBrush solidBrushBlack = new SolidBrush(Color.Black);
                                 // The asterisks are the start and stop characters that Code 39
                                 // barcode fonts need to form a scannable code.
-                                graphics.DrawString("*" + messageCode + "*", fontBarcode, solidBrushBlack, pointBarcode);
+                                graphics.DrawString("*" + barcodeText + "*", fontBarcode, solidBrushBlack, pointBarcode);
                             }
                             // The image is saved after the Graphics is disposed, so all drawing is
                             // flushed into the bitmap before it is encoded.
                             bitMap.Save(memory, ImageFormat.Png);
 
-                            Bitmap objBitmap = (Bitmap)bitMap.Clone();
                             string base64String = Convert.ToBase64String(memory.ToArray());
                             row["BarcodeImage"] = base64String;
                         }
@@ -424,19 +418,19 @@ namespace DigitalMalkhana.WFA.ReportViewer
             // entry type outside 1, 2, 3, 4 and 11 leaves the title empty.
             if (FrmMDI.GlobalLanguageId == 1)
             {
-                if (_entryType == 1) formName = "मालखाना प्रवेश";
-                else if (_entryType == 2) formName = "ऍफ़ एस एल प्रवेश";
-                else if (_entryType == 3) formName = "कुर्की प्रवेश ";
-                else if (_entryType == 4) formName = "अन्य प्रवेश";
-                else if (_entryType == 11) formName = "लावारिस प्रवेश";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) formName = "मालखाना प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) formName = "ऍफ़ एस एल प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) formName = "कुर्की प्रवेश ";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) formName = "अन्य प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) formName = "लावारिस प्रवेश";
             }
             else
             {
-                if (_entryType == 1) formName = "Malkhana Entry";
-                else if (_entryType == 2) formName = "FSL Entry";
-                else if (_entryType == 3) formName = "Kurki Entry";
-                else if (_entryType == 4) formName = "Others Entry";
-                else if (_entryType == 11) formName = "Unclaimed Entry";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) formName = "Malkhana Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) formName = "FSL Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) formName = "Kurki Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) formName = "Others Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) formName = "Unclaimed Entry";
             }
 
             if (_datatable.Rows.Count > 0)
@@ -447,14 +441,14 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
                 // An unmatched entry type adds no category folder, so the lookup falls to
                 // UserData\<FIR>\<article>\.
-                if (_entryType == 1) directoryPath += "Malkhana\\";
-                else if (_entryType == 2) directoryPath += "FSL\\";
-                else if (_entryType == 3) directoryPath += "Kurki\\";
-                else if (_entryType == 4) directoryPath += "Others\\";
-                else if (_entryType == 11) directoryPath += "Unclaimed\\";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) directoryPath += "Malkhana\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) directoryPath += "FSL\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) directoryPath += "Kurki\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) directoryPath += "Others\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) directoryPath += "Unclaimed\\";
 
                 // Type 11 folders are keyed by article number alone, without an FIR segment.
-                if (_entryType == 11)
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                 {
                     // Every run of characters other than ASCII letters and digits becomes one
                     // underscore, so "12/2023" becomes "12_2023" and "A-1 / B" becomes "A_1_B". A
@@ -485,7 +479,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                             // as the photo whatever its type.
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
@@ -520,11 +514,11 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             string fileName = "MalkhanaEntrySlip.pdf";
 
-            if (_entryType == 1) fileName = "MalkhanaEntrySlip.pdf";
-            else if (_entryType == 2) fileName = "FSLEntrySlip.pdf";
-            else if (_entryType == 3) fileName = "KurkiEntry.pdf";
-            else if (_entryType == 4) fileName = "OthersEntry.pdf";
-            else if (_entryType == 11) fileName = "UnclaimedEntry.pdf";
+            if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) fileName = "MalkhanaEntrySlip.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) fileName = "FSLEntrySlip.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) fileName = "KurkiEntry.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) fileName = "OthersEntry.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) fileName = "UnclaimedEntry.pdf";
 
             downloadFile(fileName);
         }
@@ -540,21 +534,21 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             if (FrmMDI.GlobalLanguageId == 1)
             {
-                if (_entryType == 5) formName = "एम वी एक्ट सीज़ वाहन";
-                else if (_entryType == 6) formName = "ऐ आर टी ओ सीज़";
-                else if (_entryType == 7) formName = "आई० पी० सी० वाहन";
-                else if (_entryType == 8) formName = "अबकारी वाहन";
-                else if (_entryType == 9) formName = "लावारिस वाहन";
-                else if (_entryType == 10) formName = "जब्त वाहन";
+                if (_entryType == (int)VEHICLE_ENTRY_TYPE.MVAct) formName = "एम वी एक्ट सीज़ वाहन";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.ARTO) formName = "ऐ आर टी ओ सीज़";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.IPCVehicle) formName = "आई० पी० सी० वाहन";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle) formName = "अबकारी वाहन";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle) formName = "लावारिस वाहन";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle) formName = "जब्त वाहन";
             }
             else
             {
-                if (_entryType == 5) formName = "M.V.Act Seizure";
-                else if (_entryType == 6) formName = "ARTO Seizure";
-                else if (_entryType == 7) formName = "IPC Vehicle";
-                else if (_entryType == 8) formName = "Excise Vehicle";
-                else if (_entryType == 9) formName = "Unclaimed Vehicle";
-                else if (_entryType == 10) formName = "Seizure Vehicle";
+                if (_entryType == (int)VEHICLE_ENTRY_TYPE.MVAct) formName = "M.V.Act Seizure";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.ARTO) formName = "ARTO Seizure";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.IPCVehicle) formName = "IPC Vehicle";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle) formName = "Excise Vehicle";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle) formName = "Unclaimed Vehicle";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle) formName = "Seizure Vehicle";
             }
 
             if (_datatable.Rows.Count > 0)
@@ -565,12 +559,12 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
                 // Types 5, 6 and 9 have no FIR segment. Types 7, 8 and 10 put the normalized FIR number
                 // between the category folder and the registration folder.
-                if (_entryType == 5) directoryPath += "MVActSeizure\\";
-                else if (_entryType == 6) directoryPath += "ARTOSeizure\\";
-                else if (_entryType == 7) directoryPath += "IPCVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
-                else if (_entryType == 8) directoryPath += "AbkaariVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
-                else if (_entryType == 9) directoryPath += "UnClaimedVehicle\\";
-                else if (_entryType == 10) directoryPath += "SeizureVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
+                if (_entryType == (int)VEHICLE_ENTRY_TYPE.MVAct) directoryPath += "MVActSeizure\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.ARTO) directoryPath += "ARTOSeizure\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.IPCVehicle) directoryPath += "IPCVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle) directoryPath += "AbkaariVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle) directoryPath += "UnClaimedVehicle\\";
+                else if (_entryType == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle) directoryPath += "SeizureVehicle\\" + Regex.Replace(firNo, "[^0-9a-zA-Z]+", "_") + "\\";
 
                 // This path has no trailing separator, unlike the other slips. Directory.Exists
                 // and Path.Combine accept it either way.
@@ -589,7 +583,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                         {
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
@@ -622,12 +616,12 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             string fileName = "MVActSlip.pdf";
 
-            if (_entryType == 5) fileName = "MVActSlip.pdf";
-            else if (_entryType == 6) fileName = "ARTOSeizureSlip.pdf";
-            else if (_entryType == 7) fileName = "IPCVehicleSlip.pdf";
-            else if (_entryType == 8) fileName = "ExciseVehicleSlip.pdf";
-            else if (_entryType == 9) fileName = "UnclaimedVehicleSlip.pdf";
-            else if (_entryType == 10) fileName = "SeizureVehicleSlip.pdf";
+            if (_entryType == (int)VEHICLE_ENTRY_TYPE.MVAct) fileName = "MVActSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.ARTO) fileName = "ARTOSeizureSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.IPCVehicle) fileName = "IPCVehicleSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle) fileName = "ExciseVehicleSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle) fileName = "UnclaimedVehicleSlip.pdf";
+            else if (_entryType == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle) fileName = "SeizureVehicleSlip.pdf";
 
             downloadFile(fileName);
         }
@@ -716,20 +710,20 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             if (FrmMDI.GlobalLanguageId == 1)
             {
-                if (_entryType == 1) formName = "मालखाना प्रवेश";
-                else if (_entryType == 2) formName = "ऍफ़ एस एल प्रवेश";
-                else if (_entryType == 3) formName = "कुर्की प्रवेश ";
-                else if (_entryType == 4) formName = "अन्य प्रवेश";
-                else if (_entryType == 11) formName = "लावारिस प्रवेश";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) formName = "मालखाना प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) formName = "ऍफ़ एस एल प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) formName = "कुर्की प्रवेश ";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) formName = "अन्य प्रवेश";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) formName = "लावारिस प्रवेश";
                 else if (_entryType == 12) formName = "जब्त नकद प्रवेश";
             }
             else
             {
-                if (_entryType == 1) formName = "Malkhana Entry";
-                else if (_entryType == 2) formName = "FSL Entry";
-                else if (_entryType == 3) formName = "Kurki Entry";
-                else if (_entryType == 4) formName = "Others Entry";
-                else if (_entryType == 11) formName = "Unclaimed Entry";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) formName = "Malkhana Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) formName = "FSL Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) formName = "Kurki Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) formName = "Others Entry";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) formName = "Unclaimed Entry";
                 else if (_entryType == 12) formName = "Seized Cash Entry";
             }
 
@@ -739,14 +733,14 @@ namespace DigitalMalkhana.WFA.ReportViewer
                 string firNo = _datatable.Rows[0]["FIRNo"].ToString();
                 string directoryPath = Application.StartupPath + "\\UserData\\";
 
-                if (_entryType == 1) directoryPath += "Malkhana\\";
-                else if (_entryType == 2) directoryPath += "FSL\\";
-                else if (_entryType == 3) directoryPath += "Kurki\\";
-                else if (_entryType == 4) directoryPath += "Others\\";
-                else if (_entryType == 11) directoryPath += "Unclaimed\\";
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) directoryPath += "Malkhana\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) directoryPath += "FSL\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) directoryPath += "Kurki\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) directoryPath += "Others\\";
+                else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) directoryPath += "Unclaimed\\";
                 else if (_entryType == 12) directoryPath += "SeizedCash\\";
 
-                if (_entryType == 11)
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                 {
                     directoryPath += Regex.Replace(articleNo, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
@@ -768,7 +762,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                         {
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
@@ -801,11 +795,11 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
             string fileName = "MalkhanaEntrySlip.pdf";
 
-            if (_entryType == 1) fileName = "MalkhanaEntrySlip.pdf";
-            else if (_entryType == 2) fileName = "FSLEntrySlip.pdf";
-            else if (_entryType == 3) fileName = "KurkiEntry.pdf";
-            else if (_entryType == 4) fileName = "OthersEntry.pdf";
-            else if (_entryType == 11) fileName = "UnclaimedEntry.pdf";
+            if (_entryType == (int)MALKHANA_ENTRY_TYPE.Malkhana) fileName = "MalkhanaEntrySlip.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.FSL) fileName = "FSLEntrySlip.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Kurki) fileName = "KurkiEntry.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Others) fileName = "OthersEntry.pdf";
+            else if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed) fileName = "UnclaimedEntry.pdf";
             else if (_entryType == 12) fileName = "SeizedCashEntry.pdf";
             else if (_entryType == 13) fileName = "SeizedGoldEntry.pdf";
             else if (_entryType == 14) fileName = "SeizedAntiquesEntry.pdf";
@@ -853,7 +847,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                         {
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
@@ -915,7 +909,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
 
                 directoryPath += "SeizedAntique\\";
 
-                if (_entryType == 11)
+                if (_entryType == (int)MALKHANA_ENTRY_TYPE.Unclaimed)
                 {
                     directoryPath += Regex.Replace(articleNo, "[^0-9a-zA-Z]+", "_") + "\\";
                 }
@@ -937,7 +931,7 @@ namespace DigitalMalkhana.WFA.ReportViewer
                         {
                             if (!imageFileName.Contains("pdf"))
                             {
-                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName).ToString()).AbsoluteUri;
+                                imagePath = new Uri(Path.Combine(directoryPath, imageFileName)).AbsoluteUri;
                             }
                         }
                     }
