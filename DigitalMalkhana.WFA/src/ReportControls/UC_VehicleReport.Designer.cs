@@ -232,14 +232,14 @@ namespace DigitalMalkhana.WFA.ReportControls
 			resources.ApplyResources(this.chkSeizureVehicle, "chkSeizureVehicle");
 			this.chkSeizureVehicle.Name = "chkSeizureVehicle";
 			this.chkSeizureVehicle.UseVisualStyleBackColor = true;
-			this.chkSeizureVehicle.CheckedChanged += new System.EventHandler(this.chkSeizureVehicle_Click);
+			this.chkSeizureVehicle.CheckedChanged += new System.EventHandler(this.chkSeizureVehicle_CheckedChanged);
 			// 
 			// chkUnclaimed
 			// 
 			resources.ApplyResources(this.chkUnclaimed, "chkUnclaimed");
 			this.chkUnclaimed.Name = "chkUnclaimed";
 			this.chkUnclaimed.UseVisualStyleBackColor = true;
-			this.chkUnclaimed.CheckedChanged += new System.EventHandler(this.chkUnclaimed_Click);
+			this.chkUnclaimed.CheckedChanged += new System.EventHandler(this.chkUnclaimed_CheckedChanged);
 			// 
 			// ChkSelectAll
 			// 
@@ -276,14 +276,14 @@ namespace DigitalMalkhana.WFA.ReportControls
 			resources.ApplyResources(this.chkAbkaari, "chkAbkaari");
 			this.chkAbkaari.Name = "chkAbkaari";
 			this.chkAbkaari.UseVisualStyleBackColor = true;
-			this.chkAbkaari.CheckedChanged += new System.EventHandler(this.chkAbkaari_Click);
+			this.chkAbkaari.CheckedChanged += new System.EventHandler(this.chkAbkaari_CheckedChanged);
 			// 
 			// chkIPCVehicle
 			// 
 			resources.ApplyResources(this.chkIPCVehicle, "chkIPCVehicle");
 			this.chkIPCVehicle.Name = "chkIPCVehicle";
 			this.chkIPCVehicle.UseVisualStyleBackColor = true;
-			this.chkIPCVehicle.CheckedChanged += new System.EventHandler(this.chkIPCVehicle_Click);
+			this.chkIPCVehicle.CheckedChanged += new System.EventHandler(this.chkIPCVehicle_CheckedChanged);
 			// 
 			// chkARTO
 			// 
@@ -299,7 +299,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 			this.chkMVAct.CheckState = System.Windows.Forms.CheckState.Checked;
 			this.chkMVAct.Name = "chkMVAct";
 			this.chkMVAct.UseVisualStyleBackColor = true;
-			this.chkMVAct.CheckedChanged += new System.EventHandler(this.chkMVAct_Click);
+			this.chkMVAct.CheckedChanged += new System.EventHandler(this.chkMVAct_CheckedChanged);
 			// 
 			// dtEndDate
 			// 

@@ -314,27 +314,27 @@ namespace DigitalMalkhana.WFA.ReportControls
 
 							Cell[] myCell = new Cell[columnCount];
 							string[] myColumn = new string[columnCount];
-							String[] excludedColumns = { "Entry Type", "Mud No/Sr. No", "FIR No", "G.D. No", "G.D. Date", "Under Section", "Act Type","Vehicle Type","Vehicle Colour","Reg. No","Engine No","Chasis No","Result","Banam", "VehicleOwner", "Vivechak","PoliceStation" };
+							String[] exportedHeaders = { "Entry Type", "Mud No/Sr. No", "FIR No", "G.D. No", "G.D. Date", "Under Section", "Act Type","Vehicle Type","Vehicle Colour","Reg. No","Engine No","Chasis No","Result","Banam", "VehicleOwner", "Vivechak","PoliceStation" };
 							for (int iHeadColumn = 0; iHeadColumn < columnCount; iHeadColumn++)
 							{
-								string newName = gridViewVehicle.Columns[iHeadColumn].HeaderText.ToString();
-								if (excludedColumns.Contains(newName))
+								string headerText = gridViewVehicle.Columns[iHeadColumn].HeaderText.ToString();
+								if (exportedHeaders.Contains(headerText))
 								{
-									myColumn[iHeadColumn] = newName;
-									if (newName == "Entry Type") myColumn[iHeadColumn] = "EntryType";
-									else if (newName == "Mud No/Sr. No") myColumn[iHeadColumn] = "MudNo";
-									else if (newName == "FIR No") myColumn[iHeadColumn] = "FIRNo";
-									else if (newName == "G.D. No") myColumn[iHeadColumn] = "GdNo";
-									else if (newName == "G.D. Date") myColumn[iHeadColumn] = "SeizureDate";
-									else if (newName == "Under Section") myColumn[iHeadColumn] = "UnderSectionOne";
-									else if (newName == "Act Type") myColumn[iHeadColumn] = "CaseTypeOne";
-									else if (newName == "Vehicle Type") myColumn[iHeadColumn] = "VehicleType";
-									else if (newName == "Vehicle Colour") myColumn[iHeadColumn] = "Colour";
-									else if (newName == "Reg. No") myColumn[iHeadColumn] = "RegistrationNo";
-									else if (newName == "Engine No") myColumn[iHeadColumn] = "EngineNo";
-									else if (newName == "Chasis No") myColumn[iHeadColumn] = "ChasisNo";
-									else if (newName == "Vehicle Owner") myColumn[iHeadColumn] = "VehicleOwner";
-									else if (newName == "PoliceStation") myColumn[iHeadColumn] = "PoliceStation";
+									myColumn[iHeadColumn] = headerText;
+									if (headerText == "Entry Type") myColumn[iHeadColumn] = "EntryType";
+									else if (headerText == "Mud No/Sr. No") myColumn[iHeadColumn] = "MudNo";
+									else if (headerText == "FIR No") myColumn[iHeadColumn] = "FIRNo";
+									else if (headerText == "G.D. No") myColumn[iHeadColumn] = "GdNo";
+									else if (headerText == "G.D. Date") myColumn[iHeadColumn] = "SeizureDate";
+									else if (headerText == "Under Section") myColumn[iHeadColumn] = "UnderSectionOne";
+									else if (headerText == "Act Type") myColumn[iHeadColumn] = "CaseTypeOne";
+									else if (headerText == "Vehicle Type") myColumn[iHeadColumn] = "VehicleType";
+									else if (headerText == "Vehicle Colour") myColumn[iHeadColumn] = "Colour";
+									else if (headerText == "Reg. No") myColumn[iHeadColumn] = "RegistrationNo";
+									else if (headerText == "Engine No") myColumn[iHeadColumn] = "EngineNo";
+									else if (headerText == "Chasis No") myColumn[iHeadColumn] = "ChasisNo";
+									else if (headerText == "Vehicle Owner") myColumn[iHeadColumn] = "VehicleOwner";
+									else if (headerText == "PoliceStation") myColumn[iHeadColumn] = "PoliceStation";
 									myCell[iHeadColumn] = new Cell()
 									{
 										CellReference = ((char)('A' + myHeaderRow.ChildElements.Count)).ToString() + "1",
@@ -350,7 +350,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 							worksheetPart.Worksheet = ws;
 							workbookPart.Workbook.Save();
 							myWorkbook.Close();
-							exceldata(strFilePath, excludedColumns);
+							exceldata(strFilePath, exportedHeaders);
 							MessageBox.Show("Data Exported Successfully !!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
 						}
 						catch (Exception er)
@@ -439,14 +439,14 @@ namespace DigitalMalkhana.WFA.ReportControls
 		}
 		private void MoveFinalRecord(int moveToId)
 		{
-			string strEntryTypeId = GetSelectedIds();
-			if (strEntryTypeId!="")
+			string selectedIds = GetSelectedIds();
+			if (selectedIds!="")
 			{
 				SqlConnection con = new SqlConnection(ConnectionString);
 				cmd = new SqlCommand("sp_SeizedVehicles", con);
 				cmd.CommandType = CommandType.StoredProcedure;
 				cmd.Parameters.AddWithValue("@EntryTypeId", moveToId);
-				cmd.Parameters.AddWithValue("@StrEntryTypeId", strEntryTypeId);
+				cmd.Parameters.AddWithValue("@StrEntryTypeId", selectedIds);
 				cmd.Parameters.AddWithValue("@ModifyUser", FrmMDI.GlobalUserId);
 				cmd.Parameters.AddWithValue("@OperationType",6);
 				con.Open();
@@ -461,7 +461,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 		private string GetSelectedIds()
 		{
 			DataGridViewRow row = new DataGridViewRow();
-			string arrIds = "";
+			string ids = "";
 			for (int i = 0; i <= gridViewVehicle.Rows.Count - 1; i++)
 			{
 				if (gridViewVehicle.Rows[i].Cells[0].Value != null)
@@ -469,18 +469,18 @@ namespace DigitalMalkhana.WFA.ReportControls
 					bool isChecked = Convert.ToBoolean(gridViewVehicle.Rows[i].Cells[0].Value);
 					if (isChecked)
 					{
-						if (arrIds=="")
+						if (ids=="")
 						{
-							arrIds += gridViewVehicle.Rows[i].Cells["Id"].Value.ToString();
+							ids += gridViewVehicle.Rows[i].Cells["Id"].Value.ToString();
 						}
 						else
 						{
-							arrIds = arrIds + "," + gridViewVehicle.Rows[i].Cells["Id"].Value.ToString();
+							ids = ids + "," + gridViewVehicle.Rows[i].Cells["Id"].Value.ToString();
 						}
 					}
 				}
 			}
-			return arrIds;
+			return ids;
 		}
 		private void btnMoveToMVAct_Click(object sender, EventArgs e)
 		{
@@ -520,7 +520,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 			getRecords(txtSearch.Text.Trim(), cmbPoliceStation.Text, "", "");
 
 		}
-		private void chkMVAct_Click(object sender, EventArgs e)
+		private void chkMVAct_CheckedChanged(object sender, EventArgs e)
 		{
 			ValidateCheckbox(chkMVAct);
 		}
@@ -528,19 +528,19 @@ namespace DigitalMalkhana.WFA.ReportControls
 		{
 			ValidateCheckbox(chkARTO);
 		}
-		private void chkIPCVehicle_Click(object sender, EventArgs e)
+		private void chkIPCVehicle_CheckedChanged(object sender, EventArgs e)
 		{
 			ValidateCheckbox(chkIPCVehicle);
 		}
-		private void chkAbkaari_Click(object sender, EventArgs e)
+		private void chkAbkaari_CheckedChanged(object sender, EventArgs e)
 		{
 			ValidateCheckbox(chkAbkaari);
 		}
-		private void chkUnclaimed_Click(object sender, EventArgs e)
+		private void chkUnclaimed_CheckedChanged(object sender, EventArgs e)
 		{
 			ValidateCheckbox(chkUnclaimed);
 		}
-		private void chkSeizureVehicle_Click(object sender, EventArgs e)
+		private void chkSeizureVehicle_CheckedChanged(object sender, EventArgs e)
 		{
 			ValidateCheckbox(chkSeizureVehicle);
 		}
@@ -548,15 +548,15 @@ namespace DigitalMalkhana.WFA.ReportControls
 		{
 			try
 			{
-				string strEntryTypeId = GetSelectedIds();
-				if (strEntryTypeId != "")
+				string selectedIds = GetSelectedIds();
+				if (selectedIds != "")
 				{
 					System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 					SqlConnection con = new SqlConnection(ConnectionString);
 					
 					cmd = new SqlCommand("sp_SeizedVehicles", con);
 					cmd.CommandType = CommandType.StoredProcedure;
-					cmd.Parameters.AddWithValue("@StrEntryTypeId", strEntryTypeId);
+					cmd.Parameters.AddWithValue("@StrEntryTypeId", selectedIds);
 					cmd.Parameters.AddWithValue("@OperationType", 9);
 					cmd.Parameters.AddWithValue("@ColumnId", FrmMDI.GlobalBarcodeColumnId);
 					
@@ -589,7 +589,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 			int iColumnIndex = gridViewVehicle.CurrentCell.ColumnIndex;
 			string firNo = gridViewVehicle.Rows[iRowIndex].Cells["FIRNo"].Value.ToString();
 			string mudno = gridViewVehicle.Rows[iRowIndex].Cells["MudNo"].Value.ToString();
-			string EntryType = gridViewVehicle.SelectedRows[0].Cells["EntryType"].Value.ToString();
+			string entryType = gridViewVehicle.SelectedRows[0].Cells["EntryType"].Value.ToString();
 			seizedVehicleEntry.TopLevel = false;
 			seizedVehicleEntry.FormBorderStyle = FormBorderStyle.None;
 			seizedVehicleEntry.Dock = DockStyle.Fill;
@@ -600,7 +600,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 			seizedVehicleEntry.BringToFront();
 
 			string strEntryTypeId = string.Empty;
-			if (EntryType == "MV Act Seizure" )
+			if (entryType == "MV Act Seizure" )
 			{
 				if (strEntryTypeId != string.Empty)
 				{
@@ -612,7 +612,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 				}
 				seizedVehicleEntry.gunaBtnMVActSeizure_Click(sender, e);
 			}
-			if (EntryType == "ARTO Seizure")
+			if (entryType == "ARTO Seizure")
 			{
 				if (strEntryTypeId != string.Empty) strEntryTypeId += ",6";
 				else
@@ -621,7 +621,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 				}
 				seizedVehicleEntry.gunaBtnARTOSeizure_Click(sender, e);
 			}
-			if (EntryType == "IPC Vehicle")
+			if (entryType == "IPC Vehicle")
 			{
 				if (strEntryTypeId != string.Empty) strEntryTypeId += ",7";
 				else
@@ -630,7 +630,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 				}
 				seizedVehicleEntry.gunaBtnIPCVehicle_Click(sender, e);
 			}
-			if (EntryType == "Excise Vehicle")
+			if (entryType == "Excise Vehicle")
 			{
 				if (strEntryTypeId != string.Empty) strEntryTypeId += ",8";
 				else
@@ -639,7 +639,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 				}
 				seizedVehicleEntry.gunaBtnAbkaariVehicle_Click(sender, e);
 			}
-			if (EntryType == "Unclaimed Vehicle")
+			if (entryType == "Unclaimed Vehicle")
 			{
 				if (strEntryTypeId != string.Empty) strEntryTypeId += ",9";
 				else
@@ -648,7 +648,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 				}
 				seizedVehicleEntry.gunaBtnUnclaimedVehicle_Click(sender, e);
 			}
-			if (EntryType == "Seizure Vehicle")
+			if (entryType == "Seizure Vehicle")
 			{
 				if (strEntryTypeId != string.Empty) strEntryTypeId += ",10";
 				else
