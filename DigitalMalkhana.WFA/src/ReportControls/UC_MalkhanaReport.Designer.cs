@@ -147,8 +147,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             this.cmbUnderSection.FormattingEnabled = true;
             resources.ApplyResources(this.cmbUnderSection, "cmbUnderSection");
             this.cmbUnderSection.Name = "cmbUnderSection";
-            this.cmbUnderSection.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.comboBox1_DrawItem);
-            this.cmbUnderSection.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.cmbUnderSection.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.cmbUnderSection_DrawItem);
+            this.cmbUnderSection.SelectedIndexChanged += new System.EventHandler(this.cmbUnderSection_SelectedIndexChanged);
             // 
             // label6
             // 

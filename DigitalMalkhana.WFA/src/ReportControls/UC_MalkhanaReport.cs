@@ -35,7 +35,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 
             LoadPoliceStation();
             LoadACTType();
-            UnderSection();
+            LoadUnderSection();
             LoadCaseProperty();
             // Empty dates make getRecords take the range from the pickers.
             getRecords("", "", "", "", "", "", "");
@@ -52,20 +52,20 @@ namespace DigitalMalkhana.WFA.ReportControls
             SqlCommand cmd = conn.CreateCommand();
             cmd.CommandType = CommandType.Text;
             cmd.CommandText = $"select distinct PoliceStation from SeizedGoods";
-            DataTable dtCaseType = new DataTable();
+            DataTable dtPoliceStation = new DataTable();
             conn.Open();
             cmd.ExecuteNonQuery();
             SqlDataAdapter da = new SqlDataAdapter(cmd);
-            da.Fill(dtCaseType);
+            da.Fill(dtPoliceStation);
             conn.Close();
-            DataRow dr = dtCaseType.NewRow();
+            DataRow dr = dtPoliceStation.NewRow();
             // "All" at row 0 is the no-filter choice, matched by its text in getRecords.
             dr["PoliceStation"] = "All";
-            dtCaseType.Rows.InsertAt(dr, 0);
+            dtPoliceStation.Rows.InsertAt(dr, 0);
             // Assigning DataSource raises SelectedIndexChanged before DisplayMember is set, so the
             // refresh it triggers sees the combo text as "System.Data.DataRowView". getRecords
             // treats that text the same as "All".
-            cmbPoliceStation.DataSource = dtCaseType;
+            cmbPoliceStation.DataSource = dtPoliceStation;
             cmbPoliceStation.DisplayMember = "PoliceStation";
             cmbPoliceStation.ValueMember = "PoliceStation";
         }
@@ -96,7 +96,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
         }
 
-        private void UnderSection()
+        private void LoadUnderSection()
         {
             SqlConnection conn = new SqlConnection(FrmMDI.LocalServerDbConnection);
             SqlCommand cmd = conn.CreateCommand();
@@ -174,47 +174,47 @@ namespace DigitalMalkhana.WFA.ReportControls
             // The ticked register boxes become a comma list of entry type codes in a fixed order:
             // Malkhana 1, FSL 2, Kurki 3, Others 4, Unclaimed 11. Example: Malkhana and FSL ticked
             // give "1,2".
-            string EntryTypeId = string.Empty;
+            string entryTypeIds = string.Empty;
             if (chkMalkhanaEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",1";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",1";
                 else
-                    EntryTypeId = "1";
+                    entryTypeIds = "1";
             }
             if (chkFSLEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",2";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",2";
                 else
-                    EntryTypeId = "2";
+                    entryTypeIds = "2";
             }
             if (chkKurkiEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",3";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",3";
                 else
-                    EntryTypeId = "3";
+                    entryTypeIds = "3";
             }
             if (chkOthersEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",4";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",4";
                 else
-                    EntryTypeId = "4";
+                    entryTypeIds = "4";
             }
             if (chkUnclaimedEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",11";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",11";
                 else
-                    EntryTypeId = "11";
+                    entryTypeIds = "11";
             }
 
             SqlConnection conn = new SqlConnection(ConnectionString);
             cmd = new SqlCommand("sp_SeizedGoods", conn);
             cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.AddWithValue("@StrEntryTypeId", EntryTypeId);
+            cmd.Parameters.AddWithValue("@StrEntryTypeId", entryTypeIds);
             cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(startDate));
             cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endDate));
             cmd.Parameters.AddWithValue("@SearchText", searchText);
@@ -391,9 +391,9 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 workbookpart.Workbook = new DocumentFormat.OpenXml.Spreadsheet.Workbook();
                                 DocumentFormat.OpenXml.Packaging.WorksheetPart worksheetPart = workbookpart.AddNewPart<DocumentFormat.OpenXml.Packaging.WorksheetPart>();
                                 worksheetPart.Worksheet = new DocumentFormat.OpenXml.Spreadsheet.Worksheet(new DocumentFormat.OpenXml.Spreadsheet.SheetData());
-                                DocumentFormat.OpenXml.Spreadsheet.Sheets sheets1 = document.WorkbookPart.Workbook.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.Sheets());
+                                DocumentFormat.OpenXml.Spreadsheet.Sheets sheets = document.WorkbookPart.Workbook.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.Sheets());
                                 DocumentFormat.OpenXml.Spreadsheet.Sheet sheet = new DocumentFormat.OpenXml.Spreadsheet.Sheet() { Id = document.WorkbookPart.GetIdOfPart(worksheetPart), SheetId = 1, Name = "Sheet1" };
-                                sheets1.Append(sheet);
+                                sheets.Append(sheet);
 
                                 // When assigned at the end, this worksheet replaces the empty one
                                 // created above, so the header row must go into this one.
@@ -409,28 +409,28 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 string[] columnheadname = { "Entry Type", "FIR No", "Year", "Police Station", "Mud No", "GD No", "Seized Date", "IO Name", "Entry Person", "Under Section One", "Case Type One", "Under Section Two", "Case Type Two", "Under Section Three", "Case Type Three", "CaseProperty", "Description", "Banam", "Location", "Status", "Court", "cash", "Gold", "AntiqueItem" };
                                 for (int i = 0; i < columnCount; i++)
                                 {
-                                    string columnnames = gvMalkhana.Columns[i].HeaderText.ToString();
-                                    if (columnheadname.Contains(columnnames))
+                                    string columnHeader = gvMalkhana.Columns[i].HeaderText.ToString();
+                                    if (columnheadname.Contains(columnHeader))
                                     {
-                                        headertext[i] = columnnames;
-                                        if (columnnames == "Entry Type") headertext[i] = "EntryType";
-                                        else if (columnnames == "FIR No") headertext[i] = "FirNo";
-                                        else if (columnnames == "Mud No") headertext[i] = "MudNo";
-                                        else if (columnnames == "GD No") headertext[i] = "GdNo";
-                                        else if (columnnames == "Police Station") headertext[i] = "PoliceStation";
-                                        else if (columnnames == "Seized Date") headertext[i] = "SeizureDate";
-                                        else if (columnnames == "IO Name") headertext[i] = "IoName";
-                                        else if (columnnames == "Entry Person") headertext[i] = "EntryPerson";
-                                        else if (columnnames == "Under Section One") headertext[i] = "UnderSectionOne";
-                                        else if (columnnames == "Case Type One") headertext[i] = "CaseTypeOne";
-                                        else if (columnnames == "Under Section Two") headertext[i] = "UnderSectionTwo";
-                                        else if (columnnames == "Case Type Two") headertext[i] = "CaseTypeTwo";
-                                        else if (columnnames == "Under Section Three") headertext[i] = "UnderSectionThree";
-                                        else if (columnnames == "Case Type Three") headertext[i] = "CaseTypeThree";
-                                        else if (columnnames == "CaseProperty") headertext[i] = "CaseProperty";
-                                        else if (columnnames == "cash") headertext[i] = "cash";
-                                        else if (columnnames == "Gold") headertext[i] = "Gold";
-                                        else if (columnnames == "AntiqueItem") headertext[i] = "AntiqueItem";
+                                        headertext[i] = columnHeader;
+                                        if (columnHeader == "Entry Type") headertext[i] = "EntryType";
+                                        else if (columnHeader == "FIR No") headertext[i] = "FirNo";
+                                        else if (columnHeader == "Mud No") headertext[i] = "MudNo";
+                                        else if (columnHeader == "GD No") headertext[i] = "GdNo";
+                                        else if (columnHeader == "Police Station") headertext[i] = "PoliceStation";
+                                        else if (columnHeader == "Seized Date") headertext[i] = "SeizureDate";
+                                        else if (columnHeader == "IO Name") headertext[i] = "IoName";
+                                        else if (columnHeader == "Entry Person") headertext[i] = "EntryPerson";
+                                        else if (columnHeader == "Under Section One") headertext[i] = "UnderSectionOne";
+                                        else if (columnHeader == "Case Type One") headertext[i] = "CaseTypeOne";
+                                        else if (columnHeader == "Under Section Two") headertext[i] = "UnderSectionTwo";
+                                        else if (columnHeader == "Case Type Two") headertext[i] = "CaseTypeTwo";
+                                        else if (columnHeader == "Under Section Three") headertext[i] = "UnderSectionThree";
+                                        else if (columnHeader == "Case Type Three") headertext[i] = "CaseTypeThree";
+                                        else if (columnHeader == "CaseProperty") headertext[i] = "CaseProperty";
+                                        else if (columnHeader == "cash") headertext[i] = "cash";
+                                        else if (columnHeader == "Gold") headertext[i] = "Gold";
+                                        else if (columnHeader == "AntiqueItem") headertext[i] = "AntiqueItem";
                                         cell[i] = new DocumentFormat.OpenXml.Spreadsheet.Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + "1", DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.String, CellValue = new DocumentFormat.OpenXml.Spreadsheet.CellValue(headertext[i]) };
                                         row.Append(cell[i]);
                                     }
@@ -512,10 +512,10 @@ namespace DigitalMalkhana.WFA.ReportControls
 
                         for (int j = 0; j < columncount; j++)
                         {
-                            string columnnames = gvMalkhana.Columns[j].HeaderText.ToString();
+                            string columnHeader = gvMalkhana.Columns[j].HeaderText.ToString();
                             // This uses the same header test as the header row, so each data row
                             // has the same columns in the same order.
-                            if (columnheadname.Contains(columnnames))
+                            if (columnheadname.Contains(columnHeader))
                             {
                                 var val = gvMalkhana.Rows[i].Cells[j].Value;
                                 var cellValue = val.ToString();
@@ -605,8 +605,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             else
             {
-                string entryTypeIds = GetSelectedIds();
-                if (entryTypeIds != "")
+                string selectedIds = GetSelectedIds();
+                if (selectedIds != "")
                 {
                     SqlConnection conn = new SqlConnection(ConnectionString);
                     cmd = new SqlCommand("sp_SeizedGoods", conn);
@@ -614,7 +614,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                     cmd.Parameters.AddWithValue("@EntryTypeId", moveToId);
                     // Despite the parameter name, this carries record Ids from column 1, for
                     // example "12,15". @EntryTypeId holds the target register code.
-                    cmd.Parameters.AddWithValue("@StrEntryTypeId", entryTypeIds);
+                    cmd.Parameters.AddWithValue("@StrEntryTypeId", selectedIds);
                     cmd.Parameters.AddWithValue("@ModifyUser", FrmMDI.GlobalUserId);
                     cmd.Parameters.AddWithValue("@OperationType", 6);
                     conn.Open();
@@ -681,13 +681,13 @@ namespace DigitalMalkhana.WFA.ReportControls
                     cmd.Parameters.AddWithValue("@OperationType", 17);
                     cmd.Parameters.AddWithValue("@ColumnId", FrmMDI.GlobalBarcodeColumnId);
 
-                    DataTable dt1 = new DataTable();
+                    DataTable barcodeTable = new DataTable();
                     using SqlDataAdapter sda = new SqlDataAdapter(cmd);
-                    sda.Fill(dt1);
+                    sda.Fill(barcodeTable);
 
-                    if (dt1.Rows.Count > 0)
+                    if (barcodeTable.Rows.Count > 0)
                     {
-                        FrmReportViewer formReportViewer = new FrmReportViewer(dt1, "FrmBarcode", 0);
+                        FrmReportViewer formReportViewer = new FrmReportViewer(barcodeTable, "FrmBarcode", 0);
                         formReportViewer.ShowDialog();
                     }
 
@@ -709,66 +709,66 @@ namespace DigitalMalkhana.WFA.ReportControls
         private void gvMalkhana_DoubleClick(object sender, EventArgs e)
         {
             if (gvMalkhana.CurrentCell == null || gvMalkhana.SelectedRows.Count == 0) return;
-            FrmMalkhanaEntry FrmMalkhanaEntry = new FrmMalkhanaEntry();
+            FrmMalkhanaEntry frmMalkhanaEntry = new FrmMalkhanaEntry();
             int selectedRow = gvMalkhana.CurrentCell.RowIndex;
-            string sTFIRNo = gvMalkhana.Rows[selectedRow].Cells["FIRNo"].Value.ToString();
+            string firNo = gvMalkhana.Rows[selectedRow].Cells["FIRNo"].Value.ToString();
             string mudNo = gvMalkhana.SelectedRows[0].Cells["MudNo"].Value.ToString();
 
             // A Form can be added as a child control only with TopLevel false. Docked to fill, it
             // covers the grid inside panel3.
-            FrmMalkhanaEntry.TopLevel = false;
-            FrmMalkhanaEntry.FormBorderStyle = FormBorderStyle.None;
-            FrmMalkhanaEntry.Dock = DockStyle.Fill;
-            panel3.Controls.Add(FrmMalkhanaEntry);
-            panel3.Tag = FrmMalkhanaEntry;
-            FrmMalkhanaEntry.Show();
-            FrmMalkhanaEntry.BringToFront();
+            frmMalkhanaEntry.TopLevel = false;
+            frmMalkhanaEntry.FormBorderStyle = FormBorderStyle.None;
+            frmMalkhanaEntry.Dock = DockStyle.Fill;
+            panel3.Controls.Add(frmMalkhanaEntry);
+            panel3.Tag = frmMalkhanaEntry;
+            frmMalkhanaEntry.Show();
+            frmMalkhanaEntry.BringToFront();
             // Builds the same register code list as getRecords. For each ticked box it clicks the
             // matching register button on the edit form before FindRecord runs with the FIR and
             // mud numbers.
-            string EntryTypeId = string.Empty;
+            string entryTypeIds = string.Empty;
             if (chkMalkhanaEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",1";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",1";
                 else
-                    EntryTypeId = "1";
-                FrmMalkhanaEntry.gunaBtnMalkhanaEntry_Click(sender, e);
+                    entryTypeIds = "1";
+                frmMalkhanaEntry.gunaBtnMalkhanaEntry_Click(sender, e);
             }
             if (chkFSLEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",2";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",2";
                 else
-                    EntryTypeId = "2";
-                FrmMalkhanaEntry.gunaBtnFSLEntry_Click(sender, e);
+                    entryTypeIds = "2";
+                frmMalkhanaEntry.gunaBtnFSLEntry_Click(sender, e);
             }
             if (chkKurkiEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",3";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",3";
                 else
-                    EntryTypeId = "3";
-                FrmMalkhanaEntry.gunaBtnKurkiEntry_Click(sender, e);
+                    entryTypeIds = "3";
+                frmMalkhanaEntry.gunaBtnKurkiEntry_Click(sender, e);
             }
             if (chkOthersEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",4";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",4";
                 else
-                    EntryTypeId = "4";
-                FrmMalkhanaEntry.gunaBtnOthersEntry_Click(sender, e);
+                    entryTypeIds = "4";
+                frmMalkhanaEntry.gunaBtnOthersEntry_Click(sender, e);
             }
             if (chkUnclaimedEntry.Checked)
             {
-                if (EntryTypeId != string.Empty)
-                    EntryTypeId += ",11";
+                if (entryTypeIds != string.Empty)
+                    entryTypeIds += ",11";
                 else
-                    EntryTypeId = "11";
-                FrmMalkhanaEntry.gunaBtnUnclaimedEntry_Click(sender, e);
+                    entryTypeIds = "11";
+                frmMalkhanaEntry.gunaBtnUnclaimedEntry_Click(sender, e);
             }
 
-            FrmMalkhanaEntry.FindRecord(mudNo, sTFIRNo, EntryTypeId);
+            frmMalkhanaEntry.FindRecord(mudNo, firNo, entryTypeIds);
         }
         private void txtCaseProperty_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -788,7 +788,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             getRecords(txtSearch.Text.Trim(), txtCaseProperty.Text.Trim(), cmbPoliceStation.Text,"","","","");
         }
 
-        private void comboBox1_DrawItem(object sender, DrawItemEventArgs e)
+        private void cmbUnderSection_DrawItem(object sender, DrawItemEventArgs e)
         {
             // An index of -1 arrives when there is no item to draw.
             if (e.Index < 0) return;
@@ -806,7 +806,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             e.DrawFocusRectangle();
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbUnderSection_SelectedIndexChanged(object sender, EventArgs e)
         {
             // This event stands in for a click: each selection toggles the item picked. Choosing
             // the item that is already selected raises no event, so that item does not toggle.
@@ -837,7 +837,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                 // Check if all items except the "All" checkbox are checked
                 bool allChecked = true;
                 // The All box is ticked only when every other item is. The result is written to
-                // Items[0], which must hold "All" because UnderSection inserts it at position 0.
+                // Items[0], which must hold "All" because LoadUnderSection inserts it at position 0.
                 foreach (CheckComboBoxItem comboItem in cmbUnderSection.Items)
                 {
                     if (comboItem.Text != "All" && !comboItem.IsChecked)
