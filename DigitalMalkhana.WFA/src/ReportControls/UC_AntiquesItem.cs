@@ -257,7 +257,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             SheetData sheetData = new SheetData();
                             Row dataRow = new Row();
                             Cell[] cel = new Cell[columnCount];
-                            string[] columnNumber = new string[columnCount];
+                            string[] headerNames = new string[columnCount];
                             // Only grid columns whose HeaderText appears here are exported, in
                             // grid order rather than list order. Renaming a header drops that
                             // column from both the header row and the data rows.
@@ -267,12 +267,12 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 string cname = gvAntiquesItemReport.Columns[i].HeaderText.ToString();
                                 if (columnheadname.Contains(cname))
                                 {
-                                    columnNumber[i] = cname;
+                                    headerNames[i] = cname;
                                     cel[i] = new Cell()
                                     {
                                         CellReference = ((char)('A' + dataRow.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
-                                        CellValue = new CellValue(columnNumber[i])
+                                        CellValue = new CellValue(headerNames[i])
                                     };
                                     dataRow.Append(cel[i]);
                                 }

@@ -19,7 +19,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             InitializeComponent();
         }
 
-        private void UC_SeizedCash_Load(object sender, EventArgs e)
+        private void UC_Destroy_Load(object sender, EventArgs e)
         {
             // An early start date makes the first load cover every record up to the end picker's
             // value, which defaults to the current date.
@@ -36,23 +36,23 @@ namespace DigitalMalkhana.WFA.ReportControls
             // The station list is read through FrmMDI.LocalServerDbConnection, while getRecords
             // uses the LocalDbConnection app setting.
             SqlConnection con = new SqlConnection(FrmMDI.LocalServerDbConnection);
-            SqlCommand cmd1 = con.CreateCommand();
-            cmd1.CommandType = CommandType.Text;
-            cmd1.CommandText = "select distinct PoliceStation from SeizedGoods";
-            DataTable dt1 = new DataTable();
+            SqlCommand command = con.CreateCommand();
+            command.CommandType = CommandType.Text;
+            command.CommandText = "select distinct PoliceStation from SeizedGoods";
+            DataTable stations = new DataTable();
             con.Open();
-            cmd1.ExecuteNonQuery();
-            SqlDataAdapter da = new SqlDataAdapter(cmd1);
-            da.Fill(dt1);
+            command.ExecuteNonQuery();
+            SqlDataAdapter da = new SqlDataAdapter(command);
+            da.Fill(stations);
             con.Close();
 
             // "All" is put at index 0 so it is the first entry in the list. getRecords turns it
             // into an empty station parameter.
-            DataRow dr = dt1.NewRow();
+            DataRow dr = stations.NewRow();
             dr["PoliceStation"] = "All";
-            dt1.Rows.InsertAt(dr, 0);
+            stations.Rows.InsertAt(dr, 0);
 
-            cmbPoliceStation.DataSource = dt1;
+            cmbPoliceStation.DataSource = stations;
             cmbPoliceStation.DisplayMember = "PoliceStation";
             cmbPoliceStation.ValueMember = "PoliceStation";
         }

@@ -522,7 +522,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.panel2);
             this.Name = "UC_MovementReport";
-            this.Load += new System.EventHandler(this.UC_GoodsMovementReport_Load);
+            this.Load += new System.EventHandler(this.UC_MovementReport_Load);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picReturnSearch)).EndInit();

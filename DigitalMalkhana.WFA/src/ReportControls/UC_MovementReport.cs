@@ -23,7 +23,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             InitializeComponent();
         }
 
-        private void UC_GoodsMovementReport_Load(object sender, EventArgs e)
+        private void UC_MovementReport_Load(object sender, EventArgs e)
         {
             // Set default dates
             dtMoveStartDate.Value = Convert.ToDateTime("01/01/1800");

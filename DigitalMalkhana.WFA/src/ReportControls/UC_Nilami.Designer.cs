@@ -537,7 +537,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.label1);
             this.Name = "UC_Nilami";
-            this.Load += new System.EventHandler(this.UC_SeizedCash_Load);
+            this.Load += new System.EventHandler(this.UC_Nilami_Load);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picSearch)).EndInit();

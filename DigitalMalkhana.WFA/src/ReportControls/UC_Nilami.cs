@@ -29,7 +29,7 @@ namespace DigitalMalkhana.WFA.ReportControls
         /// <summary>
         /// Runs once on load: widens the date range, fills the grid, then fills the station list.
         /// </summary>
-        private void UC_SeizedCash_Load(object sender, EventArgs e)
+        private void UC_Nilami_Load(object sender, EventArgs e)
         {
             // "01/01/1800" reads the same as day/month or month/day, so the parse does not depend
             // on culture. It lies above the DateTimePicker default minimum, and it makes the first
@@ -468,14 +468,14 @@ namespace DigitalMalkhana.WFA.ReportControls
                 string relationshipId = sheets.First().Id.Value;
                 WorksheetPart worksheetPart = (WorksheetPart)document.WorkbookPart.GetPartById(relationshipId);
                 SheetData sheetData = worksheetPart.Worksheet.GetFirstChild<SheetData>();
-                for (int row = 0; row < rowCount; row++)
+                for (int rowIndex = 0; rowIndex < rowCount; rowIndex++)
                 {
                     // Same selection rule as printing: column 0 must be ticked, and a null value
                     // reads as false.
-                    bool checkRowSelections = Convert.ToBoolean(gvMalkhana.Rows[row].Cells[0].Value);
+                    bool checkRowSelections = Convert.ToBoolean(gvMalkhana.Rows[rowIndex].Cells[0].Value);
                     if (checkRowSelections)
                     {
-                        Row row1 = new Row();
+                        Row row = new Row();
                         Cell[] cell = new Cell[columnCount];
                         for (int colIndex = 0; colIndex < columnCount; colIndex++)
                         {
@@ -485,12 +485,12 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 // A DBNull cell gives an empty string. A null Value throws, which
                                 // ends the export in the catch in ExportToExcel after the
                                 // header-only file has been written.
-                                string cellvalue = gvMalkhana.Rows[row].Cells[colIndex].Value.ToString();
-                                cell[colIndex] = new Cell() { CellReference = ((char)('A' + row1.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = CellValues.String, CellValue = new CellValue(cellvalue) };
-                                row1.Append(cell[colIndex]);
+                                string cellvalue = gvMalkhana.Rows[rowIndex].Cells[colIndex].Value.ToString();
+                                cell[colIndex] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = CellValues.String, CellValue = new CellValue(cellvalue) };
+                                row.Append(cell[colIndex]);
                             }
                         }
-                        sheetData.Append(row1);
+                        sheetData.Append(row);
                     }
                 }
                 worksheetPart.Worksheet.Save();

@@ -64,8 +64,8 @@ namespace DigitalMalkhana.WFA.ReportControls
 
             // Dates round-trip through current-culture text. The picker's time of day is kept, not
             // just the date.
-            string dtstart = dtStartDate.Value.ToString();
-            string endfdate = dtToDate.Value.ToString();
+            string startDate = dtStartDate.Value.ToString();
+            string endDate = dtToDate.Value.ToString();
 
             // dt is shared across reloads and stays bound to the grid. Clearing its rows first
             // stops results from piling up between queries.
@@ -124,8 +124,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             cmd = new SqlCommand("sp_GoodsRelease", con);
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@StrEntryTypeId", strEntryTypeId);
-            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(dtstart));
-            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endfdate));
+            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(startDate));
+            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endDate));
             cmd.Parameters.AddWithValue("@SearchText", searchText);
             // Tests the combo text itself, not the argument, so "All" is sent as an empty string
             // whichever caller runs.
@@ -298,10 +298,10 @@ namespace DigitalMalkhana.WFA.ReportControls
                         try
                         {
                             int columnCount = gvRelease.Columns.Count;
-                            string data = Path.ChangeExtension(saveFileDialog.FileName, null);
+                            string docName = Path.ChangeExtension(saveFileDialog.FileName, null);
 
                             // create a excel document and save to local
-                            SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.Create(data + ".xlsx", SpreadsheetDocumentType.Workbook);
+                            SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.Create(docName + ".xlsx", SpreadsheetDocumentType.Workbook);
                             WorkbookPart workbookPart = spreadsheetDocument.AddWorkbookPart();
                             workbookPart.Workbook = new Workbook();
                             WorksheetPart worksheetPart = workbookPart.AddNewPart<WorksheetPart>();
@@ -323,10 +323,10 @@ namespace DigitalMalkhana.WFA.ReportControls
                             // header and data cells line up.
                             for (int j = 0; j < columnCount; j++)
                             {
-                                string str = gvRelease.Columns[j].HeaderText.ToString();
-                                if (headername.Contains(str))
+                                string headerText = gvRelease.Columns[j].HeaderText.ToString();
+                                if (headername.Contains(headerText))
                                 {
-                                    excelcolumnname[j] = str;
+                                    excelcolumnname[j] = headerText;
                                     cell[j] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + "1", DataType = CellValues.String, CellValue = new CellValue(excelcolumnname[j])
                                     };
                                     row.Append(cell[j]);
@@ -338,7 +338,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             // The package is saved and closed here because exceldata reopens the
                             // same file for editing.
                             workbookPart.Workbook.Save(); spreadsheetDocument.Close();
-                            exceldata(data, headername);
+                            exceldata(docName, headername);
                             MessageBox.Show("Data Exported Successfully !!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         catch (Exception ex)
@@ -386,14 +386,14 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cell = new Cell[columnCount];
                         for (int j = 0; j < columnCount; j++)
                         {
-                            string str = gvRelease.Columns[j].HeaderText.ToString();
-                            if (columnheadname.Contains(str))
+                            string headerText = gvRelease.Columns[j].HeaderText.ToString();
+                            if (columnheadname.Contains(headerText))
                             {
                                 // Every exported column of a ticked row must hold a value. A null
                                 // cell throws here and ends the export after the header row has
                                 // already been saved.
-                                string strrow = gvRelease.Rows[i].Cells[j].Value.ToString();
-                                cell[j] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = CellValues.String, CellValue = new CellValue(strrow)
+                                string cellText = gvRelease.Rows[i].Cells[j].Value.ToString();
+                                cell[j] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = CellValues.String, CellValue = new CellValue(cellText)
                                 };
                                 row.Append(cell[j]);
                             }

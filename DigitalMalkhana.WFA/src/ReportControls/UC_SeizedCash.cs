@@ -199,7 +199,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             SheetData sheetData = new SheetData();
                             Row dataRow = new Row();
                             Cell[] cel = new Cell[columnCount];
-                            string[] columnNumber = new string[columnCount];
+                            string[] headerNames = new string[columnCount];
                             // Only the grid columns with these header texts are exported, in grid order.
                             string[] columnheadname = { "PoliceStation", "FIRNo", "MudNo", "TotalOf_2000", "TotalOf_500", "TotalOf_200", "TotalOf_100", "TotalOf_50",
                                 "TotalOf_20", "TotalOf_10", "TotalOf_5", "TotalOf_2", "TotalOf_1", "TotalNotes", "TotalAmount", "Remarks", "Createddate" };
@@ -208,12 +208,12 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 string cname = gvSeizedCashReport.Columns[i].HeaderText.ToString();
                                 if (columnheadname.Contains(cname))
                                 {
-                                    columnNumber[i] = cname;
+                                    headerNames[i] = cname;
                                     cel[i] = new Cell()
                                     {
                                         CellReference = ((char)('A' + dataRow.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
-                                        CellValue = new CellValue(columnNumber[i])
+                                        CellValue = new CellValue(headerNames[i])
                                     };
                                     dataRow.Append(cel[i]);
                                 }

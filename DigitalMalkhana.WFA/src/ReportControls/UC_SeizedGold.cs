@@ -199,7 +199,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             SheetData sheetData = new SheetData();
                             Row dataRow = new Row();
                             Cell[] cel = new Cell[columnCount];
-                            string[] columnNumber = new string[columnCount];
+                            string[] headerNames = new string[columnCount];
                             // Only the grid columns with these header texts are exported, in grid order.
                             string[] columnheadname = { "PoliceStation", "FIRNo", "MudNo", "Ingm_24k", "Ingm_22k", "Ingm_18k", "Ingm_14k", "Ingm_9k", "TotalInGrams", "TotalAmount", "Remarks", "Createddate" };
                             for (int i = 0; i < columnCount; i++)
@@ -207,12 +207,12 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 string cname = gvSeizedGoldReport.Columns[i].HeaderText.ToString();
                                 if (columnheadname.Contains(cname))
                                 {
-                                    columnNumber[i] = cname;
+                                    headerNames[i] = cname;
                                     cel[i] = new Cell()
                                     {
                                         CellReference = ((char)('A' + dataRow.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
-                                        CellValue = new CellValue(columnNumber[i])
+                                        CellValue = new CellValue(headerNames[i])
                                     };
                                     dataRow.Append(cel[i]);
                                 }

@@ -65,16 +65,16 @@ namespace DigitalMalkhana.WFA.ReportControls
         }
         private void getRecords(string searchText, string searchPolicestation)
         {
-            string starD = dtStartDate.Value.ToString();
-            string endD = dtEndDate.Value.ToString();
+            string startDate = dtStartDate.Value.ToString();
+            string endDate = dtEndDate.Value.ToString();
             // The shared table is cleared rather than replaced, so Fill does not append to the
             // previous results, and the grid stays bound to the same table.
             dt.Rows.Clear();
             SqlConnection Conn = new SqlConnection(ConnectionString);
             cmd = new SqlCommand("sp_Summons", Conn);
             cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(starD));
-            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endD));
+            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(startDate));
+            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endDate));
 
             cmd.Parameters.AddWithValue("@SearchText", searchText);
 
@@ -105,32 +105,32 @@ namespace DigitalMalkhana.WFA.ReportControls
         private void PrintRecored()
         {
             Cursor.Current = Cursors.WaitCursor;
-            DataTable ExcelTable = new DataTable();
+            DataTable printTable = new DataTable();
             foreach (DataGridViewColumn col in gvSummonReport.Columns)
             {
-                ExcelTable.Columns.Add(col.Name);
+                printTable.Columns.Add(col.Name);
             }
             foreach (DataGridViewRow row in gvSummonReport.Rows)
             {
-                DataRow ExcelRow = ExcelTable.NewRow();
+                DataRow printRow = printTable.NewRow();
                 // Convert.ToBoolean returns false for a null cell, so rows whose tick box was
                 // never touched count as unticked.
                 if( Convert.ToBoolean(row.Cells[0].Value) == true)
                 {
                     foreach (DataGridViewCell cell in row.Cells)
                     {
-                        // Indexing by ColumnIndex works because ExcelTable's columns were added in
+                        // Indexing by ColumnIndex works because printTable's columns were added in
                         // the grid's column order just above.
-                        ExcelRow[cell.ColumnIndex] = cell.Value;
+                        printRow[cell.ColumnIndex] = cell.Value;
                     }
-                    ExcelTable.Rows.Add(ExcelRow);
+                    printTable.Rows.Add(printRow);
                 }
                
             }
             // With no ticked rows, the viewer is not opened and no message is shown.
-            if(ExcelTable.Rows.Count > 0)
+            if(printTable.Rows.Count > 0)
             {
-                DigitalMalkhana.WFA.ReportViewer.FrmReportViewer frm = new DigitalMalkhana.WFA.ReportViewer.FrmReportViewer(ExcelTable,"FrmSummonReport",0);
+                DigitalMalkhana.WFA.ReportViewer.FrmReportViewer frm = new DigitalMalkhana.WFA.ReportViewer.FrmReportViewer(printTable,"FrmSummonReport",0);
                 frm.ShowDialog();
             }
             Cursor.Current = Cursors.Default;
@@ -206,7 +206,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                     {
                         try
                         {
-                            int ColumnNo = (int)gvSummonReport.Columns.Count;
+                            int columnCount = (int)gvSummonReport.Columns.Count;
                             string docName = Path.ChangeExtension(SD.FileName, null);
                             // The path is the dialog's file name with its extension replaced by
                             // ".xlsx", and exceldata reopens exactly docName + ".xlsx", so the two
@@ -228,8 +228,8 @@ namespace DigitalMalkhana.WFA.ReportControls
                             Worksheet ws = new Worksheet();
                             SheetData data = new SheetData();
                             Row r = new Row();
-                            Cell[] c = new Cell[ColumnNo];
-                            string[] celldata = new string[ColumnNo];
+                            Cell[] c = new Cell[columnCount];
+                            string[] celldata = new string[columnCount];
 
                             // Only grid columns whose header text appears in this list are
                             // exported. The tick column, Id and EntryId are left out this way.
@@ -239,7 +239,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             string[] columnheadname = new string[] { "Police Station",  "Vehicle Owner Name",
             "Owner Father Name", "Owner Address", "Reg. No", "Summon Date", "Summon Time", "Place", "G.D. No", "Mud No" , "FIR No", "Entry Type", "Under Section", "Past Days", "Upto Release Days"};
 
-                            for (int j = 0; j < ColumnNo; j++)
+                            for (int j = 0; j < columnCount; j++)
                             {
                                 string textheader = gvSummonReport.Columns[j].HeaderText.ToString();
                                 if (columnheadname.Contains(textheader))
@@ -286,8 +286,8 @@ namespace DigitalMalkhana.WFA.ReportControls
 
         public void exceldata(string docName, string[] columnheadname)
         {
-            int RowNo = gvSummonReport.Rows.Count;
-            int ColumnNo = (int)gvSummonReport.Columns.Count;
+            int rowCount = gvSummonReport.Rows.Count;
+            int columnCount = (int)gvSummonReport.Columns.Count;
             using (SpreadsheetDocument document = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
                 WorkbookPart wbPart = document.WorkbookPart;
@@ -306,15 +306,15 @@ namespace DigitalMalkhana.WFA.ReportControls
                 SheetData sheetData = worksheet.GetFirstChild<SheetData>();
                 // Data rows are appended below the header row, one per ticked grid row, in grid
                 // order.
-                for (int i = 0; i < RowNo; i++)
+                for (int i = 0; i < rowCount; i++)
                 {
                     bool is_checked = Convert.ToBoolean(gvSummonReport.Rows[i].Cells[0].Value);
                     if (is_checked == true)
                     {
                         Row r = new Row();
 
-                        Cell[] c = new Cell[ColumnNo];
-                        for (int j = 0; j < ColumnNo; j++)
+                        Cell[] c = new Cell[columnCount];
+                        for (int j = 0; j < columnCount; j++)
                         {
                             string textheader = gvSummonReport.Columns[j].HeaderText.ToString();
                             if (columnheadname.Contains(textheader))
@@ -343,8 +343,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             FrmSummonEntry frmSummonEntry = new FrmSummonEntry();
             int row = gvSummonReport.CurrentCell.RowIndex;
             int col = gvSummonReport.CurrentCell.ColumnIndex;
-            string FIR = gvSummonReport.Rows[row].Cells["FIRNo"].Value.ToString();
-            string MUD = gvSummonReport.Rows[row].Cells["MudNo"].Value.ToString();
+            string firNo = gvSummonReport.Rows[row].Cells["FIRNo"].Value.ToString();
+            string mudNo = gvSummonReport.Rows[row].Cells["MudNo"].Value.ToString();
 
             // A Form must have TopLevel set to false before it can be added to another control's
             // Controls. Otherwise WinForms throws.
@@ -361,7 +361,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             // looked up by the row's MudNo.
             ComboBox cbEntryType = (ComboBox)frmSummonEntry.Controls.Find("cbEntryType", true)[0];
             cbEntryType.SelectedIndex = Math.Max(0, cbEntryType.FindStringExact(gvSummonReport.Rows[row].Cells["EntryType"].Value.ToString()));
-            frmSummonEntry.FindRecord(MUD);
+            frmSummonEntry.FindRecord(mudNo);
 
 
         }
