@@ -202,7 +202,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         private void ExportToExcel()
@@ -264,7 +264,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             string[] columnheadname = { "PoliceStation", "FirNo", "MudNo", "ItemName", "Qty", "ExpectedAmt", "Description", "TotalQy", "TotalAmount", "Remarks", "Createddate" };
                             for (int i = 0; i < columnCount; i++)
                             {
-                                string cname = gvAntiquesItemReport.Columns[i].HeaderText.ToString();
+                                string cname = gvAntiquesItemReport.Columns[i].HeaderText;
                                 if (columnheadname.Contains(cname))
                                 {
                                     headerNames[i] = cname;
@@ -306,7 +306,6 @@ namespace DigitalMalkhana.WFA.ReportControls
             int columnCount = gvAntiquesItemReport.Columns.Count;
             using (SpreadsheetDocument spreadSheet = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
-                WorkbookPart workbookPart = spreadSheet.WorkbookPart;
                 // "Sheet1" must match the name given to the sheet in ExportToExcel; First() throws
                 // if no sheet has it.
                 IEnumerable<Sheet> sheets = spreadSheet.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1");
@@ -326,7 +325,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cel = new Cell[columnCount];
                         for (int j = 0; j < columnCount; j++)
                         {
-                            string cname = gvAntiquesItemReport.Columns[j].HeaderText.ToString();
+                            string cname = gvAntiquesItemReport.Columns[j].HeaderText;
                             if (columnheadname.Contains(cname))
                             {
                                 // A DBNull value is written as an empty string.
@@ -353,7 +352,6 @@ namespace DigitalMalkhana.WFA.ReportControls
         /// </summary>
         private string GetSelectedIds()
         {
-            DataGridViewRow dataGridViewRow = new DataGridViewRow();
             string Ids = "";
             for (int i = 0; i <= gvAntiquesItemReport.Rows.Count - 1; i++)
             {
@@ -427,8 +425,6 @@ namespace DigitalMalkhana.WFA.ReportControls
         {
             if (gvAntiquesItemReport.CurrentCell == null || gvAntiquesItemReport.SelectedRows.Count == 0) return;
             FrmSeizedCashGold frmSeizedCashGold = new FrmSeizedCashGold();
-            int colIndex = gvAntiquesItemReport.CurrentCell.RowIndex;
-            int rowIndex = gvAntiquesItemReport.CurrentCell.ColumnIndex;
 
             // Uses the first selected row, which FullRowSelect keeps on the clicked row. The
             // grid's result set must include MudNo, FirNo and EntryId columns.

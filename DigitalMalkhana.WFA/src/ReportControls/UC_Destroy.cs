@@ -340,7 +340,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -416,7 +416,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             string[] strcolname = new string[] { "Entry Type", "FIR No", "Year", "Mud No", "GD No", "Seized Date", "IO Name", "Entry Person", "Under Section One", "Case Type One", "Under Section Two", "Case Type Two", "Under Section Three", "Case Type Three", "Case Property", "Description", "Banam", "Location", "Status", "Court" };
                             for (int c = 0; c < columnCount; c++)
                             {
-                                var strcolhead = gvMalkhana.Columns[c].HeaderText.ToString();                              
+                                var strcolhead = gvMalkhana.Columns[c].HeaderText;                              
                                 if (strcolname.Contains(strcolhead))
                                 {
                                     strcolvalue[c] = strcolhead;
@@ -503,7 +503,6 @@ namespace DigitalMalkhana.WFA.ReportControls
             using (SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.
             Open(docName + ".xlsx", true))
             {
-                WorkbookPart workbookPart = spreadsheetDocument.WorkbookPart;
                 IEnumerable<Sheet> sheets = spreadsheetDocument.WorkbookPart.Workbook.
                     GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1");
                 // The sheet doesn't exist.
@@ -529,7 +528,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cell = new Cell[columnCount];
                         for (int c = 0; c < columnCount; c++)
                         {
-                            var strcolhead = gvMalkhana.Columns[c].HeaderText.ToString();
+                            var strcolhead = gvMalkhana.Columns[c].HeaderText;
                             // Uses the same HeaderText filter as the header row, so each data row
                             // has the same number of cells, in grid column order.
                             if (columnheadname.Contains(strcolhead))

@@ -349,7 +349,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -409,7 +409,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 string[] columnheadname = { "Entry Type", "FIR No", "Year", "Police Station", "Mud No", "GD No", "Seized Date", "IO Name", "Entry Person", "Under Section One", "Case Type One", "Under Section Two", "Case Type Two", "Under Section Three", "Case Type Three", "CaseProperty", "Description", "Banam", "Location", "Status", "Court", "cash", "Gold", "AntiqueItem" };
                                 for (int i = 0; i < columnCount; i++)
                                 {
-                                    string columnHeader = gvMalkhana.Columns[i].HeaderText.ToString();
+                                    string columnHeader = gvMalkhana.Columns[i].HeaderText;
                                     if (columnheadname.Contains(columnHeader))
                                     {
                                         headertext[i] = columnHeader;
@@ -483,7 +483,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                 var sheet = document.WorkbookPart.Workbook
                     .GetFirstChild<DocumentFormat.OpenXml.Spreadsheet.Sheets>()
                     .Elements<DocumentFormat.OpenXml.Spreadsheet.Sheet>()
-                    .Where(s => (string)s.Name == "Sheet1")
+                    .Where(s => s.Name == "Sheet1")
                     .FirstOrDefault();
 
                 if (sheet == null)
@@ -512,7 +512,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 
                         for (int j = 0; j < columncount; j++)
                         {
-                            string columnHeader = gvMalkhana.Columns[j].HeaderText.ToString();
+                            string columnHeader = gvMalkhana.Columns[j].HeaderText;
                             // This uses the same header test as the header row, so each data row
                             // has the same columns in the same order.
                             if (columnheadname.Contains(columnHeader))

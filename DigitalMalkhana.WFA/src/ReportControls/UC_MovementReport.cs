@@ -228,7 +228,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             {
                 // Any error escaping ExportToExcel is shown to the user instead of ending the
                 // click handler.
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -305,7 +305,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             // Add headers
                             for (int i = 0; i < columnCount; i++)
                             {
-                                var headerText = gvMovement.Columns[i].HeaderText.ToString();
+                                var headerText = gvMovement.Columns[i].HeaderText;
                                 if (headers.Contains(headerText))
                                 {
                                     headerNames[i] = headerText;
@@ -375,7 +375,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         var cells = new Cell[columnCount];
                         for (int columnIndex = 0; columnIndex < columnCount; columnIndex++)
                         {
-                            var headerText = gvMovement.Columns[columnIndex].HeaderText.ToString();
+                            var headerText = gvMovement.Columns[columnIndex].HeaderText;
                             if (columnheadname.Contains(headerText))
                             {
                                 var cellText = gvMovement.Rows[rowIndex].Cells[columnIndex].Value.ToString();
@@ -411,7 +411,6 @@ namespace DigitalMalkhana.WFA.ReportControls
             if (gvMovement.CurrentCell == null) return;
             var form = new FrmMalkhanaMovement();
             var rowIndex = gvMovement.CurrentCell.RowIndex;
-            var columnIndex = gvMovement.CurrentCell.ColumnIndex;
             var firNo = gvMovement.Rows[rowIndex].Cells["FIRNo"].Value.ToString();
             // Cells are found by the designer column Name. Renaming the MudNo column there breaks
             // this lookup.

@@ -313,7 +313,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             {
                 // Errors inside the write block are already shown by ExportToExcel. This catches
                 // the rest, such as a delete failure other than IOException.
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
 
         }
@@ -386,7 +386,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             // "Court", are written as they stand.
                             for (int colIndex = 0; colIndex < columnCount; colIndex++)
                             {
-                                string columnName = gvMalkhana.Columns[colIndex].HeaderText.ToString();
+                                string columnName = gvMalkhana.Columns[colIndex].HeaderText;
                                 if (columnheadname.Contains(columnName))
                                 {
                                     columnhead[colIndex] = columnName;
@@ -455,8 +455,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 
             using (SpreadsheetDocument document = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
-                WorkbookPart wBookPart = document.WorkbookPart;
-                var sheets = (document.WorkbookPart.Workbook.GetFirstChild<Sheets>()).Elements<Sheet>().Where(s => (string)s.Name == "Sheet1");
+                var sheets = (document.WorkbookPart.Workbook.GetFirstChild<Sheets>()).Elements<Sheet>().Where(s => s.Name == "Sheet1");
 
                 if (sheets == null)
                 {
@@ -479,7 +478,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cell = new Cell[columnCount];
                         for (int colIndex = 0; colIndex < columnCount; colIndex++)
                         {
-                            string columnName = gvMalkhana.Columns[colIndex].HeaderText.ToString();
+                            string columnName = gvMalkhana.Columns[colIndex].HeaderText;
                             if (columnheadname.Contains(columnName))
                             {
                                 // A DBNull cell gives an empty string. A null Value throws, which

@@ -267,7 +267,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         private void ExportToExcel()
@@ -323,7 +323,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             // header and data cells line up.
                             for (int j = 0; j < columnCount; j++)
                             {
-                                string headerText = gvRelease.Columns[j].HeaderText.ToString();
+                                string headerText = gvRelease.Columns[j].HeaderText;
                                 if (headername.Contains(headerText))
                                 {
                                     excelcolumnname[j] = headerText;
@@ -363,10 +363,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             int columnCount = gvRelease.Columns.Count;
             using (SpreadsheetDocument spreadSheet = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
-                WorkbookPart workbookPart = spreadSheet.WorkbookPart;
                 // Must match the sheet name given when the file was created; otherwise an
                 // ArgumentException is thrown.
-                IEnumerable<Sheet> sheets = spreadSheet.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => (string)s.Name == "Sheet1");
+                IEnumerable<Sheet> sheets = spreadSheet.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1");
                 if (sheets == null || sheets.Count() == 0)
                 {
                     throw new ArgumentException("sheetName");
@@ -386,7 +385,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cell = new Cell[columnCount];
                         for (int j = 0; j < columnCount; j++)
                         {
-                            string headerText = gvRelease.Columns[j].HeaderText.ToString();
+                            string headerText = gvRelease.Columns[j].HeaderText;
                             if (columnheadname.Contains(headerText))
                             {
                                 // Every exported column of a ticked row must hold a value. A null
@@ -467,8 +466,6 @@ namespace DigitalMalkhana.WFA.ReportControls
         {
             if (gvRelease.CurrentCell == null || gvRelease.SelectedRows.Count == 0) return;
             FrmMalkhanaRelease malkhanaRelease = new FrmMalkhanaRelease();
-            int i=gvRelease.CurrentCell.RowIndex;
-            int j=gvRelease.CurrentCell.ColumnIndex;
             string mudNo= gvRelease.SelectedRows[0].Cells["MudNo"].Value.ToString();
             string firNo = gvRelease.SelectedRows[0].Cells["FirNo"].Value.ToString();
             int id = Convert.ToInt32(gvRelease.SelectedRows[0].Cells["Id"].Value.ToString());

@@ -149,7 +149,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -205,7 +205,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                                 "TotalOf_20", "TotalOf_10", "TotalOf_5", "TotalOf_2", "TotalOf_1", "TotalNotes", "TotalAmount", "Remarks", "Createddate" };
                             for (int i = 0; i < columnCount; i++)
                             {
-                                string cname = gvSeizedCashReport.Columns[i].HeaderText.ToString();
+                                string cname = gvSeizedCashReport.Columns[i].HeaderText;
                                 if (columnheadname.Contains(cname))
                                 {
                                     headerNames[i] = cname;
@@ -247,7 +247,6 @@ namespace DigitalMalkhana.WFA.ReportControls
             int columnCount = gvSeizedCashReport.Columns.Count;
             using (SpreadsheetDocument spreadSheet = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
-                WorkbookPart workbookPart = spreadSheet.WorkbookPart;
                 IEnumerable<Sheet> sheets = spreadSheet.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1");
                 string relationshipId = sheets.First().Id.Value;
                 WorksheetPart worksheetPart = (WorksheetPart)spreadSheet.WorkbookPart.GetPartById(relationshipId);
@@ -261,7 +260,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cel = new Cell[columnCount];
                         for (int j = 0; j < columnCount; j++)
                         {
-                            string cname = gvSeizedCashReport.Columns[j].HeaderText.ToString();
+                            string cname = gvSeizedCashReport.Columns[j].HeaderText;
                             if (columnheadname.Contains(cname))
                             {
                                 string cvalue = gvSeizedCashReport.Rows[i].Cells[j].Value.ToString();

@@ -149,7 +149,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -204,7 +204,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             string[] columnheadname = { "PoliceStation", "FIRNo", "MudNo", "Ingm_24k", "Ingm_22k", "Ingm_18k", "Ingm_14k", "Ingm_9k", "TotalInGrams", "TotalAmount", "Remarks", "Createddate" };
                             for (int i = 0; i < columnCount; i++)
                             {
-                                string cname = gvSeizedGoldReport.Columns[i].HeaderText.ToString();
+                                string cname = gvSeizedGoldReport.Columns[i].HeaderText;
                                 if (columnheadname.Contains(cname))
                                 {
                                     headerNames[i] = cname;
@@ -246,7 +246,6 @@ namespace DigitalMalkhana.WFA.ReportControls
             int columnCount = gvSeizedGoldReport.Columns.Count;
             using (SpreadsheetDocument spreadSheet = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
-                WorkbookPart workbookPart = spreadSheet.WorkbookPart;
                 IEnumerable<Sheet> sheets = spreadSheet.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1");
                 string relationshipId = sheets.First().Id.Value;
                 WorksheetPart worksheetPart = (WorksheetPart)spreadSheet.WorkbookPart.GetPartById(relationshipId);
@@ -260,7 +259,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cel = new Cell[columnCount];
                         for (int j = 0; j < columnCount; j++)
                         {
-                            string cname = gvSeizedGoldReport.Columns[j].HeaderText.ToString();
+                            string cname = gvSeizedGoldReport.Columns[j].HeaderText;
                             if (columnheadname.Contains(cname))
                             {
                                 string cvalue = gvSeizedGoldReport.Rows[i].Cells[j].Value.ToString();

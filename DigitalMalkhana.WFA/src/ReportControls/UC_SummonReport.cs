@@ -172,7 +172,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         private void ExportToExcel()
@@ -206,7 +206,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                     {
                         try
                         {
-                            int columnCount = (int)gvSummonReport.Columns.Count;
+                            int columnCount = gvSummonReport.Columns.Count;
                             string docName = Path.ChangeExtension(SD.FileName, null);
                             // The path is the dialog's file name with its extension replaced by
                             // ".xlsx", and exceldata reopens exactly docName + ".xlsx", so the two
@@ -241,7 +241,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 
                             for (int j = 0; j < columnCount; j++)
                             {
-                                string textheader = gvSummonReport.Columns[j].HeaderText.ToString();
+                                string textheader = gvSummonReport.Columns[j].HeaderText;
                                 if (columnheadname.Contains(textheader))
                                 {
                                     celldata[j] = textheader;
@@ -287,11 +287,9 @@ namespace DigitalMalkhana.WFA.ReportControls
         public void exceldata(string docName, string[] columnheadname)
         {
             int rowCount = gvSummonReport.Rows.Count;
-            int columnCount = (int)gvSummonReport.Columns.Count;
+            int columnCount = gvSummonReport.Columns.Count;
             using (SpreadsheetDocument document = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
-                WorkbookPart wbPart = document.WorkbookPart;
-
                 // "Sheet1" must match the sheet name given when the workbook was created in
                 // ExportToExcel; if it is not found, nothing is written and the export fails.
                 var theSheet = document.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1").FirstOrDefault();
@@ -316,7 +314,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] c = new Cell[columnCount];
                         for (int j = 0; j < columnCount; j++)
                         {
-                            string textheader = gvSummonReport.Columns[j].HeaderText.ToString();
+                            string textheader = gvSummonReport.Columns[j].HeaderText;
                             if (columnheadname.Contains(textheader))
                             {
                                 string txtcelldata = gvSummonReport.Rows[i].Cells[j].Value.ToString();
@@ -342,7 +340,6 @@ namespace DigitalMalkhana.WFA.ReportControls
             if (gvSummonReport.CurrentCell == null) return;
             FrmSummonEntry frmSummonEntry = new FrmSummonEntry();
             int row = gvSummonReport.CurrentCell.RowIndex;
-            int col = gvSummonReport.CurrentCell.ColumnIndex;
             string firNo = gvSummonReport.Rows[row].Cells["FIRNo"].Value.ToString();
             string mudNo = gvSummonReport.Rows[row].Cells["MudNo"].Value.ToString();
 

@@ -257,7 +257,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(ex.Message.ToString());
+				MessageBox.Show(ex.Message);
 			}
 		}
 		private void ExportToExcel()
@@ -317,7 +317,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 							String[] exportedHeaders = { "Entry Type", "Mud No/Sr. No", "FIR No", "G.D. No", "G.D. Date", "Under Section", "Act Type","Vehicle Type","Vehicle Colour","Reg. No","Engine No","Chasis No","Result","Banam", "VehicleOwner", "Vivechak","PoliceStation" };
 							for (int iHeadColumn = 0; iHeadColumn < columnCount; iHeadColumn++)
 							{
-								string headerText = gridViewVehicle.Columns[iHeadColumn].HeaderText.ToString();
+								string headerText = gridViewVehicle.Columns[iHeadColumn].HeaderText;
 								if (exportedHeaders.Contains(headerText))
 								{
 									myColumn[iHeadColumn] = headerText;
@@ -375,7 +375,6 @@ namespace DigitalMalkhana.WFA.ReportControls
 			using (SpreadsheetDocument myWorkbook = SpreadsheetDocument.Open(docName + ".xlsx", true))
 			{
 
-				WorkbookPart workbookPart = myWorkbook.WorkbookPart;
 				Sheet theSheet = myWorkbook.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1").FirstOrDefault();
 				if (theSheet == null)
 				{
@@ -393,7 +392,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 						Cell[] myCell = new Cell[columnCount];
 						for (int iLoopColumn = 0; iLoopColumn < columnCount; iLoopColumn++)
 						{
-							string colName = gridViewVehicle.Columns[iLoopColumn].HeaderText.ToString();
+							string colName = gridViewVehicle.Columns[iLoopColumn].HeaderText;
 							if (columnheadname.Contains(colName))
 							{
 								string value = gridViewVehicle.Rows[iLoop].Cells[iLoopColumn].Value.ToString();
@@ -450,7 +449,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 				cmd.Parameters.AddWithValue("@ModifyUser", FrmMDI.GlobalUserId);
 				cmd.Parameters.AddWithValue("@OperationType",6);
 				con.Open();
-				int id = cmd.ExecuteNonQuery();
+				cmd.ExecuteNonQuery();
 				con.Close();
 			}
 			else
@@ -460,7 +459,6 @@ namespace DigitalMalkhana.WFA.ReportControls
 		}
 		private string GetSelectedIds()
 		{
-			DataGridViewRow row = new DataGridViewRow();
 			string ids = "";
 			for (int i = 0; i <= gridViewVehicle.Rows.Count - 1; i++)
 			{
@@ -586,7 +584,6 @@ namespace DigitalMalkhana.WFA.ReportControls
 			if (gridViewVehicle.CurrentCell == null || gridViewVehicle.SelectedRows.Count == 0) return;
 			FrmSeizedVehicleEntry seizedVehicleEntry = new FrmSeizedVehicleEntry();
 			int iRowIndex = gridViewVehicle.CurrentCell.RowIndex;
-			int iColumnIndex = gridViewVehicle.CurrentCell.ColumnIndex;
 			string firNo = gridViewVehicle.Rows[iRowIndex].Cells["FIRNo"].Value.ToString();
 			string mudno = gridViewVehicle.Rows[iRowIndex].Cells["MudNo"].Value.ToString();
 			string entryType = gridViewVehicle.SelectedRows[0].Cells["EntryType"].Value.ToString();
