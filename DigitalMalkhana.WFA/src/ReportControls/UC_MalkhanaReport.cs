@@ -578,23 +578,23 @@ namespace DigitalMalkhana.WFA.ReportControls
         //Move Malkhana Entry
         private void btnMoveToOtherEntry_Click(object sender, EventArgs e)
         {
-            MoveMalkhanaEntries(4);
+            MoveMalkhanaEntries((int)MALKHANA_ENTRY_TYPE.Others);
         }
         private void BtnMoveToKurkiEntry_Click(object sender, EventArgs e)
         {
-            MoveMalkhanaEntries(3);
+            MoveMalkhanaEntries((int)MALKHANA_ENTRY_TYPE.Kurki);
         }
         private void btnMoveToFSLEntry_Click(object sender, EventArgs e)
         {
-            MoveMalkhanaEntries(2);
+            MoveMalkhanaEntries((int)MALKHANA_ENTRY_TYPE.FSL);
         }
         private void btnMoveToMalkhana_Click(object sender, EventArgs e)
         {
-            MoveMalkhanaEntries(1);
+            MoveMalkhanaEntries((int)MALKHANA_ENTRY_TYPE.Malkhana);
         }
         private void btnMoveToUnclaimedEntry_Click(object sender, EventArgs e)
         {
-            MoveMalkhanaEntries(11);
+            MoveMalkhanaEntries((int)MALKHANA_ENTRY_TYPE.Unclaimed);
         }
         private void MoveMalkhanaEntries(int moveToId)
         {

@@ -413,7 +413,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 		}
 		private void MoveVehicleEntries(int moveToId)
 		{
-			if (moveToId==5 || moveToId == 6 || moveToId == 9)
+			if (moveToId==(int)VEHICLE_ENTRY_TYPE.MVAct || moveToId == (int)VEHICLE_ENTRY_TYPE.ARTO || moveToId == (int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle)
 			{
 				if (chkIPCVehicle.Checked || chkAbkaari.Checked || chkSeizureVehicle.Checked)
 				{
@@ -424,7 +424,7 @@ namespace DigitalMalkhana.WFA.ReportControls
 					MoveFinalRecord(moveToId);
 				}
 			}
-			if (moveToId == 7 || moveToId == 8 || moveToId == 10)
+			if (moveToId == (int)VEHICLE_ENTRY_TYPE.IPCVehicle || moveToId == (int)VEHICLE_ENTRY_TYPE.AbkaariVehicle || moveToId == (int)VEHICLE_ENTRY_TYPE.SeizureVehicle)
 			{
 				if (chkMVAct.Checked || chkARTO.Checked || chkUnclaimed.Checked)
 				{
@@ -482,27 +482,27 @@ namespace DigitalMalkhana.WFA.ReportControls
 		}
 		private void btnMoveToMVAct_Click(object sender, EventArgs e)
 		{
-			MoveVehicleEntries(5);
+			MoveVehicleEntries((int)VEHICLE_ENTRY_TYPE.MVAct);
 		}
 		private void btnMoveToARTO_Click(object sender, EventArgs e)
 		{
-			MoveVehicleEntries(6);
+			MoveVehicleEntries((int)VEHICLE_ENTRY_TYPE.ARTO);
 		}
 		private void btnMoveToIPCVehicle_Click(object sender, EventArgs e)
 		{
-			MoveVehicleEntries(7);
+			MoveVehicleEntries((int)VEHICLE_ENTRY_TYPE.IPCVehicle);
 		}
 		private void btnMoveToAbkaari_Click(object sender, EventArgs e)
 		{
-			MoveVehicleEntries(8);
+			MoveVehicleEntries((int)VEHICLE_ENTRY_TYPE.AbkaariVehicle);
 		}
 		private void btnMovetoUnclaimed_Click(object sender, EventArgs e)
 		{
-			MoveVehicleEntries(9);
+			MoveVehicleEntries((int)VEHICLE_ENTRY_TYPE.UnclaimedVehicle);
 		}
 		private void btnMovetoSeizure_Click(object sender, EventArgs e)
 		{
-			MoveVehicleEntries(10);
+			MoveVehicleEntries((int)VEHICLE_ENTRY_TYPE.SeizureVehicle);
 		}
 		private void ValidateCheckbox(CheckBox checkBox)
 		{
