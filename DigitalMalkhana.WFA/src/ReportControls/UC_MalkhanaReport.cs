@@ -333,8 +333,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow Row in gvMalkhana.Rows)
             {
                 DataGridViewCheckBoxCell checkBoxCell = (DataGridViewCheckBoxCell)Row.Cells[0];
-                // Each row's tick is copied from the header box, so rows ticked by hand stay
-                // ticked.
+                // Each row is set to the box's state, so rows ticked by hand stay ticked when
+                // Select All is checked.
                 checkBoxCell.Value = ChkSelectAll.Checked;
             }
         }

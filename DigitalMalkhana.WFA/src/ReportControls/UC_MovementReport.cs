@@ -401,7 +401,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvMovement.Rows)
             {
                 var cell = (DataGridViewCheckBoxCell)row.Cells[0];
-                // Each row's tick is set from ChkSelectAll, so rows ticked by hand stay ticked.
+                // Each row is set to the box's state, so rows ticked by hand stay ticked when
+                // Select All is checked.
                 cell.Value = ChkSelectAll.Checked;
             }
         }

@@ -292,8 +292,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvMalkhana.Rows)
             {
                 DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)row.Cells[0];
-                // Each row's box is set from chkSelectall.Checked, so hand-ticked rows stay
-                // ticked.
+                // Each row is set to the box's state, so rows ticked by hand stay ticked when
+                // Select All is checked.
                 chk.Value = chkSelectall.Checked;
             }
         }

@@ -235,7 +235,8 @@ namespace DigitalMalkhana.WFA.ReportControls
 
 
         /// <summary>
-        /// Each row's tick is set to this box's state, so rows ticked by hand stay ticked.
+        /// Each row is set to the box's state, so rows ticked by hand stay ticked when Select All
+        /// is checked.
         /// </summary>
         private void ChkSelectAll_CheckedChanged(object sender, EventArgs e)
         {

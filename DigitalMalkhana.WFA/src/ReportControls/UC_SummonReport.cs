@@ -153,8 +153,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             foreach (DataGridViewRow row in gvSummonReport.Rows)
             {
                 DataGridViewCheckBoxCell checkBox = ((DataGridViewCheckBoxCell)row.Cells[0]);
-                // Each row's tick is set to chkSelectall.Checked, so a row ticked by hand
-                // beforehand stays ticked.
+                // Each row is set to the box's state, so rows ticked by hand stay ticked when
+                // Select All is checked.
                 checkBox.Value = chkSelectall.Checked;
             }
         }
