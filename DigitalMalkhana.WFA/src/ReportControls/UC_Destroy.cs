@@ -19,7 +19,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             InitializeComponent();
         }
 
-        private void UC_SeizedCash_Load(object sender, EventArgs e)
+        private void UC_Destroy_Load(object sender, EventArgs e)
         {
             // An early start date makes the first load cover every record up to the end picker's
             // value, which defaults to the current date.
@@ -36,23 +36,23 @@ namespace DigitalMalkhana.WFA.ReportControls
             // The station list is read through FrmMDI.LocalServerDbConnection, while getRecords
             // uses the LocalDbConnection app setting.
             SqlConnection con = new SqlConnection(FrmMDI.LocalServerDbConnection);
-            SqlCommand cmd1 = con.CreateCommand();
-            cmd1.CommandType = CommandType.Text;
-            cmd1.CommandText = "select distinct PoliceStation from SeizedGoods";
-            DataTable dt1 = new DataTable();
+            SqlCommand command = con.CreateCommand();
+            command.CommandType = CommandType.Text;
+            command.CommandText = "select distinct PoliceStation from SeizedGoods";
+            DataTable stations = new DataTable();
             con.Open();
-            cmd1.ExecuteNonQuery();
-            SqlDataAdapter da = new SqlDataAdapter(cmd1);
-            da.Fill(dt1);
+            command.ExecuteNonQuery();
+            SqlDataAdapter da = new SqlDataAdapter(command);
+            da.Fill(stations);
             con.Close();
 
             // "All" is put at index 0 so it is the first entry in the list. getRecords turns it
             // into an empty station parameter.
-            DataRow dr = dt1.NewRow();
+            DataRow dr = stations.NewRow();
             dr["PoliceStation"] = "All";
-            dt1.Rows.InsertAt(dr, 0);
+            stations.Rows.InsertAt(dr, 0);
 
-            cmbPoliceStation.DataSource = dt1;
+            cmbPoliceStation.DataSource = stations;
             cmbPoliceStation.DisplayMember = "PoliceStation";
             cmbPoliceStation.ValueMember = "PoliceStation";
         }
@@ -340,7 +340,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -416,7 +416,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             string[] strcolname = new string[] { "Entry Type", "FIR No", "Year", "Mud No", "GD No", "Seized Date", "IO Name", "Entry Person", "Under Section One", "Case Type One", "Under Section Two", "Case Type Two", "Under Section Three", "Case Type Three", "Case Property", "Description", "Banam", "Location", "Status", "Court" };
                             for (int c = 0; c < columnCount; c++)
                             {
-                                var strcolhead = gvMalkhana.Columns[c].HeaderText.ToString();                              
+                                var strcolhead = gvMalkhana.Columns[c].HeaderText;                              
                                 if (strcolname.Contains(strcolhead))
                                 {
                                     strcolvalue[c] = strcolhead;
@@ -503,7 +503,6 @@ namespace DigitalMalkhana.WFA.ReportControls
             using (SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.
             Open(docName + ".xlsx", true))
             {
-                WorkbookPart workbookPart = spreadsheetDocument.WorkbookPart;
                 IEnumerable<Sheet> sheets = spreadsheetDocument.WorkbookPart.Workbook.
                     GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1");
                 // The sheet doesn't exist.
@@ -529,7 +528,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cell = new Cell[columnCount];
                         for (int c = 0; c < columnCount; c++)
                         {
-                            var strcolhead = gvMalkhana.Columns[c].HeaderText.ToString();
+                            var strcolhead = gvMalkhana.Columns[c].HeaderText;
                             // Uses the same HeaderText filter as the header row, so each data row
                             // has the same number of cells, in grid column order.
                             if (columnheadname.Contains(strcolhead))

@@ -64,8 +64,8 @@ namespace DigitalMalkhana.WFA.ReportControls
 
             // Dates round-trip through current-culture text. The picker's time of day is kept, not
             // just the date.
-            string dtstart = dtStartDate.Value.ToString();
-            string endfdate = dtToDate.Value.ToString();
+            string startDate = dtStartDate.Value.ToString();
+            string endDate = dtToDate.Value.ToString();
 
             // dt is shared across reloads and stays bound to the grid. Clearing its rows first
             // stops results from piling up between queries.
@@ -124,8 +124,8 @@ namespace DigitalMalkhana.WFA.ReportControls
             cmd = new SqlCommand("sp_GoodsRelease", con);
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.AddWithValue("@StrEntryTypeId", strEntryTypeId);
-            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(dtstart));
-            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endfdate));
+            cmd.Parameters.AddWithValue("@StartDate", Convert.ToDateTime(startDate));
+            cmd.Parameters.AddWithValue("@EndDate", Convert.ToDateTime(endDate));
             cmd.Parameters.AddWithValue("@SearchText", searchText);
             // Tests the combo text itself, not the argument, so "All" is sent as an empty string
             // whichever caller runs.
@@ -235,7 +235,8 @@ namespace DigitalMalkhana.WFA.ReportControls
 
 
         /// <summary>
-        /// Each row's tick is set to this box's state, so rows ticked by hand stay ticked.
+        /// Each row is set to the box's state, so rows ticked by hand stay ticked when Select All
+        /// is checked.
         /// </summary>
         private void ChkSelectAll_CheckedChanged(object sender, EventArgs e)
         {
@@ -267,7 +268,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
         private void ExportToExcel()
@@ -298,10 +299,10 @@ namespace DigitalMalkhana.WFA.ReportControls
                         try
                         {
                             int columnCount = gvRelease.Columns.Count;
-                            string data = Path.ChangeExtension(saveFileDialog.FileName, null);
+                            string docName = Path.ChangeExtension(saveFileDialog.FileName, null);
 
                             // create a excel document and save to local
-                            SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.Create(data + ".xlsx", SpreadsheetDocumentType.Workbook);
+                            SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.Create(docName + ".xlsx", SpreadsheetDocumentType.Workbook);
                             WorkbookPart workbookPart = spreadsheetDocument.AddWorkbookPart();
                             workbookPart.Workbook = new Workbook();
                             WorksheetPart worksheetPart = workbookPart.AddNewPart<WorksheetPart>();
@@ -323,10 +324,10 @@ namespace DigitalMalkhana.WFA.ReportControls
                             // header and data cells line up.
                             for (int j = 0; j < columnCount; j++)
                             {
-                                string str = gvRelease.Columns[j].HeaderText.ToString();
-                                if (headername.Contains(str))
+                                string headerText = gvRelease.Columns[j].HeaderText;
+                                if (headername.Contains(headerText))
                                 {
-                                    excelcolumnname[j] = str;
+                                    excelcolumnname[j] = headerText;
                                     cell[j] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + "1", DataType = CellValues.String, CellValue = new CellValue(excelcolumnname[j])
                                     };
                                     row.Append(cell[j]);
@@ -338,7 +339,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                             // The package is saved and closed here because exceldata reopens the
                             // same file for editing.
                             workbookPart.Workbook.Save(); spreadsheetDocument.Close();
-                            exceldata(data, headername);
+                            exceldata(docName, headername);
                             MessageBox.Show("Data Exported Successfully !!!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         catch (Exception ex)
@@ -363,10 +364,9 @@ namespace DigitalMalkhana.WFA.ReportControls
             int columnCount = gvRelease.Columns.Count;
             using (SpreadsheetDocument spreadSheet = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
-                WorkbookPart workbookPart = spreadSheet.WorkbookPart;
                 // Must match the sheet name given when the file was created; otherwise an
                 // ArgumentException is thrown.
-                IEnumerable<Sheet> sheets = spreadSheet.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => (string)s.Name == "Sheet1");
+                IEnumerable<Sheet> sheets = spreadSheet.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1");
                 if (sheets == null || sheets.Count() == 0)
                 {
                     throw new ArgumentException("sheetName");
@@ -386,14 +386,14 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cell = new Cell[columnCount];
                         for (int j = 0; j < columnCount; j++)
                         {
-                            string str = gvRelease.Columns[j].HeaderText.ToString();
-                            if (columnheadname.Contains(str))
+                            string headerText = gvRelease.Columns[j].HeaderText;
+                            if (columnheadname.Contains(headerText))
                             {
                                 // Every exported column of a ticked row must hold a value. A null
                                 // cell throws here and ends the export after the header row has
                                 // already been saved.
-                                string strrow = gvRelease.Rows[i].Cells[j].Value.ToString();
-                                cell[j] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = CellValues.String, CellValue = new CellValue(strrow)
+                                string cellText = gvRelease.Rows[i].Cells[j].Value.ToString();
+                                cell[j] = new Cell() { CellReference = ((char)('A' + row.ChildElements.Count)).ToString() + (sheetData.ChildElements.Count + 1), DataType = CellValues.String, CellValue = new CellValue(cellText)
                                 };
                                 row.Append(cell[j]);
                             }
@@ -467,8 +467,6 @@ namespace DigitalMalkhana.WFA.ReportControls
         {
             if (gvRelease.CurrentCell == null || gvRelease.SelectedRows.Count == 0) return;
             FrmMalkhanaRelease malkhanaRelease = new FrmMalkhanaRelease();
-            int i=gvRelease.CurrentCell.RowIndex;
-            int j=gvRelease.CurrentCell.ColumnIndex;
             string mudNo= gvRelease.SelectedRows[0].Cells["MudNo"].Value.ToString();
             string firNo = gvRelease.SelectedRows[0].Cells["FirNo"].Value.ToString();
             int id = Convert.ToInt32(gvRelease.SelectedRows[0].Cells["Id"].Value.ToString());

@@ -149,7 +149,7 @@ namespace DigitalMalkhana.WFA.ReportControls
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -199,20 +199,20 @@ namespace DigitalMalkhana.WFA.ReportControls
                             SheetData sheetData = new SheetData();
                             Row dataRow = new Row();
                             Cell[] cel = new Cell[columnCount];
-                            string[] columnNumber = new string[columnCount];
+                            string[] headerNames = new string[columnCount];
                             // Only the grid columns with these header texts are exported, in grid order.
                             string[] columnheadname = { "PoliceStation", "FIRNo", "MudNo", "Ingm_24k", "Ingm_22k", "Ingm_18k", "Ingm_14k", "Ingm_9k", "TotalInGrams", "TotalAmount", "Remarks", "Createddate" };
                             for (int i = 0; i < columnCount; i++)
                             {
-                                string cname = gvSeizedGoldReport.Columns[i].HeaderText.ToString();
+                                string cname = gvSeizedGoldReport.Columns[i].HeaderText;
                                 if (columnheadname.Contains(cname))
                                 {
-                                    columnNumber[i] = cname;
+                                    headerNames[i] = cname;
                                     cel[i] = new Cell()
                                     {
                                         CellReference = ((char)('A' + dataRow.ChildElements.Count)).ToString() + "1",
                                         DataType = CellValues.String,
-                                        CellValue = new CellValue(columnNumber[i])
+                                        CellValue = new CellValue(headerNames[i])
                                     };
                                     dataRow.Append(cel[i]);
                                 }
@@ -246,7 +246,6 @@ namespace DigitalMalkhana.WFA.ReportControls
             int columnCount = gvSeizedGoldReport.Columns.Count;
             using (SpreadsheetDocument spreadSheet = SpreadsheetDocument.Open(docName + ".xlsx", true))
             {
-                WorkbookPart workbookPart = spreadSheet.WorkbookPart;
                 IEnumerable<Sheet> sheets = spreadSheet.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>().Where(s => s.Name == "Sheet1");
                 string relationshipId = sheets.First().Id.Value;
                 WorksheetPart worksheetPart = (WorksheetPart)spreadSheet.WorkbookPart.GetPartById(relationshipId);
@@ -260,7 +259,7 @@ namespace DigitalMalkhana.WFA.ReportControls
                         Cell[] cel = new Cell[columnCount];
                         for (int j = 0; j < columnCount; j++)
                         {
-                            string cname = gvSeizedGoldReport.Columns[j].HeaderText.ToString();
+                            string cname = gvSeizedGoldReport.Columns[j].HeaderText;
                             if (columnheadname.Contains(cname))
                             {
                                 string cvalue = gvSeizedGoldReport.Rows[i].Cells[j].Value.ToString();
