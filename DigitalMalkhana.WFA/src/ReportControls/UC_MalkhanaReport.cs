@@ -837,7 +837,8 @@ namespace DigitalMalkhana.WFA.ReportControls
                 // Check if all items except the "All" checkbox are checked
                 bool allChecked = true;
                 // The All box is ticked only when every other item is. The result is written to
-                // Items[0], which must hold "All" because LoadUnderSection inserts it at position 0.
+                // Items[0], which must hold "All" because LoadUnderSection inserts it at
+                // position 0.
                 foreach (CheckComboBoxItem comboItem in cmbUnderSection.Items)
                 {
                     if (comboItem.Text != "All" && !comboItem.IsChecked)
